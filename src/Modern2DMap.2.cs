@@ -1,0 +1,292 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Linq;
+using System.Windows.Forms;
+
+public partial class Modern2DMap : Control
+{
+    private static void PaintStepFillPath1(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // This step is reached only after the null check on path1 has chosen this branch.
+        e.Graphics.FillPath(brush1, path1);
+        // Each fill step records two states, one to leave by and one to resume at. The paint
+        // sequence uses them to jump through a shared cleanup state (87) before carrying on.
+        leaveState = 87;
+        resumeState = 23;
+    }
+
+    /// <summary>
+    /// The result follows the current thread culture, so the decimal separator can differ between
+    /// machines.
+    /// </summary>
+    public static string FormatValue(ref double value, string format) => value.ToString(format);
+
+    public static int GetSpecialNameRegistryOptions(Modern2DMap map) => map.SpecialNameRegistryOptions;
+
+    private static unsafe void InitColorTable()
+    {
+        getLengthContractAbbreviatorAttribute = new nint[1];
+        // Slot 0 holds a raw function pointer. The type in the cast must match the target's
+        // signature exactly, because calling through an nint pointer has no type checks.
+        getLengthContractAbbreviatorAttribute[0] = (nint)(delegate*<Modern2DMap, Color>)(&DecimalTypeInfoToFileTimeUtc);
+    }
+
+    /// <summary>
+    /// Max throws on an empty sequence, like MinOf and MaxOfRows.
+    /// </summary>
+    public static double MaxOf(IEnumerable<double> values) => values.Max();
+
+    public static Point GetMouseLocation(MouseEventArgs e) => e.Location;
+
+    public static string TrimText(string text) => text.Trim();
+
+    private static void PaintStepFillPath2(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // This step is reached only when path2 is not null, as checked in PaintStepCheckPath2. It
+        // then goes through cleanup state 87 and resumes at 37.
+        e.Graphics.FillPath(brush2, path2);
+        leaveState = 87;
+        resumeState = 37;
+    }
+
+    public static int CountPoints(HashSet<Point> points) => points.Count;
+
+    public static double GetCell(double[,] grid, int row, int column) => grid[row, column];
+
+    private static void PaintStepCheckPen1(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // Each null check sends the sequence to one of two states, so a resource that was never
+        // created skips the step that uses or disposes it.
+        state = pen1 != null ? 60 : 61;
+    }
+
+    public static int GetMouseY(MouseEventArgs e) => e.Y;
+
+    public static string[] GetXLabels(Modern2DMap map) => map.XLabels;
+
+    public static int MinOf(IEnumerable<Point> points, Func<Point, int> selector) => points.Min(selector);
+
+    public static int GetAccessAllowedCallbackObjectSortedListDebugView(Modern2DMap map) => map.AccessAllowedCallbackObjectSortedListDebugView;
+
+    public static int GetColumnCount(Modern2DMap map) => map.PrimaryGroupSidStandardTaskContinuation;
+
+    private static void PaintStepDisposePen2(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // Disposing here releases the GDI pen handle. pen2 must not be used in any later step of
+        // this paint run.
+        pen2.Dispose();
+        leaveState = 85;
+    }
+
+    public static int GetConvertToUtfIsInvalidTime(Modern2DMap map) => map.ConvertToUtfIsInvalidTime;
+
+    public static int GetX(ref Point point) => point.X;
+
+    public static int MinInt(int first, int second) => Math.Min(first, second);
+
+    public static TextBox GetEditBox(Modern2DMap map) => map.JULIANgetTargetFrameworkName;
+
+    private static void PaintStepCheckPath2(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        state = path2 != null ? 35 : 36;
+    }
+
+    private static void PaintStepDrawButtons(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // The buttons sit 12 px to the right of the last column, so their x position follows the
+        // current column count and cell width. Example: left 92, 10 columns of 50 px gives 92 +
+        // 500 + 12 = 604.
+        buttonX = left + map.PrimaryGroupSidStandardTaskContinuation * cellWidth + 12;
+        // Both buttons are centred vertically in the top band: with top = 62 they start at 31 - 15
+        // = 16. The final argument marks a button as active only when the button state equals its
+        // own index (1 for this one).
+        map.ImportPathStringMaker(e.Graphics, buttonX, top / 2 - 15, true, true, map.ExportableJaggedOffset == 1);
+        // The second button is 34 px to the right of the first and counts as active when the
+        // button state is 2. A state of 0 or any other value leaves both inactive.
+        map.ImportPathStringMaker(e.Graphics, buttonX + 34, top / 2 - 15, true, false, map.ExportableJaggedOffset == 2);
+        // The row counter is reset here because the label loop that follows reads it as its index,
+        // and it would otherwise keep its value from earlier steps.
+        row = 0;
+        state = 38;
+    }
+
+    public static IEnumerable<double> SelectValues(IEnumerable<string> texts, Func<string, double> selector) => texts.Select(selector);
+
+    public static int MaxOfRows(IEnumerable<double[]> rows, Func<double[], int> selector) => rows.Max(selector);
+
+    private static void PaintStepCreateBackgroundBrush(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // The brush takes its colour from BaseColor at paint time, so a colour change shows on the
+        // next repaint. The brush is created fresh each time and is expected to be disposed later
+        // in the sequence.
+        backgroundBrush = new SolidBrush(map.BaseColor);
+        state = 4;
+    }
+
+    public static Color GetSelectionOverlay(Modern2DMap map) => map.SelectionOverlay;
+
+    public static int GetRowCount(Modern2DMap map) => map.FileAssociationDescriptionInvalidOperationRegRemoveSubKey;
+
+    private static void PaintStepCheckBackgroundBrush(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // A null brush leads to a different state from a created one, which lets the cleanup path
+        // run safely when creating the brush failed.
+        state = backgroundBrush != null ? 6 : 7;
+    }
+
+    public static double[] ToValueArray(IEnumerable<double> values) => values.ToArray();
+
+    private static unsafe void InitSelectionTable()
+    {
+        // The six slots are fixed positions. Callers index this table by number, so reordering
+        // entries changes which function each index calls.
+        getPersistmlockWasTaken = new nint[6];
+        getPersistmlockWasTaken[0] = (nint)(delegate*<Modern2DMap, HashSet<Point>>)(&GetSelectedCells);
+        getPersistmlockWasTaken[1] = (nint)(delegate*<HashSet<Point>, void>)(&XMLStateMachineAttribute);
+        getPersistmlockWasTaken[2] = (nint)(delegate*<int, int, object>)(&BoxPoint);
+        getPersistmlockWasTaken[3] = (nint)(delegate*<HashSet<Point>, Point, bool>)(&EventMapSectionGetManifestResourceNames);
+        getPersistmlockWasTaken[4] = (nint)(delegate*<Modern2DMap, int>)(&SuspendedGetLogicalDrives);
+        getPersistmlockWasTaken[5] = (nint)(delegate*<Modern2DMap, int>)(&setGrantedSetIsEntered);
+    }
+
+    public static int GetButtonState(Modern2DMap map) => map.ExportableJaggedOffset;
+
+    public static HashSet<Point> GetSelectedCells(Modern2DMap map) => map.SelectedCells;
+
+    public static void FillPath(Graphics graphics, Brush brush, GraphicsPath path) => graphics.FillPath(brush, path);
+
+    public static void AddControl(Control.ControlCollection controls, Control control) => controls.Add(control);
+
+    private static void PaintStepCheckRowLoop(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // This check runs before the first label is drawn, so with zero rows the label drawing is
+        // skipped entirely.
+        state = row < map.FileAssociationDescriptionInvalidOperationRegRemoveSubKey ? 26 : 39;
+    }
+
+    public static bool GetNativeOffsetWriteInt(Modern2DMap map) => map.NativeOffsetWriteInt;
+
+    private static void PaintStepCheckPath4(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        state = path4 != null ? 63 : 64;
+    }
+
+    public static string TrimInput(string text) => text.Trim();
+
+    public static void SetRegion(Control control, Region region) => control.Region = region;
+
+    /// <summary>
+    /// This cast throws InvalidCastException if the control is not a Modern2DMap. DoubleBuffered is
+    /// protected on Control, so it can only be reached through this type.
+    /// </summary>
+    public static void SetDoubleBuffered(Control control, bool enabled) => ((Modern2DMap)control).DoubleBuffered = enabled;
+
+    private static void PaintStepDrawRowLabel(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // YLabels is indexed by row up to the row count. If it holds fewer entries than there are
+        // rows, this line throws IndexOutOfRangeException. The text is centred both ways in
+        // labelRect.
+        TextRenderer.DrawText(e.Graphics, map.YLabels[row], map.Font, labelRect, map.TextColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        // The increment and the bound test below have to stay together. Without the increment the
+        // loop would never reach the exit state.
+        row++;
+        state = row < map.FileAssociationDescriptionInvalidOperationRegRemoveSubKey ? 26 : 39;
+    }
+
+    /// <summary>
+    /// Whatever the hit test writes to its out parameters is passed straight back to the caller's
+    /// row and column.
+    /// </summary>
+    public static void HitTestCell(Modern2DMap map, Point location, ref int row, ref int column) => map.EscapeApproximateSize(location, out row, out column);
+
+    public static int MaxInt(int first, int second) => Math.Max(first, second);
+
+    public static int GetHeight(Control control) => control.Height;
+
+    public static double[,] GetValues(Modern2DMap map) => map.ProfileSingleProcessTakesSingleByteArgument;
+
+    public static int GetPointY(ref Point point) => point.Y;
+
+    public static Func<Point, int> GetPointKeySelector() => startIndexFromAsyncTrimPromise.PrepareContractedDelegateGetIndexParameters;
+
+    public static int GetBeginExceptionBlockToBoolean(Modern2DMap map) => map.BeginExceptionBlockToBoolean;
+
+    public static void AddLostFocusHandler(Control control, EventHandler handler) => control.LostFocus += handler;
+
+    private static void PaintStepCheckPath1(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        state = path1 != null ? 21 : 22;
+    }
+
+    private static void PaintStepCheckFlag(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // This flag picks between two separate branches, at states 77 and 82.
+        state = map.DenySetInstanceGetManifestResourceNames ? 77 : 82;
+    }
+
+    public static int GetLocationX(ref Point point) => point.X;
+
+    private static unsafe void InitKeyHandlerTable()
+    {
+        // As with the other tables, the slot order here is the contract that callers rely on. Each
+        // cast signature must match the function it points to.
+        PermissionRequestEvidenceNode = new nint[8];
+        PermissionRequestEvidenceNode[0] = (nint)(delegate*<Control, KeyEventArgs, void>)(&KeyPairUtfJson);
+        PermissionRequestEvidenceNode[1] = (nint)(delegate*<KeyEventArgs, bool>)(&FindConnectionPointReleaseAssemblyPath);
+        PermissionRequestEvidenceNode[2] = (nint)(delegate*<KeyEventArgs, Keys>)(&ReadKeytdesc);
+        PermissionRequestEvidenceNode[3] = (nint)(delegate*<bool>)(&RevokeObjectBoundAutoDual);
+        PermissionRequestEvidenceNode[4] = (nint)(delegate*<string>)(&getUIContextIsTokenOfType);
+        PermissionRequestEvidenceNode[5] = (nint)(delegate*<Modern2DMap, string, void>)(&ReleaseSharedStringMakergetDomainPolicy);
+        PermissionRequestEvidenceNode[6] = (nint)(delegate*<Modern2DMap, void>)(&ComEventsInfoClsid);
+        PermissionRequestEvidenceNode[7] = (nint)(delegate*<Control, void>)(&getAceFlagsgetGuarantees);
+    }
+
+    /// <summary>
+    /// Boxing copies the Point into a new object, so changes made to the boxed copy do not reach
+    /// the caller's values.
+    /// </summary>
+    public static object BoxPoint(int x, int y) => new Point(x, y);
+
+    public static int GetCOMServerThreadingModelMakeString(Modern2DMap map) => map.COMServerThreadingModelMakeString;
+
+    public static Func<double[], int> GetRowLengthSelector() => startIndexFromAsyncTrimPromise.GetILOffsetTimeSpanResult;
+
+    private static void PaintStepCreateBrush3(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // brush3 is built from color3, so color3 must already be set in an earlier step before
+        // this one runs.
+        brush3 = new SolidBrush(color3);
+        state = 43;
+    }
+
+    public static double[] GetRow(List<double[]> rows, int index) => rows[index];
+
+    private static void PaintStepBegin(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
+    {
+        // Anti-aliasing is switched on first so that every later rounded path and text step in
+        // this paint run inherits it.
+        e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+        // These left and top margins are also the origin for the button position and the row
+        // labels in later steps, so changing them moves every element together.
+        left = 92;
+        top = 62;
+        // Column width is the space left after the 92 px left margin and a 100 px right strip,
+        // split over the column count. Example: Width 700 with 10 columns gives (700-92-100)/10 =
+        // 50 px. It never drops below 28 px, so a narrow control overflows rather than shrinking
+        // cells. The inner Math.Max(1, ...) stops division by zero when there are no columns.
+        cellWidth = Math.Max(28, (map.Width - left - 100) / Math.Max(1, map.PrimaryGroupSidStandardTaskContinuation));
+        // Row height works the same way, with a 62 px top band and 90 px below. Example: Height
+        // 450 with 8 rows gives (450-62-90)/8 = 37 px, and it is never below 28 px.
+        cellHeight = Math.Max(28, (map.Height - top - 90) / Math.Max(1, map.FileAssociationDescriptionInvalidOperationRegRemoveSubKey));
+        // Enumerable.Min and Max throw InvalidOperationException on an empty sequence, so a values
+        // array with zero rows or zero columns makes this step throw before anything is painted.
+        minValue = map.ProfileSingleProcessTakesSingleByteArgument.Cast<double>().Min();
+        maxValue = map.ProfileSingleProcessTakesSingleByteArgument.Cast<double>().Max();
+        // The background shape covers the whole client area, using the control's own size and
+        // BorderRadius.
+        backgroundPath = map.SetAuditRuleProtectionEnumeratorDropIndices(new Rectangle(0, 0, map.Width, map.Height), map.BorderRadius);
+        state = 3;
+    }
+}

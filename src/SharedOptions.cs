@@ -1,0 +1,8 @@
+public class SharedOptions
+{
+    /// <summary>
+    /// Static and process-wide; starts false until some code sets it.
+    /// </summary>
+    internal static bool Enabled;
+
+}
