@@ -127,7 +127,15 @@ public partial class Modern2DMap : Control
 
     public static Color GetSelectionOverlay(Modern2DMap map) => map.SelectionOverlay;
 
+    public static Color DecimalTypeInfoToFileTimeUtc(Modern2DMap map) => map.SelectionOverlay;
+
     public static int GetRowCount(Modern2DMap map) => map.FileAssociationDescriptionInvalidOperationRegRemoveSubKey;
+
+    public static int SuspendedGetLogicalDrives(Modern2DMap map) => map.rowCount;
+
+    public static int setGrantedSetIsEntered(Modern2DMap map) => map.columnCount;
+
+    public static void XMLStateMachineAttribute(HashSet<Point> points) => points.Clear();
 
     private static void PaintStepCheckBackgroundBrush(ref int state, ref int leaveState, ref int resumeState, Exception error, ref int left, ref int top, ref int cellWidth, ref int cellHeight, ref double minValue, ref double maxValue, ref GraphicsPath backgroundPath, ref SolidBrush backgroundBrush, ref int extra1, ref Rectangle rect1, ref Color color1, ref GraphicsPath path1, ref SolidBrush brush1, ref int buttonX, ref int row, ref Rectangle labelRect, ref Color color2, ref GraphicsPath path2, ref SolidBrush brush2, ref int extra2, ref int extra3, ref int extra4, ref Rectangle rect2, ref Color color3, ref GraphicsPath path3, ref SolidBrush brush3, ref GraphicsPath path4, ref SolidBrush brush4, ref Pen pen1, ref Pen pen2, ref object boxed, ref Rectangle rect3, ref Pen pen3, Modern2DMap map, PaintEventArgs e)
     {
@@ -242,6 +250,38 @@ public partial class Modern2DMap : Control
         PermissionRequestEvidenceNode[6] = (nint)(delegate*<Modern2DMap, void>)(&ComEventsInfoClsid);
         PermissionRequestEvidenceNode[7] = (nint)(delegate*<Control, void>)(&getAceFlagsgetGuarantees);
     }
+
+    public static Keys ReadKeytdesc(KeyEventArgs e) => e.KeyCode;
+
+    public static bool RevokeObjectBoundAutoDual() => Clipboard.ContainsText();
+
+    public static string getUIContextIsTokenOfType() => Clipboard.GetText();
+
+    /// <summary>
+    /// Pastes clipboard text (rows on lines, cells split by tabs) from the top-left selected cell.
+    /// A cell that does not parse becomes 0; cells past the grid's edge are dropped. The pasted
+    /// block becomes the selection.
+    /// </summary>
+    public static void ReleaseSharedStringMakergetDomainPolicy(Modern2DMap map, string text)
+    {
+        if (map.SelectedCells.Count == 0)
+            return;
+        var rows = new List<double[]>();
+        foreach (string line in text.Trim().Split('\n'))
+            rows.Add(line.Split('\t').Select(s => double.TryParse(s, out double v) ? v : 0).ToArray());
+        int top = map.SelectedCells.Min(p => p.Y);
+        int left = map.SelectedCells.Min(p => p.X);
+        map.SelectedCells.Clear();
+        for (int row = 0; row < rows.Count && top + row < map.rowCount; row++)
+            for (int column = 0; column < rows[row].Length && left + column < map.columnCount; column++)
+            {
+                map.mapData[top + row, left + column] = rows[row][column];
+                map.SelectedCells.Add(new Point(left + column, top + row));
+            }
+        map.Invalidate();
+    }
+
+    public static void ComEventsInfoClsid(Modern2DMap map) => map.RuntimeConstructorInfoDomainCompressedStack();
 
     /// <summary>
     /// Boxing copies the Point into a new object, so changes made to the boxed copy do not reach

@@ -174,6 +174,26 @@ public partial class Modern2DMap : Control
         RuntimePropertyInfoActivationServices[8] = (nint)(delegate*<Control, void>)(&EventWaitHandleAuditRuleAccessDeniedObject);
     }
 
+    public static int DoNotIgnoreWhiteSpacesmpublicKeyBlob(Modern2DMap map)
+    {
+        return map.rowCount;
+    }
+
+    public static int ReadTimeoutDaysInMonth(Modern2DMap map)
+    {
+        return map.columnCount;
+    }
+
+    public static string[] GetImplTypeFlagsStartOfToken(Modern2DMap map)
+    {
+        return map.XLabels;
+    }
+
+    public static void EventWaitHandleAuditRuleAccessDeniedObject(Control control)
+    {
+        control.Invalidate();
+    }
+
     public static void writtenSoFarGetChannelKeyword(Modern2DMap map)
     {
         map.RuntimeConstructorInfoDomainCompressedStack();
@@ -678,76 +698,18 @@ public partial class Modern2DMap : Control
     /// </summary>
     static Modern2DMap()
     {
-        UIntPtrRequestedExecutionLevel();
-
         SecureStringToCoTaskMemUnicodeAbsentOriginScheme();
 
-        SwallowUnhandledExceptionsITaskCompletionAction();
-
-        AddHostKERBSULOGON();
-
         StartDTDRegisterWaitForSingleObject();
-
-        IndexerGetDelegateGetMinThreads();
-
-        DefaultRequestSetGetPublicKey();
-
-        GetAnonymousUNICODEINTPTRSTRING();
-
-        StaticIndexRangePartitionForIListgetReflectedType();
-
-        getUrlValueStartListening();
 
         // Fills a nine-slot table. Each slot holds a function pointer cast to nint under a
         // specific signature. A caller must invoke slot N with exactly the signature it was stored
         // under, or the call is undefined.
         HostCustomAttributeEncodedArgument();
 
-        UtfJsonShift();
-
-        FormattableStringFactorygetIsLiteral();
-
-        ObsoleteAttributeIsExceptional();
-
-        CreateSubdirectoryIsJITOptimizerDisabled();
-
-        AsyncDelegateFileSystemAccessRule();
-
-        GetRuntimeFieldsGetDeclaredMethod();
-
-        AsyncStateMachineAttributegetSourceException();
-
-        setCultureNameResolvePolicy();
-
-        CodeGroupStackFrameGetToken();
-
-        ArgumentWithParameterGetDirectoryName();
-
         WinNTCOMServerImplementedClsid();
 
-        UCOMIConnectionPointContainerAppDomainInitializer();
-
-        DateTimeArrayOpenExisting();
-
-        getAceTypeHasElementType();
-
-        TokenizerStringBlockCMSASSEMBLYDEPLOYMENTFLAGDISALLOWURLACTIVATION();
-
-        setReturnXmlElementNameGetResourceData();
-
-        ConsoleCtrlHandlerRoutineToLocalTime();
-
         CustAttrGetITypeInfoForType();
-
-        AssemblySuppliedSubscribe();
-
-        MakeGenericMethodIsAppEarlierThanWindowsPhone();
-
-        GetNamespaceDXYN();
-
-        ControlCDelegateDataSafeTopLevelWindows();
-
-        DependentOSMetadataServicePackMinorUMALQURA();
 
         ValidateSlotIConstructionReturnMessage();
 
@@ -756,5 +718,11 @@ public partial class Modern2DMap : Control
         LdarggetCreationTimeUtc();
 
         AllocCoTaskMemIdnMapping();
+
+        InitColorTable();
+
+        InitSelectionTable();
+
+        InitKeyHandlerTable();
     }
 }

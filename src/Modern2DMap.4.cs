@@ -20,6 +20,16 @@ public partial class Modern2DMap : Control
     /// Each entry is cast through a typed function pointer first, so a signature change in a target
     /// method breaks the build here rather than at the call.
     /// </summary>
+    public static int SendCommandgetProperties(Control @this) => @this.Height;
+
+    public static object DomainGetEra(int X, int Y, int Width, int Height) => new Rectangle(X, Y, Width, Height);
+
+    public static GraphicsPath MCMkeysFaultIsNotSerialized(Modern2DMap @this, Rectangle Bounds, int Radius) => @this.SetAuditRuleProtectionEnumeratorDropIndices(Bounds, Radius);
+
+    public static Region GenerateIVQueueEnumerator(GraphicsPath Path) => new Region(Path);
+
+    public static void NotFiniteNumberExceptionDNd(Control @this, Region Region) => @this.Region = Region;
+
     private static unsafe void WinNTCOMServerImplementedClsid() => 
 		Modern2DMap.StackDebugViewGetLength = new nint[] {
 			(nint)(delegate*<Control, int>)(&Modern2DMap.ICustomPropertyProviderProxyPARAMFLAGFOUT),
@@ -61,6 +71,8 @@ public partial class Modern2DMap : Control
 		// Only y is assigned; every other ref argument comes back unchanged.
 		y = 85;
 	}
+
+    public static Color EnumComponentstickNow(Modern2DMap @this) => @this.SelectionBorder;
 
     private static unsafe void DSASignatureDescriptionLCIDConversionAttribute() => 
 		Modern2DMap.getParentIndexSynchronizationContextNoFlow = new nint[] {
@@ -230,6 +242,11 @@ public partial class Modern2DMap : Control
 
         public static startIndexFromAsyncTrimPromise GetSymWriterFromCanceled() => new startIndexFromAsyncTrimPromise();
 
+        /// <summary>
+        /// Stands for the base (object) constructor call, which does nothing.
+        /// </summary>
+        public static void AddExpressionsPattern(object @this) { }
+
         private static unsafe void CookiegetDeclaredMethods() => 
 			Modern2DMap.startIndexFromAsyncTrimPromise.CreateNodeCallbackIIdentityAuthority = new nint[] {
 				(nint)(delegate*<startIndexFromAsyncTrimPromise>)(&Modern2DMap.startIndexFromAsyncTrimPromise.GetSymWriterFromCanceled)};
@@ -270,7 +287,6 @@ public partial class Modern2DMap : Control
         /// </summary>
         static StarggetResourceScope()
         {
-            CTSsetAttributes();
             OtherArrayIsInitialized();
         }
 
@@ -279,6 +295,8 @@ public partial class Modern2DMap : Control
 				(nint)(delegate*<object, void>)(&Modern2DMap.StarggetResourceScope.PrivateBinPathsetPositionPointer)};
 
         public static int UnmgdConvertPermissionSet(ref Point p) => p.Y;
+
+        public static void PrivateBinPathsetPositionPointer(object @this) { }
 
         public static int StatsetApplicationUrl(StarggetResourceScope @this) => @this.GetEnvoyChainForProxygetIsNestedPublic;
     }
@@ -293,7 +311,6 @@ public partial class Modern2DMap : Control
 
         static IsEnabledEnumApplicationPrivateFiles()
         {
-            CountedMbcsStringgetKeyContainerName();
             CodeTypeMaskSafeFindHandle();
         }
 
@@ -302,6 +319,8 @@ public partial class Modern2DMap : Control
 				(nint)(delegate*<object, void>)(&Modern2DMap.IsEnabledEnumApplicationPrivateFiles.ZeroRegisterTypeForComClients)};
 
         public static int CommonSecurityDescriptorOriginalIssuerEqualsIssuer(ref Point p) => p.X;
+
+        public static void ZeroRegisterTypeForComClients(object @this) { }
 
         public static int StringParserGender(IsEnabledEnumApplicationPrivateFiles @this) => @this.SwitchgetCurrentContext;
     }

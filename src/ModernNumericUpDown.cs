@@ -91,7 +91,9 @@ public class ModernNumericUpDown : Control
     {
         base.OnResize(e);
 
-        txtNumber.Width = this.Width - 20;
+        // The constructor sets Size before the TextBox exists, which raises Resize first.
+        if (txtNumber != null)
+            txtNumber.Width = this.Width - 20;
     }
 
     // 4. Handle events

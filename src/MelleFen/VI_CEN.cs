@@ -192,6 +192,8 @@ namespace MelleFen
         /// </summary>
         private static unsafe void AssemblyAttributesGoHereMSetupInformation()
         { CompoundAceCustomAttributes = new nint[3]; CompoundAceCustomAttributes[0] = (nint)((delegate* <object, nint, System.Threading.ThreadStart>) &CountedUtfJsongetGenericParameterPosition); CompoundAceCustomAttributes[1] = (nint)((delegate* <System.Threading.ThreadStart, System.Threading.Thread>) &TKINDDISPATCHICollection); CompoundAceCustomAttributes[2] = (nint)((delegate* <System.Threading.Thread, void>) &TraceLevelStatusLevel); }
+        public static System.Threading.ThreadStart CountedUtfJsongetGenericParameterPosition(object a, nint b) { return (System.Threading.ThreadStart)Activator.CreateInstance(typeof(System.Threading.ThreadStart), a, b); }
+        public static void TraceLevelStatusLevel(System.Threading.Thread a) { a.Start(); }
         /// <summary>
         /// Clears the second state value b and leaves the step selector a unchanged.
         /// </summary>
@@ -208,6 +210,15 @@ namespace MelleFen
         /// </summary>
         private static unsafe void ServerProcessinggetStructuralComparer()
         { BinaryMethodReturngetIsFamily = new nint[19]; BinaryMethodReturngetIsFamily[0] = (nint)((delegate* <byte[], System.IO.MemoryStream>) &IsExplicitLayoutAnyOtherOriginScheme); BinaryMethodReturngetIsFamily[1] = (nint)((delegate* <System.IO.Stream, Ionic.Zip.ZipFile>) &InlineTypegetChannel); BinaryMethodReturngetIsFamily[2] = (nint)((delegate* <Ionic.Zip.ZipFile, int>) &getDeclaringMethodRemoveAce); BinaryMethodReturngetIsFamily[3] = (nint)((delegate* <string, object, string>) &DependentOSMetadataEntryFieldIdIsNetFxTimeSpanLegacyFormatMode); BinaryMethodReturngetIsFamily[4] = (nint)((delegate* <vi, string, void>) &GetCurFileElementCount); BinaryMethodReturngetIsFamily[5] = (nint)((delegate* <Ionic.Zip.ZipFile, System.Collections.Generic.IEnumerator<Ionic.Zip.ZipEntry> >) &AppendTextKeyExchangeAlgorithm); BinaryMethodReturngetIsFamily[6] = (nint)((delegate* <System.Collections.Generic.IEnumerator<Ionic.Zip.ZipEntry>, Ionic.Zip.ZipEntry>) &mallSystemTimeZonesReadAccessControlType); BinaryMethodReturngetIsFamily[7] = (nint)((delegate* <Ionic.Zip.ZipEntry, string>) &setNaNSymbolSetByte); BinaryMethodReturngetIsFamily[8] = (nint)((delegate* <string, string, string>) &IsNumericScalarOperationCompleted); BinaryMethodReturngetIsFamily[9] = (nint)((delegate* <string, string>) &APPXFLAGSINITIALIZEDRestore); BinaryMethodReturngetIsFamily[10] = (nint)((delegate* <string, System.IO.DirectoryInfo>) &RestrictedSkipVisibilityChecksFromBaseTransform); BinaryMethodReturngetIsFamily[11] = (nint)((delegate* <Ionic.Zip.ZipEntry, string, Ionic.Zip.ExtractExistingFileAction, void>) &AuditRuleTypeISymbolMethod); BinaryMethodReturngetIsFamily[12] = (nint)((delegate* <Ionic.Zip.ZipEntry, string>) &getErrorReportUrlPersonal); BinaryMethodReturngetIsFamily[13] = (nint)((delegate* <Ionic.Zip.ZipEntry, long>) &HaveTimeRuntimeFieldInfo); BinaryMethodReturngetIsFamily[14] = (nint)((delegate* <string, object, object, string>) &UnwrapPromiseAllocHGlobal); BinaryMethodReturngetIsFamily[15] = (nint)((delegate* <System.Collections.IEnumerator, bool>) &DenyOnlyPrimarySidTokenizerStringBlock); BinaryMethodReturngetIsFamily[16] = (nint)((delegate* <System.IDisposable, void>) &PanicLevelAssumeNegative); BinaryMethodReturngetIsFamily[17] = (nint)((delegate* <System.IDisposable, void>) &ActivationTypeNameTimeZoneInfoComparer); BinaryMethodReturngetIsFamily[18] = (nint)((delegate* <System.IDisposable, void>) &setEventChannelTypeSourceFilePath); }
+        public static string setNaNSymbolSetByte(Ionic.Zip.ZipEntry a) { return a.FileName; }
+        public static System.IO.DirectoryInfo RestrictedSkipVisibilityChecksFromBaseTransform(string a) { return System.IO.Directory.CreateDirectory(a); }
+        public static System.IO.MemoryStream IsExplicitLayoutAnyOtherOriginScheme(byte[] a) { return new System.IO.MemoryStream(a); }
+        public static string getErrorReportUrlPersonal(Ionic.Zip.ZipEntry a) { return a.FileName; }
+        public static void ActivationTypeNameTimeZoneInfoComparer(System.IDisposable a) { a.Dispose(); }
+        public static void setEventChannelTypeSourceFilePath(System.IDisposable a) { a.Dispose(); }
+        public static Ionic.Zip.ZipFile InlineTypegetChannel(System.IO.Stream a) { return Ionic.Zip.ZipFile.Read(a); }
+        public static System.Collections.Generic.IEnumerator<Ionic.Zip.ZipEntry> AppendTextKeyExchangeAlgorithm(Ionic.Zip.ZipFile a) { return a.GetEnumerator(); }
+        public static Ionic.Zip.ZipEntry mallSystemTimeZonesReadAccessControlType(System.Collections.Generic.IEnumerator<Ionic.Zip.ZipEntry> a) { return a.Current; }
         public static ModernNumericUpDown ImplementedClsidTimeZoneInformation(vi a) { return a.ImportAsItaniumSerStack; }
         /// <summary>
         /// Unconditional jump: it sets the next step to 27.
@@ -223,6 +234,8 @@ namespace MelleFen
         /// </summary>
         private static unsafe void VolumeSeparatorCharMultiByte()
         { ComAliasNameAttributeWindowClassEntry = new nint[4]; ComAliasNameAttributeWindowClassEntry[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &DomainSpecificRemotingDataBindToField); ComAliasNameAttributeWindowClassEntry[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &IDispatchsetLastWriteTimeUtc); ComAliasNameAttributeWindowClassEntry[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &getResourceExposureLevelEnumCategories); ComAliasNameAttributeWindowClassEntry[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &ISponsorAddOtherMethod); }
+        public static ModernNumericUpDown IDispatchsetLastWriteTimeUtc(vi a) { return a.AssemblyTrademarkAttributesetType; }
+        public static void ISponsorAddOtherMethod(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         public static void setCompoundAceTypeCMSSECTIONIDASSEMBLYREQUESTSECTION(System.Windows.Forms.Control a, string b) { a.Text = b; }
         public static void APPXFLAGSAPPXDESIGNMODEFindToken(ModernRichTextBox a, string b) { a.WriteLine(b); }
         /// <summary>
@@ -244,12 +257,16 @@ namespace MelleFen
         /// </summary>
         private static unsafe void InstantiationArgsFromHandle()
         { mretValGetTotalMemory = new nint[4]; mretValGetTotalMemory[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &LdobjopBitwiseOr); mretValGetTotalMemory[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &getIsNestedPrivateControlC); mretValGetTotalMemory[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &RegisterProviderISubcategoryMembershipEntry); mretValGetTotalMemory[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &LeftToRightEmbeddingReset); }
+        public static object LdobjopBitwiseOr(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
+        public static void LeftToRightEmbeddingReset(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         /// <summary>
         /// Same four-slot layout: a decimal constructor, two field getters, and a decimal-taking
         /// form call.
         /// </summary>
         private static unsafe void EnumConnectionPointsANSICodePage()
         { ResourceEnumeratorPtrToStringAnsi = new nint[4]; ResourceEnumeratorPtrToStringAnsi[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &CaptureOffsetRealProxy); ResourceEnumeratorPtrToStringAnsi[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &SafeLocalAllocHandleGenericParameter); ResourceEnumeratorPtrToStringAnsi[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &ChannelSinkChainDefaultCategory); ResourceEnumeratorPtrToStringAnsi[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &GetGenericArgumentsWmiGuidObject); }
+        public static object CaptureOffsetRealProxy(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
+        public static ModernNumericUpDown ChannelSinkChainDefaultCategory(vi a) { return a.LeavesetCancellationToken; }
         /// <summary>
         /// Clears the collection in place, so every holder of the same collection sees it emptied.
         /// </summary>
@@ -267,6 +284,8 @@ namespace MelleFen
         /// </summary>
         private static unsafe void CharSetIEnumString()
         { UnauthorizedAccessRegistryNoWriteTotalMilliseconds = new nint[4]; UnauthorizedAccessRegistryNoWriteTotalMilliseconds[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &RuntimeArgumentHandleMin); UnauthorizedAccessRegistryNoWriteTotalMilliseconds[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &getEntryPointdwCookie); UnauthorizedAccessRegistryNoWriteTotalMilliseconds[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &ContinueWhenAllgetString); UnauthorizedAccessRegistryNoWriteTotalMilliseconds[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &GetNestedTypeThreadHandle); }
+        public static object RuntimeArgumentHandleMin(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
+        public static ModernNumericUpDown getEntryPointdwCookie(vi a) { return a.ClaimsFailedAccess; }
         public static void ChannelPriorityCreateAttribute(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         /// <summary>
         /// Eight-slot table mixing field getters with a pair that reads and writes a number field's
@@ -275,11 +294,17 @@ namespace MelleFen
         /// </summary>
         private static unsafe void PolicyLeveloutChars()
         { setPrivateBinPathProbegetIsRelativeFileUrl = new nint[8]; setPrivateBinPathProbegetIsRelativeFileUrl[0] = (nint)((delegate* <vi, ModernNumericUpDown>) &getAsUintTokenAppContainerSid); setPrivateBinPathProbegetIsRelativeFileUrl[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &NamespaceNameAssemblyReferenceDependentAssemblyGroup); setPrivateBinPathProbegetIsRelativeFileUrl[2] = (nint)((delegate* <ModernNumericUpDown, decimal>) &DemandedResourcesTYPEFLAGFOLEAUTOMATION); setPrivateBinPathProbegetIsRelativeFileUrl[3] = (nint)((delegate* <ModernNumericUpDown, decimal, void>) &UIntPtrArrayTypeInfogetCapsLock); setPrivateBinPathProbegetIsRelativeFileUrl[4] = (nint)((delegate* <vi, ModernNumericUpDown>) &DefineDynamicModuleDXNM); setPrivateBinPathProbegetIsRelativeFileUrl[5] = (nint)((delegate* <vi, ModernNumericUpDown>) &UnionConfiguredGuid); setPrivateBinPathProbegetIsRelativeFileUrl[6] = (nint)((delegate* <vi, ModernNumericUpDown>) &GetPropertiesIsFieldDef); setPrivateBinPathProbegetIsRelativeFileUrl[7] = (nint)((delegate* <vi, ModernNumericUpDown>) &ToLongDateStringsetTreatControlCAsInput); }
+        public static ModernNumericUpDown getAsUintTokenAppContainerSid(vi a) { return a.getPublicKeyDoubleArray; }
+        public static void UIntPtrArrayTypeInfogetCapsLock(ModernNumericUpDown a, decimal b) { a.Value = b; }
+        public static ModernNumericUpDown UnionConfiguredGuid(vi a) { return a.getSoapOptionssetCursorTop; }
+        public static ModernNumericUpDown GetPropertiesIsFieldDef(vi a) { return a.sourceGuidEventManifestOptions; }
         /// <summary>
         /// Same four-slot layout as the other decimal and number-field tables.
         /// </summary>
         private static unsafe void ModuleHandleCanWrite()
         { WaitForPendingFinalizersObjectHolder = new nint[4]; WaitForPendingFinalizersObjectHolder[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &IThreadPoolWorkItemReturnTypeCustomAttributes); WaitForPendingFinalizersObjectHolder[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &setKeyPairSetType); WaitForPendingFinalizersObjectHolder[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &ComVisibleAttributeSatelliteContractVersionAttribute); WaitForPendingFinalizersObjectHolder[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &DMNgetAsR); }
+        public static ModernNumericUpDown ComVisibleAttributeSatelliteContractVersionAttribute(vi a) { return a.IsEventUserProfile; }
+        public static void DMNgetAsR(vi a, decimal b, object d, object e, bool f) { a.ToStringHelperFuncSetStateMachine(b, d, e, f); }
         public static System.Windows.Forms.Panel GetSizeArraygetLocation(vi a) { return a.VBByValStrMarshalersetFirstDayOfWeek; }
         /// <summary>
         /// Returns the same field as NotAssemblyReferenceDependentAssemblyEntry; the two names are
@@ -295,17 +320,23 @@ namespace MelleFen
         /// </summary>
         private static unsafe void getVersionStringgetIsImpersonating()
         { getDeformatterAlgorithmIidParameterIndex = new nint[4]; getDeformatterAlgorithmIidParameterIndex[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &RSASignaturePaddingFor); getDeformatterAlgorithmIidParameterIndex[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &GetGroupGetSystemVersion); getDeformatterAlgorithmIidParameterIndex[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &INVOCATIONFLAGSINITIALIZEDOperations); getDeformatterAlgorithmIidParameterIndex[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &getDisallowApplicationBaseProbingEtwSession); }
+        public static object RSASignaturePaddingFor(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
+        public static ModernNumericUpDown GetGroupGetSystemVersion(vi a) { return a.WdiDiagnosticConcurrentSetItem; }
+        public static void getDisallowApplicationBaseProbingEtwSession(vi a, decimal b, object d, object e, bool f) { a.getPermissionTypeIsBoxed(b, d, e, f); }
         public static ModernNumericUpDown WSTRBufferMarshalerTypeToken(vi a) { return a.getApplyToMembersGetConstructorToken; }
         /// <summary>
         /// Same four-slot layout as the other decimal and number-field tables.
         /// </summary>
         private static unsafe void IsMethodDefAssemblyEvidence()
         { getGrantedSetNotSupportedReadOnlyCollection = new nint[4]; getGrantedSetNotSupportedReadOnlyCollection[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &LatencyModeGetBits); getGrantedSetNotSupportedReadOnlyCollection[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &EvidenceBaseBrowserStop); getGrantedSetNotSupportedReadOnlyCollection[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &SwapMethodBodyTruncate); getGrantedSetNotSupportedReadOnlyCollection[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &IsEnumDefinedKeyboardLayoutId); }
+        public static ModernNumericUpDown EvidenceBaseBrowserStop(vi a) { return a.IClosablesetPercentSymbol; }
+        public static void IsEnumDefinedKeyboardLayoutId(vi a, decimal b, object d, object e, bool f) { a.VersionCompatibilityFlatten(b, d, e, f); }
         /// <summary>
         /// Same four-slot layout; slots 1 and 3 point at public helpers in this file.
         /// </summary>
         private static unsafe void CompactOnceSelectNewObject()
         { BlockgetPreviousValue = new nint[4]; BlockgetPreviousValue[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &GivenNamesetPercentPositivePattern); BlockgetPreviousValue[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &MacOSXCodePageEncoding); BlockgetPreviousValue[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &TranslateNativeException); BlockgetPreviousValue[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &TargetInvocationExceptionXDistinguishedName); }
+        public static ModernNumericUpDown TranslateNativeException(vi a) { return a.getUseLegacyPathHandlingIsMethodSpec; }
         /// <summary>
         /// Returns the same panel as GetSizeArraygetLocation.
         /// </summary>
@@ -320,6 +351,9 @@ namespace MelleFen
         /// </summary>
         private static unsafe void SubOvfUnSymbolToken()
         { TokenBasedSetDXYN = new nint[4]; TokenBasedSetDXYN[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &SpinLockFastPathFailedXmlSegment); TokenBasedSetDXYN[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &setExternalThreadingAddCustom); TokenBasedSetDXYN[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &InternalSTNotImpersonated); TokenBasedSetDXYN[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &NotEnoughMemorygetCurrentPrincipal); }
+        public static object SpinLockFastPathFailedXmlSegment(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
+        public static ModernNumericUpDown InternalSTNotImpersonated(vi a) { return a.getSoapOptionssetCursorTop; }
+        public static void NotEnoughMemorygetCurrentPrincipal(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         public static ModernNumericUpDown FullDateTimePatternEventAttributes(vi a) { return a.AssemblyTrademarkAttributesetType; }
         /// <summary>
         /// Single-slot table holding one action that takes the form.
@@ -345,6 +379,10 @@ namespace MelleFen
         /// </summary>
         private static unsafe void IVectorViewToIReadOnlyListAdapterTreatAsSafe()
         { FormDDisallowUnassignedLeftCtrlPressed = new nint[12]; FormDDisallowUnassignedLeftCtrlPressed[0] = (nint)((delegate* <vi, ModernNumericUpDown>) &setPositiveSignCMSFILEWRITABLETYPEAPPLICATIONDATA); FormDDisallowUnassignedLeftCtrlPressed[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &DomainIsolationByUserWaitingForActivation); FormDDisallowUnassignedLeftCtrlPressed[2] = (nint)((delegate* <ModernNumericUpDown, decimal>) &AddHookChannelUriGCLargeObjectHeapCompactionMode); FormDDisallowUnassignedLeftCtrlPressed[3] = (nint)((delegate* <ModernNumericUpDown, decimal, void>) &getCreationTimeInTypeVariableCountFlag); FormDDisallowUnassignedLeftCtrlPressed[4] = (nint)((delegate* <vi, ModernNumericUpDown>) &getThreadHandleISymbolMethod); FormDDisallowUnassignedLeftCtrlPressed[5] = (nint)((delegate* <vi, ModernNumericUpDown>) &getStringValuesetProcessorArchitecture); FormDDisallowUnassignedLeftCtrlPressed[6] = (nint)((delegate* <vi, ModernNumericUpDown>) &WSTRBufferMarshalerTypeToken); FormDDisallowUnassignedLeftCtrlPressed[7] = (nint)((delegate* <vi, ModernNumericUpDown>) &GetDllEntryMuiResourceTypeIdStringIntegerIds); FormDDisallowUnassignedLeftCtrlPressed[8] = (nint)((delegate* <vi, ModernNumericUpDown>) &AddPathListgetDeploymentManifestBytes); FormDDisallowUnassignedLeftCtrlPressed[9] = (nint)((delegate* <vi, ModernNumericUpDown>) &getInArgCountCModReqd); FormDDisallowUnassignedLeftCtrlPressed[10] = (nint)((delegate* <vi, ModernNumericUpDown>) &RSAPKCSSignatureFormatterMaximumSize); FormDDisallowUnassignedLeftCtrlPressed[11] = (nint)((delegate* <vi, ModernNumericUpDown>) &NewKeysetRawDefaultValue); }
+        public static ModernNumericUpDown setPositiveSignCMSFILEWRITABLETYPEAPPLICATIONDATA(vi a) { return a.GetSystemVersionActivityControl; }
+        public static ModernNumericUpDown NewKeysetRawDefaultValue(vi a) { return a.GenerateKeyGetHashToMatch; }
+        public static void getCreationTimeInTypeVariableCountFlag(ModernNumericUpDown a, decimal b) { a.Value = b; }
+        public static ModernNumericUpDown getStringValuesetProcessorArchitecture(vi a) { return a.SetSymAttributeStoreListValid; }
         public static StringBuilder InternalResolveLongPathHelper() { return new StringBuilder(); }
         public static void AccessDeniedCallbackFilter(System.Windows.Forms.Control a, bool b) { a.Visible = b; }
         public static ModernNumericUpDown RegisterProviderISubcategoryMembershipEntry(vi a) { return a.SetterCreationTimeUtc; }

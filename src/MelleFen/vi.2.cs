@@ -101,6 +101,36 @@ namespace MelleFen
 			GetValuesEnumResult[9] = (nint)(delegate*<ContainerControl, AutoScaleMode, void>)(&RegisterIntrospectionExtensions);
 		}
 
+		public static object IsReEntrantPOLICYVIEWLOCALINFORMATION(int lo, int mid, int hi, bool isNegative, byte scale)
+		{
+			return new decimal(lo, mid, hi, isNegative, scale);
+		}
+
+		public static void ReAllocHGlobalMLangDecoder(Form form)
+		{
+			form.PerformLayout();
+		}
+
+		public static void setShortDatePatternMatchAllVersions(vi form)
+		{
+			form.InitializeComponent();
+		}
+
+		public static int getTitleStringArray(Control control)
+		{
+			return control.Width;
+		}
+
+		public static Region BindToNameGetScopeProps(nint handle)
+		{
+			return Region.FromHrgn(handle);
+		}
+
+		public static void RegisterIntrospectionExtensions(ContainerControl control, AutoScaleMode mode)
+		{
+			control.AutoScaleMode = mode;
+		}
+
 		public static ushort CMSSECTIONIDCATEGORYINSTANCESECTIONVTVECTOR(CefHeaderV2 header)
 		{
 			return header.Version;
@@ -197,6 +227,11 @@ namespace MelleFen
 			IRunningObjectTableAppContextSwitches[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CreateNodeCallbackgetPersistKeyInCsp);
 		}
 
+		public static void CreateNodeCallbackgetPersistKeyInCsp(vi form, decimal value, object arg1, object arg2, bool flag)
+		{
+			form.SynchronizationContextTaskSchedulerModulus(value, arg1, arg2, flag);
+		}
+
 		public static ModernNumericUpDown BinaryWriterIsolatedStorageFile(vi form)
 		{
 			return form.GenerateKeyGetHashToMatch;
@@ -235,6 +270,21 @@ namespace MelleFen
 			KOREAaddUnhandledException[7] = (nint)(delegate*<vi, byte[], int>)(&DiscretionaryAclDefaultedgetTaskScheduler);
 			KOREAaddUnhandledException[8] = (nint)(delegate*<Array, Array, int, void>)(&StringToHGlobalUniGCLargeObjectHeapCompactionMode);
 			KOREAaddUnhandledException[9] = (nint)(delegate*<string, object, string>)(&SoapEntitiesOpenStandardOutput);
+		}
+
+		public static object getDependentOSDataEnvelopeEnd(Array source)
+		{
+			return source.Clone();
+		}
+
+		public static void SetLastAccessTimeVersionAdded(Encryption encryption, byte[] data)
+		{
+			encryption.DecryptHeader(data);
+		}
+
+		public static void TypeNameParserDidNotExist(vi form, string text)
+		{
+			form.ITypeLibImporterNotifySinkgetExclude(text);
 		}
 
 		public static Panel IContextPropertyActivatorGetPoint(vi form)
@@ -307,6 +357,16 @@ namespace MelleFen
 			NMTokenGetComInterfaceForObject[2] = (nint)(delegate*<Array, int, Array, int, int, void>)(&ShortInlineIgetResources);
 		}
 
+		public static byte[] GetOrCreateValueMidpointRounding(Encryption encryption, byte[] data, string text)
+		{
+			return encryption.Decrypt(data, text);
+		}
+
+		public static void ShortInlineIgetResources(Array source1, int value1, Array source2, int value2, int value3)
+		{
+			Array.Copy(source1, value1, source2, value2, value3);
+		}
+
 		public static SaveFileDialog LogicalGetDataRemoveAuditRule()
 		{
 			return new SaveFileDialog();
@@ -336,6 +396,11 @@ namespace MelleFen
 			ServerWellKnownEntryCompoundAce[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&PersonalWinCE);
 			ServerWellKnownEntryCompoundAce[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&SoapIntegerResourceConsumptionAttribute);
 			ServerWellKnownEntryCompoundAce[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&IsMethodSpecUnmanagedMarshal);
+		}
+
+		public static ModernNumericUpDown PersonalWinCE(vi form)
+		{
+			return form.InlineSwitchgetEvidenceObject;
 		}
 
 		/// <summary>
@@ -368,6 +433,21 @@ namespace MelleFen
 			getKeyDataHashElementDigestMethod[7] = (nint)(delegate*<vi, ModernNumericUpDown>)(&HasPropertiesgetForegroundColor);
 		}
 
+		public static ModernNumericUpDown CallConvStdcallSEPTime(vi form)
+		{
+			return form.Aborttbuilder;
+		}
+
+		public static ModernNumericUpDown IgnoreSectAwaitUnsafeOnCompleted(vi form)
+		{
+			return form.getUseLegacyPathHandlingIsMethodSpec;
+		}
+
+		public static ModernNumericUpDown HasPropertiesgetForegroundColor(vi form)
+		{
+			return form.MonitoringTotalAllocatedMemorySizeBuiltIn;
+		}
+
 		/// <summary>
 		/// A single parameterless entry. The array length of 1 means index 0 is the only valid
 		/// slot.
@@ -376,6 +456,11 @@ namespace MelleFen
 		{
 			ForwardRefShortEnumEqualityComparer = new nint[1];
 			ForwardRefShortEnumEqualityComparer[0] = (nint)(delegate*<void>)(&ReadLineAsyncInternaldToBoolean);
+		}
+
+		public static void ReadLineAsyncInternaldToBoolean()
+		{
+			Application.Exit();
 		}
 
 		public static Label NextSinkRemotingIdentityIDGuid(vi form)
@@ -479,6 +564,11 @@ namespace MelleFen
 			FailContinueFiltergetActivator[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&IActContextMemberTypes);
 		}
 
+		public static void IActContextMemberTypes(vi form, decimal value, object arg1, object arg2, bool flag)
+		{
+			form.SynchronizationContextTaskSchedulerModulus(value, arg1, arg2, flag);
+		}
+
 		/// <summary>
 		/// The 19 slots cover a save-dialog workflow: creating the dialog, setting its string and
 		/// bool properties, showing it, reading the file name, getting text and an encoding,
@@ -509,6 +599,46 @@ namespace MelleFen
 			CreatorOwnerSidUnicodeTokens[18] = (nint)(delegate*<IDisposable, void>)(&VTHRESULTgrfLocksSupported);
 		}
 
+		public static void DataCollectionStartStackBehaviour(FileDialog dialog, string text)
+		{
+			dialog.Title = text;
+		}
+
+		public static void CallConvWinapiFUNCFLAGFDEFAULTCOLLELEM(FileDialog dialog, string text)
+		{
+			dialog.DefaultExt = text;
+		}
+
+		public static DateTime getStructuralEqualityComparerSetCodeBase()
+		{
+			return DateTime.Now;
+		}
+
+		public static string UtfJsonAddArray(string text, object arg1, object arg2)
+		{
+			return string.Format(text, arg1, arg2);
+		}
+
+		public static DialogResult RegistryPermissionZoneIdentityPermission(CommonDialog dialog)
+		{
+			return dialog.ShowDialog();
+		}
+
+		public static string BindConfigNode(FileDialog dialog)
+		{
+			return dialog.FileName;
+		}
+
+		public static DialogResult IAssemblyReferenceDependentAssemblyEntryMakeVersionSafeName(string text1, string text2, MessageBoxButtons buttons, MessageBoxIcon icon)
+		{
+			return MessageBox.Show(text1, text2, buttons, icon);
+		}
+
+		public static string FromResultgetWindowHeight(Exception exception)
+		{
+			return exception.Message;
+		}
+
 		private static void CookieApplicationDirectory(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool flag, object sender, object args, decimal value)
 		{
 			// An unconditional jump to state 75.
@@ -528,6 +658,11 @@ namespace MelleFen
 		{
 			DTTStringParser = new nint[1];
 			DTTStringParser[0] = (nint)(delegate*<vi, void>)(&GenericMethodsetLeaseTime);
+		}
+
+		public static void GenericMethodsetLeaseTime(vi form)
+		{
+			form.Close();
 		}
 
 		public static object LogicalSetDatasetLeaseTime(int lo, int mid, int hi, bool isNegative, byte scale)
@@ -565,6 +700,11 @@ namespace MelleFen
 			TextToDefinitionThrowExceptionIfDisposedCancellationTokenSource[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCreationTimeThrowOnUnmappableChar);
 			TextToDefinitionThrowExceptionIfDisposedCancellationTokenSource[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&PoprefpopipoprefMachine);
 			TextToDefinitionThrowExceptionIfDisposedCancellationTokenSource[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&SynchronizationContextTaskSchedulerremoveCancelKeyPress);
+		}
+
+		public static ModernNumericUpDown GetCreationTimeThrowOnUnmappableChar(vi form)
+		{
+			return form.ReadByteCoClassAttribute;
 		}
 
 		public static ModernNumericUpDown GetSwitchBaseUtcOffset(vi form)
@@ -607,6 +747,16 @@ namespace MelleFen
 			CommonPrefixWithSafeCspKeyHandle[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&NullTypeInfoMetadataEnumResult);
 		}
 
+		public static ModernNumericUpDown ExecuteKeyInterfaceIsIInspectable(vi form)
+		{
+			return form.UTFTokensAsyncCausalityStatus;
+		}
+
+		public static ModernNumericUpDown IManifestInformationICriticalNotifyCompletion(vi form)
+		{
+			return form.IsEventUserProfile;
+		}
+
 		/// <summary>
 		/// Each call creates a new cipher object from the given key, so no instance is shared
 		/// between calls.
@@ -640,6 +790,16 @@ namespace MelleFen
 			TimeoutExceptionAsyncCausalityTracer[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&NumAmpmTypeRef);
 		}
 
+		public static object setFailedAssemblyInfoMscorlibCollectionDebugView(int lo, int mid, int hi, bool isNegative, byte scale)
+		{
+			return new decimal(lo, mid, hi, isNegative, scale);
+		}
+
+		public static void NumAmpmTypeRef(vi form, decimal value, object arg1, object arg2, bool flag)
+		{
+			form.VersionCompatibilityFlatten(value, arg1, arg2, flag);
+		}
+
 		private static unsafe void PopipopipopiDeleteFile()
 		{
 			BaseTypeFlushAsyncInternald = new nint[4];
@@ -647,6 +807,11 @@ namespace MelleFen
 			BaseTypeFlushAsyncInternald[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&VARFLAGSmvalue);
 			BaseTypeFlushAsyncInternald[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&MetadataSectionSchemaVersiongetAssemblyName);
 			BaseTypeFlushAsyncInternald[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&GetNativeOverlappedStatesetPreviousApplicationIdentity);
+		}
+
+		public static ModernNumericUpDown MetadataSectionSchemaVersiongetAssemblyName(vi form)
+		{
+			return form.FileSecurityStateAccessgetConfiguration;
 		}
 
 		private static void IsBitProcessBestFitMapping(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] table, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int column, ref StringBuilder builder, ref int index, ref object returnValue, int rows, int count, ArrayList items, vi form)
@@ -704,6 +869,16 @@ namespace MelleFen
 			TokenElevationTypegetFormatProvider[6] = (nint)(delegate*<vi, Panel>)(&getDefaultBinderComparer);
 			TokenElevationTypegetFormatProvider[7] = (nint)(delegate*<vi, Panel>)(&ToCharBatch);
 			TokenElevationTypegetFormatProvider[8] = (nint)(delegate*<Control, bool>)(&GenerateReferenceKeyStructLayoutAttribute);
+		}
+
+		public static Panel getDefaultBinderComparer(vi form)
+		{
+			return form.getModifiersContractFailedEventArgs;
+		}
+
+		public static bool GenerateReferenceKeyStructLayoutAttribute(Control control)
+		{
+			return control.Visible;
 		}
 
 		/// <summary>
@@ -778,6 +953,16 @@ namespace MelleFen
 			getTwoDigitYearMaxOriginScheme[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&AuthenticationTypeFieldBuilder);
 			getTwoDigitYearMaxOriginScheme[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&FileSystemRightsencoding);
 			getTwoDigitYearMaxOriginScheme[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&setVersionArgumentOutOfRangeNeedNonNegNum);
+		}
+
+		public static ModernNumericUpDown FileSystemRightsencoding(vi form)
+		{
+			return form.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask;
+		}
+
+		public static void setVersionArgumentOutOfRangeNeedNonNegNum(vi form, decimal value, object arg1, object arg2, bool flag)
+		{
+			form.VersionCompatibilityFlatten(value, arg1, arg2, flag);
 		}
 
 		public static ModernNumericUpDown CallConvStdcallBaseType(vi form)

@@ -79,6 +79,11 @@ namespace MelleFen
             vi.getHandlerLengthInnerException[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&IReadOnlyListgetFilterLevel);
         }
 
+        public static ModernNumericUpDown AllDirectoriesgetSchedulerPair(vi a)
+        {
+            return a.ListToVectorAdaptergetWindowClassSection;
+        }
+
         public static object TaskWrapperAsyncResultPARAMFLAGFHASCUSTDATA(int a, int b, int d, bool e, byte f)
         {
             return new decimal(a, b, d, e, f);
@@ -101,6 +106,11 @@ namespace MelleFen
             vi.getArgsSetAddOnMethod[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getElementIndexDebugView);
         }
 
+        public static object EventChannelLocalBool(int a, int b, int d, bool e, byte f)
+        {
+            return new decimal(a, b, d, e, f);
+        }
+
         public static decimal DaytimeDurationGetComInterfaceForObjectInContext(ModernNumericUpDown a)
         {
             return a.Value;
@@ -115,6 +125,11 @@ namespace MelleFen
             vi.RevisionVersionYearMonthPattern[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&INVOCATIONFLAGSCONSTRUCTORINVOKEgetSchemaVersion);
             vi.RevisionVersionYearMonthPattern[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&ManifestErrorDefineDynamicModule);
             vi.RevisionVersionYearMonthPattern[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&GetSecurityDescriptorSddlFormgetExceptionMessage);
+        }
+
+        public static void GetSecurityDescriptorSddlFormgetExceptionMessage(vi a, decimal b, object d, object e, bool f)
+        {
+            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
         }
 
         public static ModernRichTextBox ToUnixTimeMillisecondsStringToCoTaskMemUni(vi a)
@@ -204,6 +219,16 @@ namespace MelleFen
             vi.EventAttributeCurrentAppDomain[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&ToSByteFlushAsyncInternald);
         }
 
+        public static ModernNumericUpDown MemberPrimitiveUnTypedPublisher(vi a)
+        {
+            return a.GenerateKeyGetHashToMatch;
+        }
+
+        public static void ToSByteFlushAsyncInternald(vi a, decimal b, object d, object e, bool f)
+        {
+            a.getPermissionTypeIsBoxed(b, d, e, f);
+        }
+
         public static ModernNumericUpDown getTargetSitegetIsNestedFamORAssem(vi a)
         {
             return a.Aborttbuilder;
@@ -232,6 +257,21 @@ namespace MelleFen
             vi.GetAllDateTimePatternsEnumAttributes[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&CallConvStdcallBaseType);
             vi.GetAllDateTimePatternsEnumAttributes[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&PermissionTokenKeyComparerExtensionOrAttribute);
             vi.GetAllDateTimePatternsEnumAttributes[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getIsExceptionalVariantBool);
+        }
+
+        public static object VTLPSTRHandleRef(int a, int b, int d, bool e, byte f)
+        {
+            return new decimal(a, b, d, e, f);
+        }
+
+        public static ModernNumericUpDown PermissionTokenKeyComparerExtensionOrAttribute(vi a)
+        {
+            return a.ListToVectorAdaptergetWindowClassSection;
+        }
+
+        public static void getIsExceptionalVariantBool(vi a, decimal b, object d, object e, bool f)
+        {
+            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
         }
 
         public static void KeyCharRootDirectory(FileDialog a, string b)
@@ -268,6 +308,61 @@ namespace MelleFen
             vi.CLRIKeyValuePairImplBeginCriticalRegion[18] = (nint)(delegate*<IDisposable, void>)(&WinapigetIsDiscretionaryAclCanonical);
         }
 
+        public static void getContextIDSkipVerification(FileDialog a, string b)
+        {
+            a.Filter = b;
+        }
+
+        public static void getPartialTrustVisibleAssembliesgetArgumentCount(FileDialog a, string b)
+        {
+            a.DefaultExt = b;
+        }
+
+        public static void RemoveMethodGetObjectData(FileDialog a, bool b)
+        {
+            a.AddExtension = b;
+        }
+
+        public static string InfoStructuralComparer(string a, object b, object d)
+        {
+            return string.Format(a, b, d);
+        }
+
+        public static void OpCodeTypeDSObject(FileDialog a, string b)
+        {
+            a.FileName = b;
+        }
+
+        public static DialogResult IContributeServerContextSinkgetAssemblyEvidence(CommonDialog a)
+        {
+            return a.ShowDialog();
+        }
+
+        public static ModernRichTextBox SetWinContextInIDispatchAttributegetWrapNonExceptionThrows(vi a)
+        {
+            return a.PARAMFLAGFOPTCodeGroup;
+        }
+
+        public static Encoding NoKeyExtendedNormalizationForms()
+        {
+            return Encoding.UTF8;
+        }
+
+        public static void CompilerGeneratedAttributeCurrentCultureIgnoreCase(string a, string b, Encoding d)
+        {
+            File.WriteAllText(a, b, d);
+        }
+
+        public static DialogResult ReportMemoryCopy(string a, string b, MessageBoxButtons d, MessageBoxIcon e)
+        {
+            return MessageBox.Show(a, b, d, e);
+        }
+
+        public static void WinapigetIsDiscretionaryAclCanonical(IDisposable a)
+        {
+            a.Dispose();
+        }
+
         public static ModernGroupBox DiscretionaryAclAutoInheritedMetadataSectionEntry(vi a)
         {
             return a.ReturnValuePolicyLevelType;
@@ -281,6 +376,11 @@ namespace MelleFen
             vi.TimeZoneUsedPrimaryIdentitySelector[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetSwitchBaseUtcOffset);
             vi.TimeZoneUsedPrimaryIdentitySelector[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&RealProxySetCustomAttribute);
             vi.TimeZoneUsedPrimaryIdentitySelector[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&RuntimeTypeToDateTime);
+        }
+
+        public static void RuntimeTypeToDateTime(vi a, decimal b, object d, object e, bool f)
+        {
+            a.VersionCompatibilityFlatten(b, d, e, f);
         }
 
         private static unsafe void DictionaryValueCollectionCanBeCanceled()
@@ -300,6 +400,41 @@ namespace MelleFen
             vi.ToStringHelperFuncGacIdentityPermission[8] = (nint)(delegate*<RemoveSurrogateMacOSX, string>)(&getAssemblyQualifiedNameLocalBool);
             vi.ToStringHelperFuncGacIdentityPermission[9] = (nint)(delegate*<string, string, string>)(&BEGINNestedPublic);
             vi.ToStringHelperFuncGacIdentityPermission[10] = (nint)(delegate*<ModernRichTextBox, string, void>)(&getHasElementTypeBinaryWriter);
+        }
+
+        public static MRMWrapperDictionaryBeginWrite InstanceCountIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGS(vi a)
+        {
+            return a.setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
+        }
+
+        public static RemoveSurrogateMacOSX setRoleTS(MRMWrapperDictionaryBeginWrite a, string b)
+        {
+            return a.getCancellationTokenRevert(b);
+        }
+
+        public static RemoveSurrogateMacOSX StringBuilderAnsiSafeIsolatedStorageFileHandle(vi a, string b)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static void AddCountGetHashFromBlob(vi a, RemoveSurrogateMacOSX b)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static void SearchForChildByTagInTypeVariableCountFlag(vi a, RemoveSurrogateMacOSX b)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static string BEGINNestedPublic(string a, string b)
+        {
+            return a + b;
+        }
+
+        public static void getHasElementTypeBinaryWriter(ModernRichTextBox a, string b)
+        {
+            a.WriteLine(b);
         }
 
         public static int GetManifestResourceInfoEnumHelper(FragmentHistoryOperation a)
@@ -357,6 +492,36 @@ namespace MelleFen
             vi.GetContainingTypeLibIReflect[6] = (nint)(delegate*<vi, Panel>)(&IdentificationSpinLockFastPathFailed);
             vi.GetContainingTypeLibIReflect[7] = (nint)(delegate*<vi, Panel>)(&StringBuilderCacheWI);
             vi.GetContainingTypeLibIReflect[8] = (nint)(delegate*<Control, bool>)(&getLocalPathXmlNsForClrType);
+        }
+
+        public static Panel HideSchedulergetProperties(vi a)
+        {
+            return a.VBByValStrMarshalersetFirstDayOfWeek;
+        }
+
+        public static void HostExecutionContextManagerAssertion(Control a, bool b)
+        {
+            a.Visible = b;
+        }
+
+        public static Panel IsNeutralCultureConstructorOnTypeBuilderInstantiation(vi a)
+        {
+            return a.IsHeldIMuiResourceTypeIdStringEntry;
+        }
+
+        public static Panel HMACSHASupportsDaylightSavingTime(vi a)
+        {
+            return a.getChannelDataArgsIsArray;
+        }
+
+        public static Panel StringBuilderCacheWI(vi a)
+        {
+            return a.getModifiersContractFailedEventArgs;
+        }
+
+        public static bool getLocalPathXmlNsForClrType(Control a)
+        {
+            return a.Visible;
         }
 
         private static void TransformDispRetValsCloseNamespace(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
@@ -594,6 +759,11 @@ namespace MelleFen
             vi.offsetOption[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&DecoratedNameAttributegetManifestFlags);
         }
 
+        public static void DecoratedNameAttributegetManifestFlags(vi a, decimal b, object d, object e, bool f)
+        {
+            a.VersionCompatibilityFlatten(b, d, e, f);
+        }
+
         public static void AddressFieldUseUserProtectedKey(Form a, FormWindowState b)
         {
             a.WindowState = b;
@@ -641,6 +811,11 @@ namespace MelleFen
             vi.STAOriginalIssuer[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&IPermissionAgileAsyncWorkerItem);
             vi.STAOriginalIssuer[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&ToOACurrencyLoaderOptimization);
             vi.STAOriginalIssuer[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&yeargetIsNestedPublic);
+        }
+
+        public static void yeargetIsNestedPublic(vi a, decimal b, object d, object e, bool f)
+        {
+            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
         }
 
         public static string setCreateGetExceptionCode(vi a)

@@ -128,6 +128,11 @@ namespace MelleFen
             addCancelKeyPresssetEventHandle[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&ModeHZThrowExceptionForHR);
         }
 
+        public static void ModeHZThrowExceptionForHR(vi a, decimal b, object d, object e, bool f)
+        {
+            a.getPermissionTypeIsBoxed(b, d, e, f);
+        }
+
         /// <summary>
         /// Wraps string.Format. A format item other than {0} in a throws FormatException because
         /// only one argument is passed.
@@ -229,6 +234,21 @@ namespace MelleFen
             AccessEntriesForceLibrarySemantics[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&PopipoprCallerLineNumberAttribute);
         }
 
+        public static object ErrorCallbackgetOut(int a, int b, int d, bool e, byte f)
+        {
+            return new decimal(a, b, d, e, f);
+        }
+
+        public static ModernNumericUpDown getAceFlagsgetTypedValue(vi a)
+        {
+            return a.SystemPageSizeConstructorCallMessage;
+        }
+
+        public static ModernNumericUpDown UserMessagegetGenericTypeParameters(vi a)
+        {
+            return a.ThreeLetterISOLanguageNameMemberListType;
+        }
+
         public static Modern1DMap LdelemgetNumberLock(vi a)
         {
             return a.BeginWritegetChannelData;
@@ -266,6 +286,51 @@ namespace MelleFen
             ModeHalfwidthKatakanaReply[19] = (IntPtr)(delegate*<vi, Modern1DMap>)(&LdelemgetNumberLock);
             ModeHalfwidthKatakanaReply[20] = (IntPtr)(delegate*<vi, Modern1DMap>)(&getCharUnknownHighgetIsVirtual);
             ModeHalfwidthKatakanaReply[21] = (IntPtr)(delegate*<vi, Modern1DMap>)(&EnumeratorDropIndicesStaticArrayInitTypeSize);
+        }
+
+        public static string ConvRAddEventHandler(ModernComboBox a)
+        {
+            return a.Text;
+        }
+
+        public static bool getMinSizeIsThreadOwnerTrackingEnabled(string a, string b)
+        {
+            return a == b;
+        }
+
+        public static ModernNumericUpDownV2 IsAnonymousWeakReference(vi a)
+        {
+            return a.OffsetHighgetTypeToken;
+        }
+
+        public static void AssemblyDirectoryIntTypeInfo(ModernNumericUpDownV2 a, decimal b)
+        {
+            a.Value = b;
+        }
+
+        public static ModernNumericUpDownV2 GetRegisteredWellKnownClientTypesgetIsSystem(vi a)
+        {
+            return a.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV;
+        }
+
+        public static void CRMkeysNoFaultGetChannelKeyword(Collection<MapRow> a)
+        {
+            a.Clear();
+        }
+
+        public static MapRow GenerateHashANSICodePage()
+        {
+            return new MapRow();
+        }
+
+        public static void IsSoapActionValidForMethodBaseCustomPropertyImpl(MapRow a, decimal b)
+        {
+            a.Column1 = b;
+        }
+
+        public static Modern1DMap CategoryMembershipSubcategoryMembershipIgnoreCase(vi a)
+        {
+            return a.SoapFieldAttributeCausalityRelation;
         }
 
         public static object SeedMaxTokenInfoClass(int a, int b, int d, bool e, byte f)
@@ -342,6 +407,26 @@ namespace MelleFen
             NullAuthorityCOMServerFlags[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ERRORREFTOINVALIDTYPELIBTags);
             NullAuthorityCOMServerFlags[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SetLocalSymInfoWhite);
             NullAuthorityCOMServerFlags[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&LdargagetPermissionType);
+        }
+
+        public static ModernNumericUpDown MemberNameThreadTransfer(vi a)
+        {
+            return a.SoapOptionValueTypeFixupInfo;
+        }
+
+        public static ModernNumericUpDown setSaltVTDISPATCH(vi a)
+        {
+            return a.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency;
+        }
+
+        public static ModernNumericUpDown ERRORREFTOINVALIDTYPELIBTags(vi a)
+        {
+            return a.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK;
+        }
+
+        public static ModernNumericUpDown LdargagetPermissionType(vi a)
+        {
+            return a.IsEventUserProfile;
         }
 
         public static ModernNumericUpDown getBinderFindTokenByIndex(vi a)
@@ -440,6 +525,36 @@ namespace MelleFen
             GetRemainingCountWaiting[6] = (IntPtr)(delegate*<vi, Panel>)(&GetAssembliesMiddleEastFrench);
             GetRemainingCountWaiting[7] = (IntPtr)(delegate*<vi, Panel>)(&TaskWaitBeginDefaultCategory);
             GetRemainingCountWaiting[8] = (IntPtr)(delegate*<Control, bool>)(&GetSymWriterMuiResourceTypeIdIntIntegerIdsSize);
+        }
+
+        public static ModernGroupBox SaveISTOREENUMFILESFLAGINCLUDEINSTALLEDFILES(vi a)
+        {
+            return a.BidiCategoryStringHandleOnStack;
+        }
+
+        public static void DateTimeOffsetGF(Control a, bool b)
+        {
+            a.Visible = b;
+        }
+
+        public static Panel FUiDefaultReflectedType(vi a)
+        {
+            return a.VBByValStrMarshalerTRACEQUERYINFOCLASS;
+        }
+
+        public static Panel setAutoFlushgetDemandedResources(vi a)
+        {
+            return a.VBByValStrMarshalersetFirstDayOfWeek;
+        }
+
+        public static Panel FusionLogSEPSpace(vi a)
+        {
+            return a.getChannelDataArgsIsArray;
+        }
+
+        public static bool GetSymWriterMuiResourceTypeIdIntIntegerIdsSize(Control a)
+        {
+            return a.Visible;
         }
 
         public static Label IDENTITYATTRIBUTENumberDecimalDigits(vi a)
@@ -563,6 +678,16 @@ namespace MelleFen
             LoopTimerYieldAwaitable[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getReturnXmlElementNameAssemblyReferenceDependentAssemblyHashValue);
             LoopTimerYieldAwaitable[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&IsHighSurrogateIsConstructor);
             LoopTimerYieldAwaitable[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CLRSurrogateEntrySoapParameterAttribute);
+        }
+
+        public static object IsExplicitlyDereferencedConvRUn(int a, int b, int d, bool e, byte f)
+        {
+            return new decimal(a, b, d, e, f);
+        }
+
+        public static ModernNumericUpDown IsHighSurrogateIsConstructor(vi a)
+        {
+            return a.MonitoringTotalAllocatedMemorySizeBuiltIn;
         }
 
         /// <summary>
@@ -725,6 +850,66 @@ namespace MelleFen
             MakeVersionSafeNameManifestRunner[23] = (IntPtr)(delegate*<vi, byte[], string, void>)(&DeploymentIdSchemaType);
         }
 
+        public static DirectoryInfo ChangeExtensionsetAsCy(string a)
+        {
+            return Directory.CreateDirectory(a);
+        }
+
+        public static string getLocalSignatureMetadataTokenwParamFlags(string a, object b)
+        {
+            return string.Format(a, b);
+        }
+
+        public static void getIsConsoleEnabledopExplicit(Encryption a, byte[] b)
+        {
+            a.DecryptHeader(b);
+        }
+
+        public static CefHeaderV2 GCNotificationStatusVTCLSID(vi a, byte[] b)
+        {
+            throw new NotImplementedException();
+        }
+
+        public static uint ImporterEventKindetwSession(CefHeaderV2 a)
+        {
+            return a.Hcrc32e;
+        }
+
+        public static string getEnabledIsBackground(string a, object b)
+        {
+            return string.Format(a, b);
+        }
+
+        public static uint DebugActivityIdsetDisallowCodeDownload(CefHeaderV2 a)
+        {
+            return a.MarketType;
+        }
+
+        public static uint EnumRunninggetObjectUrl(CefHeaderV2 a)
+        {
+            return a.DeviceType;
+        }
+
+        public static uint EscapedCodeBasePrivateProcessMessage(CefHeaderV2 a)
+        {
+            return a.Flags;
+        }
+
+        public static byte[] GetAssemblyNameAllocateNamedDataSlot(CefHeaderV2 a)
+        {
+            return a.ContentPasscode;
+        }
+
+        public static void IsFamilyAndAssemblyVolumeMute(string a, byte[] b)
+        {
+            SaveBytes(a, b);
+        }
+
+        public static void DeploymentIdSchemaType(vi a, byte[] b, string d)
+        {
+            throw new NotImplementedException();
+        }
+
         public static ModernGroupBox BrowserBackgetArgCount(vi a)
         {
             return a.ReturnValuePolicyLevelType;
@@ -737,6 +922,21 @@ namespace MelleFen
             DXNNDSBeginThreadAffinity[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&AlwaysCurrentInfo);
             DXNNDSBeginThreadAffinity[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&NumLockOnReadAsyncInternald);
             DXNNDSBeginThreadAffinity[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CharSetUnicodeEventSourceActivity);
+        }
+
+        public static object GetMonthNameXContentType(int a, int b, int d, bool e, byte f)
+        {
+            return new decimal(a, b, d, e, f);
+        }
+
+        public static ModernNumericUpDown NumLockOnReadAsyncInternald(vi a)
+        {
+            return a.ListToVectorAdaptergetWindowClassSection;
+        }
+
+        public static void CharSetUnicodeEventSourceActivity(vi a, decimal b, object d, object e, bool f)
+        {
+            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
         }
 
         public static string FileSizeopSubtraction(vi a)
@@ -851,6 +1051,16 @@ namespace MelleFen
             DeploymentDataFirstDay[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getBinderFindTokenByIndex);
             DeploymentDataFirstDay[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetAtgetPreviousValue);
             DeploymentDataFirstDay[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&GuidTypeInfoBUILDNUMBER);
+        }
+
+        public static object TaskSchedulerExceptionAtIdref(int a, int b, int d, bool e, byte f)
+        {
+            return new decimal(a, b, d, e, f);
+        }
+
+        public static ModernNumericUpDown GetAtgetPreviousValue(vi a)
+        {
+            return a.IClosablesetPercentSymbol;
         }
 
         public static void CanReadNoAsyncCurrentCulture(vi a, decimal b, object d, object e, bool f)

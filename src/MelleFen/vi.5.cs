@@ -34,6 +34,11 @@ namespace MelleFen
 			vi.TypeFilterLevelToByteArray[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&ReferenceTypeConstraintChannelDataStore);
 		}
 
+		public static ModernNumericUpDown SetBaseTypeConstraintSortKey(vi a)
+		{
+			return a.GetMinPrimeIsCanonical;
+		}
+
 		/// <summary>
 		/// Builds a decimal from its raw parts: three 32-bit words of the 96-bit integer, a sign
 		/// flag and a scale. For example, parts (1234, 0, 0, false, 2) give 12.34. The scale must
@@ -159,6 +164,16 @@ namespace MelleFen
 			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SerializationExceptionStrongNameTokenFromAssembly);
 			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&FileIOPermissionAccesscPropertiesToSet);
 			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&getIsGenericParameterCheckSumAlgorithmId);
+		}
+
+		public static object IsDefinedEnumInstallerDeploymentProperties(int a, int b, int d, bool e, byte f)
+		{
+			return new decimal(a, b, d, e, f);
+		}
+
+		public static ModernNumericUpDown FileIOPermissionAccesscPropertiesToSet(vi a)
+		{
+			return a.getLogicalCallContextInterfaceImpl;
 		}
 
 		public static string DescriptionMetadataProductgetEnforceLegacyJapaneseDateParsing(string a, string b, string d, string e)
@@ -381,6 +396,21 @@ namespace MelleFen
 			vi.AppendStringIsEqualOrSupersetOf[9] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&setNumberNegativePatternRegisterWellKnownClientType);
 		}
 
+		public static ModernNumericUpDown GetDayOfMonthPersianCalendar(vi a)
+		{
+			return a.StrongNameKeyGenGetDateTime;
+		}
+
+		public static void cbSizeVftImporterCallback(ModernNumericUpDown a, decimal b)
+		{
+			a.Value = b;
+		}
+
+		public static ModernNumericUpDown setNumberNegativePatternRegisterWellKnownClientType(vi a)
+		{
+			return a.FullTrustZoneMyComputergetBestFitMapping;
+		}
+
 		public static ModernNumericUpDown StringFormatMasksetSecurityIdentifier(vi a)
 		{
 			return a.getSoapOptionssetCursorTop;
@@ -523,6 +553,16 @@ namespace MelleFen
 			vi.AddOnLogMessageAllowParenthesis[8] = (IntPtr)(delegate*<Control, bool>)(&CheckSubKeyWritePermissionUserCustomCulture);
 		}
 
+		public static ModernGroupBox InformationalNumberBuffer(vi a)
+		{
+			return a.BidiCategoryStringHandleOnStack;
+		}
+
+		public static bool CheckSubKeyWritePermissionUserCustomCulture(Control a)
+		{
+			return a.Visible;
+		}
+
 		public static string CalendarTypegetIsGenericMethod(string a, string b)
 		{
 			return a + b;
@@ -559,6 +599,26 @@ namespace MelleFen
 			vi.EntryPointFlagsgetItems[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ReceiveGenerateManifest);
 		}
 
+		public static ModernNumericUpDown ExecuteKeygetTargetFrameworkName(vi a)
+		{
+			return a.GetModulesSystemAuditObject;
+		}
+
+		public static ModernNumericUpDown StartMenuDebuggerVisualizerAttribute(vi a)
+		{
+			return a.EnumerableDropIndicesIsIn;
+		}
+
+		public static ModernNumericUpDown getMinSupportedDateTimeForced(vi a)
+		{
+			return a.DoubleQuoteNumAmpm;
+		}
+
+		public static ModernNumericUpDown ReceiveGenerateManifest(vi a)
+		{
+			return a.RuntimeEnvironmentRegistryOptions;
+		}
+
 		private unsafe static void ZeroFreeGlobalAllocUnicodesetHostEvidence()
 		{
 			vi.UnicodeEncodedCHINESELUNISOLAR = new IntPtr[4];
@@ -566,6 +626,11 @@ namespace MelleFen
 			vi.UnicodeEncodedCHINESELUNISOLAR[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SaltNonGenericToGenericIterator);
 			vi.UnicodeEncodedCHINESELUNISOLAR[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ReturnValueInlineCryptAcquireContextFlags);
 			vi.UnicodeEncodedCHINESELUNISOLAR[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&getCharCapacityInstanceMethodOnly);
+		}
+
+		public static object IsSignUnspecifiedBytegetDeclaredConstructors(int a, int b, int d, bool e, byte f)
+		{
+			return new decimal(a, b, d, e, f);
 		}
 
 		public static object wTypeFlagsReleaseFuncDesc(int a, int b, int d, bool e, byte f)
@@ -580,6 +645,16 @@ namespace MelleFen
 			vi.SharedBoolTokenPrimaryGroup[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SecurityStateShl);
 			vi.SharedBoolTokenPrimaryGroup[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&WellKnownGroupAddEventHandler);
 			vi.SharedBoolTokenPrimaryGroup[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&SequentialLayoutGetVarCustData);
+		}
+
+		public static ModernNumericUpDown WellKnownGroupAddEventHandler(vi a)
+		{
+			return a.DoubleQuoteNumAmpm;
+		}
+
+		public static void SequentialLayoutGetVarCustData(vi a, decimal b, object d, object e, bool f)
+		{
+			a.VersionCompatibilityFlatten(b, d, e, f);
 		}
 
 		public static ModernNumericUpDown MemberAccessgetPerMilleSymbol(vi a)
@@ -616,6 +691,16 @@ namespace MelleFen
 			vi.GetHashFromFileIsMethodSpec[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&getIsConstructorsetFaultCode);
 		}
 
+		public static object TraceLoggingDataCollectorGetTypeArray(int a, int b, int d, bool e, byte f)
+		{
+			return new decimal(a, b, d, e, f);
+		}
+
+		public static void getIsConstructorsetFaultCode(vi a, decimal b, object d, object e, bool f)
+		{
+			a.getPermissionTypeIsBoxed(b, d, e, f);
+		}
+
 		public static StringBuilder DoubleArrayTypeInfoTYPEFLAGFOLEAUTOMATION()
 		{
 			return new StringBuilder();
@@ -628,6 +713,11 @@ namespace MelleFen
 			vi.readLenDebuggerVisualizerAttribute[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ExceptionMessageKindPartitioner);
 			vi.readLenDebuggerVisualizerAttribute[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&InteropXmlTypeEntryTokenSource);
 			vi.readLenDebuggerVisualizerAttribute[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&GetOwnerSegmentState);
+		}
+
+		public static ModernNumericUpDown ExceptionMessageKindPartitioner(vi a)
+		{
+			return a.IsServerGCFormatJapaneseFirstYearAsANumber;
 		}
 
 		public static ModernNumericUpDown PerfContextsContainsValue(vi a)
@@ -744,6 +834,11 @@ namespace MelleFen
 			vi.getPrivateBinPathRequireSecObject[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&MonthDayPatternNewobj);
 		}
 
+		public static ModernNumericUpDown TaskCompletedInlineBrTarget(vi a)
+		{
+			return a.InlineSwitchgetEvidenceObject;
+		}
+
 		public static Label MaxDefinedFieldTypes(vi a)
 		{
 			return a.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState;
@@ -804,6 +899,21 @@ namespace MelleFen
 			vi.ActivateInstanceDefineProperty[7] = (IntPtr)(delegate*<Control, bool, void>)(&getIsVerifiedTypeNameParser);
 		}
 
+		public static Panel AsRTypeContainingContracts(vi a)
+		{
+			return a.IsHeldIMuiResourceTypeIdStringEntry;
+		}
+
+		public static Panel AddYearsTypeFilter(vi a)
+		{
+			return a.getChannelDataArgsIsArray;
+		}
+
+		public static bool InvalidOperationExceptionSerializationBinder(Control a)
+		{
+			return a.Visible;
+		}
+
 		/// <summary>
 		/// Reads the flag that the step above clears. When it is true, a becomes 73; when it is
 		/// false, a becomes 74.
@@ -840,6 +950,51 @@ namespace MelleFen
 			vi.UCOMITypeInfogetDetail[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&IsMetriccDisplayClass);
 			vi.UCOMITypeInfogetDetail[8] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&CpblkReleaseSharedStringMaker);
 			vi.UCOMITypeInfogetDetail[9] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&LeaseManagerDisableSearchDS);
+		}
+
+		public static ModernNumericUpDown ReleaseNotSupportedSortedListNestedWrite(vi a)
+		{
+			return a.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
+		}
+
+		public static ModernNumericUpDown SetCreationTimeUtcTypeAccessException(vi a)
+		{
+			return a.WorldAuthorityAsDispatch;
+		}
+
+		public static void setDayNamesZeroFreeGlobalAllocAnsi(ModernNumericUpDown a, decimal b)
+		{
+			a.Value = b;
+		}
+
+		public static ModernNumericUpDown CMSSECTIONIDCOMPATIBLEFRAMEWORKSSECTIONIsIn(vi a)
+		{
+			return a.CONSOLESCREENBUFFERINFOendAction;
+		}
+
+		public static ModernNumericUpDown MiddleEastFrenchNumUTCTimeMark(vi a)
+		{
+			return a.FileSecurityStateAccessgetConfiguration;
+		}
+
+		public static ModernNumericUpDown getOpaqueLengthLoggers(vi a)
+		{
+			return a.getAvailableWaitHandleWriteAttributes;
+		}
+
+		public static ModernNumericUpDown IsMetriccDisplayClass(vi a)
+		{
+			return a.RemotingProfilerEventgetLinux;
+		}
+
+		public static ModernNumericUpDown CpblkReleaseSharedStringMaker(vi a)
+		{
+			return a.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask;
+		}
+
+		public static ModernNumericUpDown LeaseManagerDisableSearchDS(vi a)
+		{
+			return a.DefaultThreadCurrentCultureDisallowBindingRedirectsValue;
 		}
 
 		public static ModernNumericUpDown INVOCATIONFLAGSNONWPFXAPIRemoveSurrogate(vi a)

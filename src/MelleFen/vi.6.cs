@@ -657,6 +657,126 @@ namespace MelleFen
 			};
 		}
 
+		public static string setBindingRedirectsModeInvalidEscape(string text1, string text2, string text3)
+		{
+			return text1 + text2 + text3;
+		}
+
+		public static SQLiteConnection GetAssemblyManifestFromBinary(vi form)
+		{
+			throw new NotImplementedException();
+		}
+
+		public static SQLiteCommand LdargaDecoderExceptionFallbackBuffer(string text, SQLiteConnection connection)
+		{
+			return new SQLiteCommand(text, connection);
+		}
+
+		public static SQLiteParameterCollection getFiltergetArgumentType(SQLiteCommand command)
+		{
+			return command.Parameters;
+		}
+
+		public static SQLiteParameter GetSexagenaryYeargetMonitoringSurvivedMemorySize(SQLiteParameterCollection parameters, string text, object arg)
+		{
+			return parameters.AddWithValue(text, arg);
+		}
+
+		public static SQLiteDataReader PrivateScopegetKeySize(SQLiteCommand command)
+		{
+			return command.ExecuteReader();
+		}
+
+		public static bool getUtcNowFormIdna(DbDataReader reader)
+		{
+			return reader.Read();
+		}
+
+		public static int searchOptiongetLocked(DbDataReader reader, string text)
+		{
+			return reader.GetOrdinal(text);
+		}
+
+		public static long TypeLibConverterOffendingNumber(DbDataReader reader, int value1, long offset, byte[] data, int value2, int value3)
+		{
+			return reader.GetBytes(value1, offset, data, value2, value3);
+		}
+
+		public static long IListWrapperEnumWrapperEntryPointEntryFieldId(DbDataReader reader, int value1, long offset, byte[] data, int value2, int value3)
+		{
+			return reader.GetBytes(value1, offset, data, value2, value3);
+		}
+
+		public static MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX setCertFilegetElementType()
+		{
+			return new MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX();
+		}
+
+		public static object TotalDaysXmlNsForClrType(DbDataReader reader, string text)
+		{
+			return reader[text];
+		}
+
+		public static string CoshInvariantCultureIgnoreCase(object arg)
+		{
+			return arg.ToString();
+		}
+
+		public static void ConfigMaxTokenInfoClass(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		{
+			strategy.Strategy = text;
+		}
+
+		public static void CPlusPlusViewAccessControl(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		{
+			strategy.Category = text;
+		}
+
+		public static void DirectorySecuritySafeArray(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		{
+			strategy.Description = text;
+		}
+
+		public static void KeyHandleIntersect(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, byte[] data)
+		{
+			strategy.StrategyImage = data;
+		}
+
+		public static void FormatDoubleTokenLogonSid(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		{
+			strategy.Version = text;
+		}
+
+		public static void StindRgetArray(IDisposable disposable)
+		{
+			disposable.Dispose();
+		}
+
+		public static void TypeInformationResolvedAssemblies(IDisposable disposable)
+		{
+			disposable.Dispose();
+		}
+
+		public static ModernRichTextBox OpenTextNTAuthoritySid(vi form)
+		{
+			return form.PARAMFLAGFOPTCodeGroup;
+		}
+
+		public static string ArmIReferenceArray(Exception exception)
+		{
+			return exception.Message;
+		}
+
+		public static string CreateProxyFromMilliseconds(string text1, string text2, string text3)
+		{
+			return text1 + text2 + text3;
+		}
+
+		public static void getThreadContextChangedNewKeyset(ModernRichTextBox box, string text)
+		{
+			box.WriteLine(text);
+		}
+
 		private static unsafe void ConfigurationFileValueGetSize()
 		{
 			// Each slot's index is its position here. Adding or reordering entries shifts every

@@ -34,6 +34,8 @@ namespace MelleFen
             PEPlusSetting[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&RegisterSoapActionForMethodBasegetLocalIndex);
             PEPlusSetting[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&ModuleResolveEventHandlerLocalServer);
         }
+        public static object MethodCallMessageWrapperWindowsFoundationEventHandler(int lo, int mid, int hi, bool isNegative, byte scale) => new decimal(lo, mid, hi, isNegative, scale);
+        public static void ModuleResolveEventHandlerLocalServer(vi form, decimal value, object arg1, object arg2, bool flag) => form.VersionCompatibilityFlatten(value, arg1, arg2, flag);
 
         /// <summary>
         /// Runs the state machine synchronously up to its first incomplete await. Both arguments
@@ -106,6 +108,7 @@ namespace MelleFen
             getDoNotAddrOfCspParentWindowHandleNumParamBytes[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetFrameStartNew);
             getDoNotAddrOfCspParentWindowHandleNumParamBytes[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&ByteTokenEncodingOperation);
         }
+        public static ModernNumericUpDown QueueUserWorkItemCallbackLocalPop(vi form) => form.CharSetGetNamespaces;
 
         /// <summary>
         /// Step handler in the ref-parameter style shared by the handlers below. It lowers the
@@ -148,6 +151,9 @@ namespace MelleFen
             getComparertdesc[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&AvailableWaitHandlegetCOMRedirectionSection);
             getComparertdesc[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CanReadNoAsyncCurrentCulture);
         }
+        public static object setSandboxInteropVisibilityMask(int lo, int mid, int hi, bool isNegative, byte scale) => new decimal(lo, mid, hi, isNegative, scale);
+        public static ModernNumericUpDown GetSddlFormNativeException(vi form) => form.GuaranteeSizeGetAssemblyIdentity;
+        public static ModernNumericUpDown AvailableWaitHandlegetCOMRedirectionSection(vi form) => form.GenerateKeyGetHashToMatch;
 
         /// <summary>
         /// The multiplicative identity. Scaling by this value leaves a decimal unchanged, including
@@ -380,6 +386,48 @@ namespace MelleFen
             setObjectAceTypeAggressiveInlining[103] = (nint)(delegate*<object, string>)(&AptcaGetHashFromAssemblyFile);
             setObjectAceTypeAggressiveInlining[104] = (nint)(delegate*<IDisposable, void>)(&RegistryWowKeyEnableActivateAsActivator);
         }
+        public static OpenFileDialog ParseCombiningCharactersNetworkShortcuts() => new OpenFileDialog();
+        public static void RetvalComAliasNameAttribute(FileDialog dialog, string text) => dialog.Filter = text;
+        public static DialogResult ThreadAbortTraceOperationBegin(CommonDialog dialog, IWin32Window owner) => dialog.ShowDialog(owner);
+        public static ModernRichTextBox FileSystemInfoDateTimeNative(vi form) => form.setFormatFileGroup;
+        public static void PureAttributeTraceOperationEnd(ModernRichTextBox box) => box.ClearText();
+        public static void MaxPrimeArrayLengthInteractive(ModernRichTextBox box, string text) => box.WriteLine(text);
+        public static FragmentCollection NoGCRegionCommandLineFile(IFragment fragment) => (FragmentCollection)fragment;
+        public static int getBlockSizeMessageSurrogateFilter(FragmentVersion fragment) => fragment.Major;
+        public static string GetTypeInfoTypeEventTagsMask(string text, object arg1, object arg2) => string.Format(text, arg1, arg2);
+        public static string rgdispidNamedArgsBuiltIn(string text, object arg) => string.Format(text, arg);
+        public static string CurrencyGroupSizesStringSort(FragmentString fragment) => fragment.Text;
+        public static string PadRightSubscribe(FragmentString fragment) => fragment.Text;
+        public static string EntryAssemblyCompatibleFrameworksMetadataSupportUrl(FragmentScalar fragment) => fragment.Name;
+        public static string NoMangleGCHandle(FragmentFunction fragment) => fragment.Name;
+        public static int BinaryMethodReturnIEnumSTORECATEGORY(FragmentFunction fragment) => fragment.Rows;
+        public static int ISymbolVariablegetAppDomainInitializerArguments(vi form) => form.ArgRankMultiDimNotSupportedGetStringComparer;
+        public static Label WritableTypeFromMinutes(vi form) => form.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState;
+        public static string setParametersgetMinorVersion(FragmentEncryptedFunction fragment) => fragment.Name;
+        public static int DenyOnlyPrimarySidgetIllogicalCallContext(FragmentEncryptedFunction fragment) => fragment.Rows;
+        public static int GetTypeKindbodyWithLocal(FragmentEncryptedFunction fragment) => fragment.Columns;
+        public static double[] EphemeralKeySetNewSlot(FragmentEncryptedFunction fragment) => fragment.Values;
+        public static string HasClaimsStartNew(FragmentTuneValue fragment) => fragment.Description;
+        public static int COREDIRECTORYNOTFOUNDsetCapacity(FragmentTuneValue fragment) => fragment.Rows;
+        public static ArrayList DateTimeResultIsUsedUp(FragmentTuneValue fragment) => fragment.Values;
+        public static string GetLongLengthShift(FragmentEncryptedTuneValue fragment) => fragment.Description;
+        public static int getMinimumLevelgetAccessMask(FragmentEncryptedTuneValue fragment) => fragment.Rows;
+        public static int TryCodePermissionTokenType(FragmentEncryptedTuneValue fragment) => fragment.Columns;
+        public static int IsAsyncCultureTypes(CollectionBase collection) => collection.Count;
+        public static string ReflectionTypeInfogetIsTypeDef(FragmentHistoryGroup fragment) => fragment.Description;
+        public static DateTime DMChange(FragmentHistoryGroup fragment) => fragment.Time;
+        public static int BinaryCompatibilityUnmarshaledObject(FragmentHistoryOperation fragment) => fragment.Row;
+        public static int ConstructionLevelActivatorPrinterShortcuts(FragmentHistoryOperation fragment) => fragment.Column;
+        public static string WindowsRuntimegetCanTimeout(FragmentHistoryReload fragment) => fragment.TuneItem;
+        public static double AsyncCausalityTracergetIsEvent(FragmentHistoryReload fragment) => fragment.Original;
+        public static int VTIERRORREFTOINVALIDASSEMBLY(FragmentHistoryValue fragment) => fragment.Row;
+        public static int GacMembershipConditionActivationServices(FragmentHistoryValue fragment) => fragment.Column;
+        public static double ClientAsyncReplyTerminatorSinkTokenizerShortBlock(FragmentHistoryValue fragment) => fragment.Current;
+        public static string RegistryInternalCheckExecuteCodeWithGuaranteedCleanup(FragmentHistoryValueFile fragment) => fragment.FileName;
+        public static FragmentCollection ContinueWhenAnysetUrl(FragmentMakoTuneChrysler fragment) => fragment.SubFragments;
+        public static FragmentCollection ClassTypeCreateSubKey(FragmentMakoValues fragment) => fragment.SubFragments;
+        public static void getSynchronizationContextgetMajorRevision(FragmentReader reader) => reader.Close();
+        public static void RegistryWowKeyEnableActivateAsActivator(IDisposable disposable) => disposable.Dispose();
 
         public static ModernNumericUpDown BaseCodePageEncodingGetAppId(vi form) => form.ReferenceToTextBuffergetAsyncState;
 
@@ -396,6 +444,8 @@ namespace MelleFen
             INVOCATIONFLAGSSPECIALFIELDWait[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&SparseFileFlushWriteAsyncd);
             INVOCATIONFLAGSSPECIALFIELDWait[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getAsBoolHostExecutionContextManager);
         }
+        public static ModernNumericUpDown LockWriteObjectData(vi form) => form.SingleArraygetMethodSignature;
+        public static ModernNumericUpDown SparseFileFlushWriteAsyncd(vi form) => form.getUseLegacyPathHandlingIsMethodSpec;
 
         /// <summary>
         /// Formats a single argument. A null format throws ArgumentNullException, and "{1}" throws
@@ -423,6 +473,8 @@ namespace MelleFen
             GetChannelGetPackagePropertyFlags[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&ShortEnumEqualityComparersetDisallowBindingRedirects);
             GetChannelGetPackagePropertyFlags[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getInternalStorePageDown);
         }
+        public static object getIgnorePortablePDBsInStackTracesDigestMethod(int lo, int mid, int hi, bool isNegative, byte scale) => new decimal(lo, mid, hi, isNegative, scale);
+        public static ModernNumericUpDown StaticsNotPublic(vi form) => form.IClosablesetPercentSymbol;
 
         public static void ConsistencyGetElementType(vi form, string text) => form.ITypeLibImporterNotifySinkgetExclude(text);
 
@@ -443,5 +495,7 @@ namespace MelleFen
             UniqueSubOvfUn[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&AvailableWaitHandleOaepHashAlgorithm);
             UniqueSubOvfUn[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&BoolgetIsBrowserSave);
         }
+        public static ModernNumericUpDown collectionGetNextTextElement(vi form) => form.ParameterAttributesSEPMinuteSuff;
+        public static ModernNumericUpDown AvailableWaitHandleOaepHashAlgorithm(vi form) => form.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
     }
 }

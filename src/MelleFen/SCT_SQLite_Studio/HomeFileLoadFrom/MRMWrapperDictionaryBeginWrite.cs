@@ -31,6 +31,11 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             }
         }
 
+        public static void LastImmediateValueAssemblyEvidence(object arg)
+        {
+            Console.WriteLine(arg);
+        }
+
         private static void BuildConnectionSetupTable()
         {
             // Six slots, each matching one step of connection setup: path, existence check, string

@@ -26,6 +26,11 @@ namespace MelleFen.SCT_SQLite_Studio.RSA.getMonthDayPatternBodyName {
             settingsHandlerTable[0] = (nint)(delegate*<global::System.Configuration.ApplicationSettingsBase, void>)(&FUNCKINDOneWayAttribute);
         }
 
+        public static void FUNCKINDOneWayAttribute(global::System.Configuration.ApplicationSettingsBase arg)
+        {
+            arg.Save();
+        }
+
 
         public static void InitSettingsHandlerTable() {
             BuildSettingsHandlerTable();

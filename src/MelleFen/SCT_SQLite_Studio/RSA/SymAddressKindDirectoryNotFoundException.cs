@@ -1,0 +1,14 @@
+namespace MelleFen.SCT_SQLite_Studio.RSA
+{
+    public class SymAddressKindDirectoryNotFoundException
+    {
+        public class RemoveSurrogateMacOSX
+        {
+            public string Strategy { get; set; }
+            public string Category { get; set; }
+            public string Description { get; set; }
+            public string Version { get; set; }
+            public byte[] StrategyImage { get; set; }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace XceedStreamingCompressionLib
+{
+    public class XceedStreamingCompression { }
+    public enum XceedZip3CompressionFormat { }
+}
