@@ -398,7 +398,7 @@ public partial class Modern2DMap : Control
         editRow = row;
         editColumn = column;
         isEditing = true;
-        cellEditor.Bounds = new Rectangle(grid.X + column * cellWidth + 2, grid.Y + row * cellHeight + 2, cellWidth - 4, cellHeight - 4);
+        cellEditor.Bounds = new Rectangle(grid.X + column * cellWidth + 2, grid.Y + row * cellHeight + (cellHeight - cellEditor.Height) / 2, cellWidth - 4, cellEditor.Height);
         cellEditor.Text = mapData[row, column].ToString("F" + decimalPlaces);
         cellEditor.Visible = true;
         cellEditor.Focus();

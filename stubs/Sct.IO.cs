@@ -17,13 +17,6 @@ namespace Sct.IO
         public void Dispose() { Close(); }
     }
 
-    public class Encryption
-    {
-        public static Encryption Instance { get; } = new Encryption();
-        public void DecryptHeader(byte[] data) { throw new NotImplementedException(); }
-        public byte[] Decrypt(byte[] data, string password) { throw new NotImplementedException(); }
-    }
-
     public class TuneValue
     {
         public int Row { get; set; }

@@ -27,6 +27,10 @@ namespace MelleFen
             AutoScaleMode = AutoScaleMode.Font;
         }
 
+        private void vi_Load(object sender, EventArgs e)
+        {
+        }
+
         private static IntPtr[] AccessEntriesForceLibrarySemantics;
         private static IntPtr[] ActivateInstanceDefineProperty;
         private static IntPtr[] AddOnLogMessageAllowParenthesis;
@@ -173,151 +177,5 @@ namespace MelleFen
 
         [DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
         private static extern bool CryptAcquireContextFlagsAutoDispatch();
-
-        private void SynchronizationContextTaskSchedulerModulus(decimal value, object arg1, object arg2, bool flag)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void VersionCompatibilityFlatten(decimal value, object arg1, object arg2, bool flag)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ReleaseTLibAttrResourceFallbackCulture(decimal value, object arg1, object arg2, bool flag)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void getPermissionTypeIsBoxed(decimal value, object arg1, object arg2, bool flag)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ToStringHelperFuncSetStateMachine(decimal value, object arg1, object arg2, bool flag)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ITypeLibImporterNotifySinkgetExclude(string text)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void offsetRefresh()
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ShortInlineREscape(int rows, int columns, ArrayList values)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void getByteCapacityGenericMethodInfo(int rows, int columns, double[] values)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void ExtractCef(string path, string folder)
-        {
-            throw new NotImplementedException();
-        }
-
-        private byte[] StelemRTemplates(byte[] data)
-        {
-            throw new NotImplementedException();
-        }
-
-        private int NonBlockingExceptionArgument(byte[] data)
-        {
-            throw new NotImplementedException();
-        }
-
-        private byte[] addTypeResolveTXNN(byte[] first, byte[] second)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void AsUintMEMORYBASICINFORMATION(string path, List<getSoapActionCompleteOnInvokePromise> entries, HashSet<string> seen)
-        {
-            throw new NotImplementedException();
-        }
-
-        private void BothWindows(string path, List<getSoapActionCompleteOnInvokePromise> entries)
-        {
-            throw new NotImplementedException();
-        }
-
-        private long COMServerEntrygetAlgorithmId(long value)
-        {
-            throw new NotImplementedException();
-        }
-
-        private long GetGenericMethodDefinitionDefineMethod(long value)
-        {
-            throw new NotImplementedException();
-        }
-
-        private int EventHandlerTypeICryptoTransform(string[] lines, int index)
-        {
-            throw new NotImplementedException();
-        }
-
-        private double HSTRINGHEADERsetSerializationFormatter(string[] lines, int index)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string LowestTargetTypeToken(string text, int first, int second)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string[] RIPEMDManagedGetSecond(string path)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string RemotingConfigHandlerReRegisterForFinalize(string[] lines, int index)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string RemotingXmlConfigFileParserSerObjectInfoInit(int value)
-        {
-            throw new NotImplementedException();
-        }
-
-        private string SetInterfaceConstraintsKeySize(int first, int second, int third)
-        {
-            throw new NotImplementedException();
-        }
-
-        private float tickNowJ(string[] lines, int index)
-        {
-            throw new NotImplementedException();
-        }
-
-        private static void EnsureDirectory(string path)
-        {
-            throw new NotImplementedException();
-        }
-
-        private static void SaveText(string path, string text)
-        {
-            throw new NotImplementedException();
-        }
-
-        private static void SaveBytes(string path, byte[] data)
-        {
-            throw new NotImplementedException();
-        }
-
-        private static long AssemblyFormatReferenceEquals(string text, int first, int second)
-        {
-            throw new NotImplementedException();
-        }
-
     }
 }

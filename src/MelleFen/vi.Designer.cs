@@ -440,6 +440,7 @@ namespace MelleFen
             this.Controls.Add(this.getChannelDataArgsIsArray);
             this.Controls.Add(this.getModifiersContractFailedEventArgs);
             this.Name = "vi";
+            this.Load += new System.EventHandler(this.vi_Load);
             this.ResumeLayout(false);
         }
 

@@ -1,0 +1,20 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace MelleFen
+{
+    public partial class vi
+    {
+        private void ITypeLibImporterNotifySinkgetExclude(string text)
+        {
+            throw new NotImplementedException();
+        }
+
+        private void offsetRefresh()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
