@@ -112,8 +112,8 @@ public class ModernComboBox : Control
         foreach (string item in Items)
             list.Items.Add(item);
         list.EndUpdate();
-        list.ItemHeight = Font.Height + 8;
         list.Font = Font;
+        list.ItemHeight = Font.Height + 8;
         list.BackColor = BaseColor;
         hoverItem = _selectedIndex;
         int height = list.ItemHeight * Math.Min(Items.Count, 8);
