@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 /// <summary>
@@ -117,6 +118,7 @@ public class ModernTextBox : Control
 		set
 		{
 			_placeholderText = value;
+			ShowPlaceholder();
 			Invalidate();
 		}
 	}
@@ -158,6 +160,8 @@ public class ModernTextBox : Control
 		set
 		{
 			textBox.Text = value;
+			ShowPlaceholder();
+			Invalidate();
 		}
 	}
 
@@ -186,10 +190,13 @@ public class ModernTextBox : Control
 		{
 			// Focus lives on the inner TextBox, so repaint here to let the frame switch between
 			// BorderColor and FocusColor.
+			_isFocused = true;
 			Invalidate();
 		};
 		textBox.LostFocus += delegate(object sender, EventArgs e)
 		{
+			_isFocused = false;
+			ShowPlaceholder();
 			Invalidate();
 		};
 		textBox.KeyDown += delegate(object sender, KeyEventArgs e)
@@ -211,6 +218,73 @@ public class ModernTextBox : Control
 			// is (35 - 23) / 2 = 6.
 			textBox.Location = new Point(10, (Height - textBox.Height) / 2);
 		};
+	}
+
+	/// <summary>
+	/// The inner box covers the text area, so it is hidden while the placeholder shows: empty,
+	/// without focus and with a placeholder to show.
+	/// </summary>
+	private void ShowPlaceholder()
+	{
+		textBox.Visible = _isFocused || textBox.Text.Length > 0 || _placeholderText.Length == 0;
+	}
+
+	protected override void OnGotFocus(EventArgs e)
+	{
+		base.OnGotFocus(e);
+		textBox.Visible = true;
+		textBox.Focus();
+	}
+
+	protected override void OnMouseDown(MouseEventArgs e)
+	{
+		base.OnMouseDown(e);
+		Focus();
+	}
+
+	protected override void OnMouseEnter(EventArgs e)
+	{
+		base.OnMouseEnter(e);
+		_isHovered = true;
+		Invalidate();
+	}
+
+	protected override void OnMouseLeave(EventArgs e)
+	{
+		base.OnMouseLeave(e);
+		_isHovered = false;
+		Invalidate();
+	}
+
+	protected override void OnPaint(PaintEventArgs e)
+	{
+		base.OnPaint(e);
+		e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
+		Rectangle rect = new Rectangle(0, 0, Width - 1, Height - 1);
+		using (GraphicsPath path = new GraphicsPath())
+		{
+			int d = _borderRadius * 2;
+			if (d > 0)
+			{
+				path.AddArc(rect.X, rect.Y, d, d, 180, 90);
+				path.AddArc(rect.Right - d, rect.Y, d, d, 270, 90);
+				path.AddArc(rect.Right - d, rect.Bottom - d, d, d, 0, 90);
+				path.AddArc(rect.X, rect.Bottom - d, d, d, 90, 90);
+				path.CloseFigure();
+			}
+			else
+			{
+				path.AddRectangle(rect);
+			}
+			using (SolidBrush brush = new SolidBrush(_baseColor))
+			using (Pen pen = new Pen(_isFocused || _isHovered ? _focusColor : _borderColor, _borderWidth))
+			{
+				e.Graphics.FillPath(brush, path);
+				e.Graphics.DrawPath(pen, path);
+			}
+		}
+		if (!textBox.Visible)
+			TextRenderer.DrawText(e.Graphics, _placeholderText, Font, textBox.Location, _placeholderColor);
 	}
 
 	/// <summary>Triggers the EnterPressed event</summary>
