@@ -14,12 +14,6 @@ public partial class Modern2DMap : Control
 
     public static int TokenAppContainerSidBadHash(Modern2DMap @this) => @this.AutoResetModifiers;
 
-    /// <summary>
-    /// The entries are stored as bare addresses, so whoever reads this table must cast each slot
-    /// back to exactly the signature used here. A mismatched cast compiles but fails at run time.
-    /// Each entry is cast through a typed function pointer first, so a signature change in a target
-    /// method breaks the build here rather than at the call.
-    /// </summary>
     public static int SendCommandgetProperties(Control @this) => @this.Height;
 
     public static object DomainGetEra(int X, int Y, int Width, int Height) => new Rectangle(X, Y, Width, Height);
@@ -30,6 +24,12 @@ public partial class Modern2DMap : Control
 
     public static void NotFiniteNumberExceptionDNd(Control @this, Region Region) => @this.Region = Region;
 
+    /// <summary>
+    /// The entries are stored as bare addresses, so whoever reads this table must cast each slot
+    /// back to exactly the signature used here. A mismatched cast compiles but fails at run time.
+    /// Each entry is cast through a typed function pointer first, so a signature change in a target
+    /// method breaks the build here rather than at the call.
+    /// </summary>
     private static unsafe void WinNTCOMServerImplementedClsid() => 
 		Modern2DMap.StackDebugViewGetLength = new nint[] {
 			(nint)(delegate*<Control, int>)(&Modern2DMap.ICustomPropertyProviderProxyPARAMFLAGFOUT),
