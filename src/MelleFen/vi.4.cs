@@ -867,7 +867,7 @@ namespace MelleFen
 
         public static CefHeaderV2 GCNotificationStatusVTCLSID(vi a, byte[] b)
         {
-            throw new NotImplementedException();
+            return a.ReadCefHeader(b);
         }
 
         public static uint ImporterEventKindetwSession(CefHeaderV2 a)
@@ -907,7 +907,7 @@ namespace MelleFen
 
         public static void DeploymentIdSchemaType(vi a, byte[] b, string d)
         {
-            throw new NotImplementedException();
+            a.ExtractZip(b, d);
         }
 
         public static ModernGroupBox BrowserBackgetArgCount(vi a)

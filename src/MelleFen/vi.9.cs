@@ -9,7 +9,7 @@ namespace MelleFen
     {
         private void ITypeLibImporterNotifySinkgetExclude(string text)
         {
-            throw new NotImplementedException();
+            PARAMFLAGFOPTCodeGroup.WriteLine(text);
         }
 
         private void offsetRefresh()
