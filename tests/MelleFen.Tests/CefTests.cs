@@ -8,14 +8,6 @@ using Org.BouncyCastle.Crypto.Parameters;
 using Sct.IO;
 using Xunit;
 
-// libgdiplus under Mono can crash when forms are created on two threads at once, so these tests
-// run on their own, after the parallel ones.
-[CollectionDefinition("CefTests", DisableParallelization = true)]
-public class CefTestsCollection
-{
-}
-
-[Collection("CefTests")]
 public class CefTests
 {
     // Header fields at their CefHeaderV2 offsets (Pack 1, 256 bytes).

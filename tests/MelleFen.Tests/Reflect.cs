@@ -1,4 +1,9 @@
 using System.Reflection;
+using Xunit;
+
+// libgdiplus under Mono can crash when forms are created on two threads at once, so the tests run
+// one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
 /// Reaches the form's private fields and methods, which the tests drive the way the window's own
