@@ -118,13 +118,13 @@ namespace MelleFen
         private bool ExceptionObjectInternalParseTypeE;
 
         private int ArgRankMultiDimNotSupportedGetStringComparer;
-        private string ExportCspBlobPoprefpopipopref;
+        private string ExportCspBlobPoprefpopipopref = "Log";
         private int IsArraysetConfigurationFile;
         private string LoaderOptimizationAttributeGetInterface;
         private decimal[] ObjectSecurityEnhancedKey;
         private bool ResourceManagerReleasingResourcessetCertificate;
         private string TitleFinalize;
-        private string getRestrictedMemberAccessWhenAny;
+        private string getRestrictedMemberAccessWhenAny = "Listing";
         private int setAssertionAssemblyLoadEventArgs;
         private MRMWrapperDictionaryBeginWrite setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
 
