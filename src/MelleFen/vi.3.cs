@@ -414,17 +414,17 @@ namespace MelleFen
 
         public static RemoveSurrogateMacOSX StringBuilderAnsiSafeIsolatedStorageFileHandle(vi a, string b)
         {
-            throw new NotImplementedException();
+            return a.ReadStrategy(b);
         }
 
         public static void AddCountGetHashFromBlob(vi a, RemoveSurrogateMacOSX b)
         {
-            throw new NotImplementedException();
+            a.DecompressStrategy(b);
         }
 
         public static void SearchForChildByTagInTypeVariableCountFlag(vi a, RemoveSurrogateMacOSX b)
         {
-            throw new NotImplementedException();
+            a.WriteStrategy(b);
         }
 
         public static string BEGINNestedPublic(string a, string b)

@@ -664,7 +664,7 @@ namespace MelleFen
 
 		public static SQLiteConnection GetAssemblyManifestFromBinary(vi form)
 		{
-			throw new NotImplementedException();
+			return form.StrategyConnection();
 		}
 
 		public static SQLiteCommand LdargaDecoderExceptionFallbackBuffer(string text, SQLiteConnection connection)
