@@ -7,9 +7,6 @@ using MelleFen;
 using MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom;
 using Xunit;
 
-// Forms built at the same time on several test threads crash libgdiplus (fontconfig) under mono.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class StrategyTests : IDisposable
 {
     // Starts with 0x78 but is no zlib header: stored and written as it is.
@@ -33,18 +30,6 @@ public class StrategyTests : IDisposable
     private string Database => Path.Combine(folder, "strategies.db");
 
     private string Output => Path.Combine(folder, "out");
-
-    /// <summary>
-    /// The runner loads System.Data.SQLite from a shadow copy, and mono looks for the native
-    /// library beside it: the library is copied there from the build output.
-    /// </summary>
-    static StrategyTests()
-    {
-        string library = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libe_sqlite3.so");
-        string shadow = Path.Combine(Path.GetDirectoryName(typeof(SQLiteConnection).Assembly.Location), "libe_sqlite3.so");
-        if (File.Exists(library) && !File.Exists(shadow))
-            File.Copy(library, shadow);
-    }
 
     public StrategyTests() => Directory.CreateDirectory(folder);
 
