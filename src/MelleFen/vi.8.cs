@@ -125,7 +125,7 @@ namespace MelleFen
         private bool ResourceManagerReleasingResourcessetCertificate;
         private string TitleFinalize;
         private string getRestrictedMemberAccessWhenAny;
-        private int setAssertionAssemblyLoadEventArgs;
+        private int setAssertionAssemblyLoadEventArgs = 0x10000;
         private MRMWrapperDictionaryBeginWrite setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
 
         private static class CompactOnceRemoveSurrogate
