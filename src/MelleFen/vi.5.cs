@@ -901,7 +901,7 @@ namespace MelleFen
 
 		public static Panel AsRTypeContainingContracts(vi a)
 		{
-			return a.IsHeldIMuiResourceTypeIdStringEntry;
+			return a.getModifiersContractFailedEventArgs;
 		}
 
 		public static Panel AddYearsTypeFilter(vi a)
