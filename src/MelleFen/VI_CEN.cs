@@ -329,8 +329,8 @@ namespace MelleFen
         /// </summary>
         private static unsafe void IsMethodDefAssemblyEvidence()
         { getGrantedSetNotSupportedReadOnlyCollection = new nint[4]; getGrantedSetNotSupportedReadOnlyCollection[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &LatencyModeGetBits); getGrantedSetNotSupportedReadOnlyCollection[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &EvidenceBaseBrowserStop); getGrantedSetNotSupportedReadOnlyCollection[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &SwapMethodBodyTruncate); getGrantedSetNotSupportedReadOnlyCollection[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &IsEnumDefinedKeyboardLayoutId); }
-        public static ModernNumericUpDown EvidenceBaseBrowserStop(vi a) { return a.IClosablesetPercentSymbol; }
-        public static void IsEnumDefinedKeyboardLayoutId(vi a, decimal b, object d, object e, bool f) { a.VersionCompatibilityFlatten(b, d, e, f); }
+        public static ModernNumericUpDown EvidenceBaseBrowserStop(vi a) { return a.DefaultThreadCurrentCultureDisallowBindingRedirectsValue; }
+        public static void IsEnumDefinedKeyboardLayoutId(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         /// <summary>
         /// Same four-slot layout; slots 1 and 3 point at public helpers in this file.
         /// </summary>

@@ -400,7 +400,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown PersonalWinCE(vi form)
 		{
-			return form.InlineSwitchgetEvidenceObject;
+			return form.getIetfLanguageTagCurrencyEnglishName;
 		}
 
 		/// <summary>
@@ -811,7 +811,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown MetadataSectionSchemaVersiongetAssemblyName(vi form)
 		{
-			return form.FileSecurityStateAccessgetConfiguration;
+			return form.getAvailableWaitHandleWriteAttributes;
 		}
 
 		private static void IsBitProcessBestFitMapping(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] table, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int column, ref StringBuilder builder, ref int index, ref object returnValue, int rows, int count, ArrayList items, vi form)
@@ -957,12 +957,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown FileSystemRightsencoding(vi form)
 		{
-			return form.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask;
+			return form.RemotingProfilerEventgetLinux;
 		}
 
 		public static void setVersionArgumentOutOfRangeNeedNonNegNum(vi form, decimal value, object arg1, object arg2, bool flag)
 		{
-			form.VersionCompatibilityFlatten(value, arg1, arg2, flag);
+			form.SynchronizationContextTaskSchedulerModulus(value, arg1, arg2, flag);
 		}
 
 		public static ModernNumericUpDown CallConvStdcallBaseType(vi form)

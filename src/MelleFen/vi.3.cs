@@ -81,7 +81,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown AllDirectoriesgetSchedulerPair(vi a)
         {
-            return a.ListToVectorAdaptergetWindowClassSection;
+            return a.CONSOLESCREENBUFFERINFOendAction;
         }
 
         public static object TaskWrapperAsyncResultPARAMFLAGFHASCUSTDATA(int a, int b, int d, bool e, byte f)
@@ -380,7 +380,7 @@ namespace MelleFen
 
         public static void RuntimeTypeToDateTime(vi a, decimal b, object d, object e, bool f)
         {
-            a.VersionCompatibilityFlatten(b, d, e, f);
+            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
         }
 
         private static unsafe void DictionaryValueCollectionCanBeCanceled()
@@ -761,7 +761,7 @@ namespace MelleFen
 
         public static void DecoratedNameAttributegetManifestFlags(vi a, decimal b, object d, object e, bool f)
         {
-            a.VersionCompatibilityFlatten(b, d, e, f);
+            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
         }
 
         public static void AddressFieldUseUserProtectedKey(Form a, FormWindowState b)

@@ -1060,7 +1060,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown GetAtgetPreviousValue(vi a)
         {
-            return a.IClosablesetPercentSymbol;
+            return a.NativeRVAsetDynamicBase;
         }
 
         public static void CanReadNoAsyncCurrentCulture(vi a, decimal b, object d, object e, bool f)

@@ -836,7 +836,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown TaskCompletedInlineBrTarget(vi a)
 		{
-			return a.InlineSwitchgetEvidenceObject;
+			return a.AppContextDefaultValuesPrimaryIdentitySelector;
 		}
 
 		public static Label MaxDefinedFieldTypes(vi a)
@@ -959,7 +959,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown SetCreationTimeUtcTypeAccessException(vi a)
 		{
-			return a.WorldAuthorityAsDispatch;
+			return a.InlineSwitchgetEvidenceObject;
 		}
 
 		public static void setDayNamesZeroFreeGlobalAllocAnsi(ModernNumericUpDown a, decimal b)
@@ -994,7 +994,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown LeaseManagerDisableSearchDS(vi a)
 		{
-			return a.DefaultThreadCurrentCultureDisallowBindingRedirectsValue;
+			return a.IClosablesetPercentSymbol;
 		}
 
 		public static ModernNumericUpDown INVOCATIONFLAGSNONWPFXAPIRemoveSurrogate(vi a)

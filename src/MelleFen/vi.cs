@@ -35,7 +35,7 @@ namespace MelleFen
             PEPlusSetting[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&ModuleResolveEventHandlerLocalServer);
         }
         public static object MethodCallMessageWrapperWindowsFoundationEventHandler(int lo, int mid, int hi, bool isNegative, byte scale) => new decimal(lo, mid, hi, isNegative, scale);
-        public static void ModuleResolveEventHandlerLocalServer(vi form, decimal value, object arg1, object arg2, bool flag) => form.VersionCompatibilityFlatten(value, arg1, arg2, flag);
+        public static void ModuleResolveEventHandlerLocalServer(vi form, decimal value, object arg1, object arg2, bool flag) => form.SynchronizationContextTaskSchedulerModulus(value, arg1, arg2, flag);
 
         /// <summary>
         /// Runs the state machine synchronously up to its first incomplete await. Both arguments
@@ -474,7 +474,7 @@ namespace MelleFen
             GetChannelGetPackagePropertyFlags[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getInternalStorePageDown);
         }
         public static object getIgnorePortablePDBsInStackTracesDigestMethod(int lo, int mid, int hi, bool isNegative, byte scale) => new decimal(lo, mid, hi, isNegative, scale);
-        public static ModernNumericUpDown StaticsNotPublic(vi form) => form.IClosablesetPercentSymbol;
+        public static ModernNumericUpDown StaticsNotPublic(vi form) => form.WorldAuthorityAsDispatch;
 
         public static void ConsistencyGetElementType(vi form, string text) => form.ITypeLibImporterNotifySinkgetExclude(text);
 
@@ -495,7 +495,7 @@ namespace MelleFen
             UniqueSubOvfUn[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&AvailableWaitHandleOaepHashAlgorithm);
             UniqueSubOvfUn[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&BoolgetIsBrowserSave);
         }
-        public static ModernNumericUpDown collectionGetNextTextElement(vi form) => form.ParameterAttributesSEPMinuteSuff;
-        public static ModernNumericUpDown AvailableWaitHandleOaepHashAlgorithm(vi form) => form.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
+        public static ModernNumericUpDown collectionGetNextTextElement(vi form) => form.SelfRelativeActivatorCacheEntry;
+        public static ModernNumericUpDown AvailableWaitHandleOaepHashAlgorithm(vi form) => form.RuntimeEnvironmentRegistryOptions;
     }
 }
