@@ -30,14 +30,9 @@ namespace MelleFen
         private void vi_Load(object sender, EventArgs e)
         {
             LinkCalculators();
-            if (IIDICMSTokenBasedSetEnumerator.Items.Count == 0)
-                IIDICMSTokenBasedSetEnumerator.Items.AddRange(new string[] { "Stock", "Stage 1", "Stage 2" });
-            IIDICMSTokenBasedSetEnumerator.SelectedIndexChanged += PresetComboBox_SelectedIndexChanged;
-            // A selection made before the subscription raised no event, so the preset is shown here.
-            if (IIDICMSTokenBasedSetEnumerator.SelectedIndex < 0)
-                IIDICMSTokenBasedSetEnumerator.SelectedIndex = 0;
-            else
-                PresetComboBox_SelectedIndexChanged(IIDICMSTokenBasedSetEnumerator, EventArgs.Empty);
+            // The designer selects the first preset before it subscribes the handler, so the
+            // preset is shown here.
+            PresetComboBox_SelectedIndexChanged(IIDICMSTokenBasedSetEnumerator, EventArgs.Empty);
         }
 
         private static IntPtr[] AccessEntriesForceLibrarySemantics;

@@ -2591,6 +2591,7 @@ namespace MelleFen
             this.GetArrayRankPayload.BorderRadius = 2;
             this.GetArrayRankPayload.ButtonHoverColor = System.Drawing.Color.Red;
             this.GetArrayRankPayload.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.GetArrayRankPayload.DecimalPlaces = 1;
             this.GetArrayRankPayload.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.GetArrayRankPayload.ForeColor = System.Drawing.Color.White;
             this.GetArrayRankPayload.GlowColor = System.Drawing.Color.Red;
@@ -2619,6 +2620,7 @@ namespace MelleFen
             this.OffsetHighgetTypeToken.BorderRadius = 2;
             this.OffsetHighgetTypeToken.ButtonHoverColor = System.Drawing.Color.Red;
             this.OffsetHighgetTypeToken.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.OffsetHighgetTypeToken.DecimalPlaces = 1;
             this.OffsetHighgetTypeToken.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.OffsetHighgetTypeToken.ForeColor = System.Drawing.Color.White;
             this.OffsetHighgetTypeToken.GlowColor = System.Drawing.Color.Red;
@@ -2647,6 +2649,7 @@ namespace MelleFen
             this.DiscretionaryAclPresentValueSize.BorderRadius = 2;
             this.DiscretionaryAclPresentValueSize.ButtonHoverColor = System.Drawing.Color.Red;
             this.DiscretionaryAclPresentValueSize.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.DiscretionaryAclPresentValueSize.DecimalPlaces = 1;
             this.DiscretionaryAclPresentValueSize.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.DiscretionaryAclPresentValueSize.ForeColor = System.Drawing.Color.White;
             this.DiscretionaryAclPresentValueSize.GlowColor = System.Drawing.Color.Red;
@@ -2675,6 +2678,7 @@ namespace MelleFen
             this.BasicSetAuditRuleProtection.BorderRadius = 2;
             this.BasicSetAuditRuleProtection.ButtonHoverColor = System.Drawing.Color.Red;
             this.BasicSetAuditRuleProtection.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.BasicSetAuditRuleProtection.DecimalPlaces = 1;
             this.BasicSetAuditRuleProtection.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.BasicSetAuditRuleProtection.ForeColor = System.Drawing.Color.White;
             this.BasicSetAuditRuleProtection.GlowColor = System.Drawing.Color.Red;
@@ -2703,6 +2707,7 @@ namespace MelleFen
             this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.BorderRadius = 2;
             this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.ButtonHoverColor = System.Drawing.Color.Red;
             this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.DecimalPlaces = 1;
             this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.ForeColor = System.Drawing.Color.White;
             this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.GlowColor = System.Drawing.Color.Red;
@@ -2734,15 +2739,16 @@ namespace MelleFen
             this.IIDICMSTokenBasedSetEnumerator.GlowColor = System.Drawing.Color.Red;
             this.IIDICMSTokenBasedSetEnumerator.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
             this.IIDICMSTokenBasedSetEnumerator.Items.AddRange(new string[] {
-            "Preset 1",
-            "Preset 2",
-            "Preset 3"});
+            "Stock",
+            "Stage 1",
+            "Stage 2"});
             this.IIDICMSTokenBasedSetEnumerator.Location = new System.Drawing.Point(70, 10);
             this.IIDICMSTokenBasedSetEnumerator.Name = "IIDICMSTokenBasedSetEnumerator";
             this.IIDICMSTokenBasedSetEnumerator.SelectedIndex = 0;
             this.IIDICMSTokenBasedSetEnumerator.Size = new System.Drawing.Size(240, 28);
             this.IIDICMSTokenBasedSetEnumerator.TabIndex = 21;
             this.IIDICMSTokenBasedSetEnumerator.TextColor = System.Drawing.Color.White;
+            this.IIDICMSTokenBasedSetEnumerator.SelectedIndexChanged += new System.EventHandler(this.PresetComboBox_SelectedIndexChanged);
             // 
             // getModifiersContractFailedEventArgs
             // 

@@ -2,9 +2,6 @@ using System;
 using MelleFen;
 using Xunit;
 
-// The forms paint through libgdiplus, which crashes when two test classes draw at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class CalculatorTests
 {
     private static vi ShownForm()

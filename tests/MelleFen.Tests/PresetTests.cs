@@ -49,6 +49,7 @@ public class PresetTests
         using (vi form = new vi())
         {
             form.Show();
+            Reflect.Call(form, "Page4Button_Click", null, EventArgs.Empty);
             Modern1DMap map = Reflect.Field<Modern1DMap>(form, "BeginWritegetChannelData");
             MapRow stockRow = map.Rows[0];
             Reflect.Field<ModernComboBox>(form, "IIDICMSTokenBasedSetEnumerator").SelectedIndex = 1;
