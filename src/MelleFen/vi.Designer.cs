@@ -238,6 +238,7 @@ namespace MelleFen
             this.page5Button = new ModernButton();
             this.minimizeButton = new ModernButton();
             this.closeButton = new ModernButton();
+            this.calculator1B2Label = new System.Windows.Forms.Label();
             this.calculator7InputLabel = new System.Windows.Forms.Label();
             this.calculator7B1Label = new System.Windows.Forms.Label();
             this.calculator7A1Label = new System.Windows.Forms.Label();
@@ -269,9 +270,8 @@ namespace MelleFen
             this.calculator9B3Label = new System.Windows.Forms.Label();
             this.calculator9A3Label = new System.Windows.Forms.Label();
             this.calculator9B4Label = new System.Windows.Forms.Label();
-            this.calculator9A4Label = new System.Windows.Forms.Label();
             this.calculator9B5Label = new System.Windows.Forms.Label();
-            this.calculator9A5Label = new System.Windows.Forms.Label();
+            this.calculator9B6Label = new System.Windows.Forms.Label();
             this.calculator9ModeLabel = new System.Windows.Forms.Label();
             this.presetLabel = new System.Windows.Forms.Label();
             this.openFileButton = new ModernButton();
@@ -387,77 +387,87 @@ namespace MelleFen
             // 
             // CreateRangesdLoggingLevels
             // 
-            this.CreateRangesdLoggingLevels.Controls.Add(this.getIetfLanguageTagCurrencyEnglishName);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.getPercentSymbolIdOps);
             this.CreateRangesdLoggingLevels.Controls.Add(this.ListToVectorAdaptergetWindowClassSection);
             this.CreateRangesdLoggingLevels.Controls.Add(this.TrimFlushChildren);
             this.CreateRangesdLoggingLevels.Controls.Add(this.getLocalPathUnmanagedType);
             this.CreateRangesdLoggingLevels.Controls.Add(this.GetSerializationInfogetCompatibleFrameworksData);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.GacgetLatencyMode);
+            this.CreateRangesdLoggingLevels.Controls.Add(this.CONSOLESCREENBUFFERINFOendAction);
+            this.CreateRangesdLoggingLevels.Controls.Add(this.calculator1B2Label);
+            this.CreateRangesdLoggingLevels.Controls.Add(this.getIetfLanguageTagCurrencyEnglishName);
+            this.CreateRangesdLoggingLevels.Controls.Add(this.getPercentSymbolIdOps);
             this.CreateRangesdLoggingLevels.Location = new System.Drawing.Point(4, 4);
             this.CreateRangesdLoggingLevels.Name = "CreateRangesdLoggingLevels";
-            this.CreateRangesdLoggingLevels.Size = new System.Drawing.Size(302, 136);
+            this.CreateRangesdLoggingLevels.Size = new System.Drawing.Size(302, 100);
             this.CreateRangesdLoggingLevels.TabIndex = 0;
             this.CreateRangesdLoggingLevels.Text = "Calculator 1";
-            // 
-            // getIetfLanguageTagCurrencyEnglishName
-            // 
-            this.getIetfLanguageTagCurrencyEnglishName.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getIetfLanguageTagCurrencyEnglishName.Location = new System.Drawing.Point(46, 30);
-            this.getIetfLanguageTagCurrencyEnglishName.Name = "getIetfLanguageTagCurrencyEnglishName";
-            this.getIetfLanguageTagCurrencyEnglishName.Size = new System.Drawing.Size(100, 26);
-            this.getIetfLanguageTagCurrencyEnglishName.TabIndex = 0;
-            // 
-            // getPercentSymbolIdOps
-            // 
-            this.getPercentSymbolIdOps.Location = new System.Drawing.Point(8, 30);
-            this.getPercentSymbolIdOps.Name = "getPercentSymbolIdOps";
-            this.getPercentSymbolIdOps.Size = new System.Drawing.Size(36, 26);
-            this.getPercentSymbolIdOps.TabIndex = 1;
-            this.getPercentSymbolIdOps.Text = "Input";
-            this.getPercentSymbolIdOps.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ListToVectorAdaptergetWindowClassSection
             // 
             this.ListToVectorAdaptergetWindowClassSection.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ListToVectorAdaptergetWindowClassSection.Location = new System.Drawing.Point(194, 62);
+            this.ListToVectorAdaptergetWindowClassSection.Location = new System.Drawing.Point(194, 30);
             this.ListToVectorAdaptergetWindowClassSection.Name = "ListToVectorAdaptergetWindowClassSection";
             this.ListToVectorAdaptergetWindowClassSection.Size = new System.Drawing.Size(100, 26);
-            this.ListToVectorAdaptergetWindowClassSection.TabIndex = 2;
+            this.ListToVectorAdaptergetWindowClassSection.TabIndex = 0;
             // 
             // TrimFlushChildren
             // 
-            this.TrimFlushChildren.Location = new System.Drawing.Point(156, 62);
+            this.TrimFlushChildren.Location = new System.Drawing.Point(156, 30);
             this.TrimFlushChildren.Name = "TrimFlushChildren";
             this.TrimFlushChildren.Size = new System.Drawing.Size(36, 26);
-            this.TrimFlushChildren.TabIndex = 3;
+            this.TrimFlushChildren.TabIndex = 1;
             this.TrimFlushChildren.Text = "B1";
             this.TrimFlushChildren.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // getLocalPathUnmanagedType
             // 
             this.getLocalPathUnmanagedType.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getLocalPathUnmanagedType.Location = new System.Drawing.Point(46, 62);
+            this.getLocalPathUnmanagedType.Location = new System.Drawing.Point(46, 30);
             this.getLocalPathUnmanagedType.Name = "getLocalPathUnmanagedType";
             this.getLocalPathUnmanagedType.Size = new System.Drawing.Size(100, 26);
-            this.getLocalPathUnmanagedType.TabIndex = 4;
+            this.getLocalPathUnmanagedType.TabIndex = 2;
             // 
             // GetSerializationInfogetCompatibleFrameworksData
             // 
-            this.GetSerializationInfogetCompatibleFrameworksData.Location = new System.Drawing.Point(8, 62);
+            this.GetSerializationInfogetCompatibleFrameworksData.Location = new System.Drawing.Point(8, 30);
             this.GetSerializationInfogetCompatibleFrameworksData.Name = "GetSerializationInfogetCompatibleFrameworksData";
             this.GetSerializationInfogetCompatibleFrameworksData.Size = new System.Drawing.Size(36, 26);
-            this.GetSerializationInfogetCompatibleFrameworksData.TabIndex = 5;
+            this.GetSerializationInfogetCompatibleFrameworksData.TabIndex = 3;
             this.GetSerializationInfogetCompatibleFrameworksData.Text = "A1";
             this.GetSerializationInfogetCompatibleFrameworksData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // GacgetLatencyMode
+            // CONSOLESCREENBUFFERINFOendAction
             // 
-            this.GacgetLatencyMode.Location = new System.Drawing.Point(8, 96);
-            this.GacgetLatencyMode.Name = "GacgetLatencyMode";
-            this.GacgetLatencyMode.Size = new System.Drawing.Size(286, 30);
-            this.GacgetLatencyMode.TabIndex = 6;
-            this.GacgetLatencyMode.Text = "Copy input to all rows";
+            this.CONSOLESCREENBUFFERINFOendAction.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.CONSOLESCREENBUFFERINFOendAction.Location = new System.Drawing.Point(194, 62);
+            this.CONSOLESCREENBUFFERINFOendAction.Name = "CONSOLESCREENBUFFERINFOendAction";
+            this.CONSOLESCREENBUFFERINFOendAction.Size = new System.Drawing.Size(100, 26);
+            this.CONSOLESCREENBUFFERINFOendAction.TabIndex = 4;
+            // 
+            // calculator1B2Label
+            // 
+            this.calculator1B2Label.Location = new System.Drawing.Point(156, 62);
+            this.calculator1B2Label.Name = "calculator1B2Label";
+            this.calculator1B2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator1B2Label.TabIndex = 5;
+            this.calculator1B2Label.Text = "B2";
+            this.calculator1B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // getIetfLanguageTagCurrencyEnglishName
+            // 
+            this.getIetfLanguageTagCurrencyEnglishName.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.getIetfLanguageTagCurrencyEnglishName.Location = new System.Drawing.Point(46, 62);
+            this.getIetfLanguageTagCurrencyEnglishName.Name = "getIetfLanguageTagCurrencyEnglishName";
+            this.getIetfLanguageTagCurrencyEnglishName.Size = new System.Drawing.Size(100, 26);
+            this.getIetfLanguageTagCurrencyEnglishName.TabIndex = 6;
+            // 
+            // getPercentSymbolIdOps
+            // 
+            this.getPercentSymbolIdOps.Location = new System.Drawing.Point(8, 62);
+            this.getPercentSymbolIdOps.Name = "getPercentSymbolIdOps";
+            this.getPercentSymbolIdOps.Size = new System.Drawing.Size(36, 26);
+            this.getPercentSymbolIdOps.TabIndex = 7;
+            this.getPercentSymbolIdOps.Text = "A2";
+            this.getPercentSymbolIdOps.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // DictionaryEnumeratorByKeysCorrectionAlgorithm
             // 
@@ -483,7 +493,7 @@ namespace MelleFen
             this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.setDynamicBaseFileSystemSecurity);
             this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.ClaimsFailedAccess);
             this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.IsWindowsIdentityFlowSuppressedsetInitLocals);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.getMonthGenitiveNamesChannelServices);
+            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.GacgetLatencyMode);
             this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Location = new System.Drawing.Point(308, 4);
             this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Name = "DictionaryEnumeratorByKeysCorrectionAlgorithm";
             this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Size = new System.Drawing.Size(302, 264);
@@ -677,13 +687,13 @@ namespace MelleFen
             this.IsWindowsIdentityFlowSuppressedsetInitLocals.Text = "A5";
             this.IsWindowsIdentityFlowSuppressedsetInitLocals.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getMonthGenitiveNamesChannelServices
+            // GacgetLatencyMode
             // 
-            this.getMonthGenitiveNamesChannelServices.Location = new System.Drawing.Point(8, 224);
-            this.getMonthGenitiveNamesChannelServices.Name = "getMonthGenitiveNamesChannelServices";
-            this.getMonthGenitiveNamesChannelServices.Size = new System.Drawing.Size(286, 30);
-            this.getMonthGenitiveNamesChannelServices.TabIndex = 22;
-            this.getMonthGenitiveNamesChannelServices.Text = "Copy input to all rows";
+            this.GacgetLatencyMode.Location = new System.Drawing.Point(8, 224);
+            this.GacgetLatencyMode.Name = "GacgetLatencyMode";
+            this.GacgetLatencyMode.Size = new System.Drawing.Size(286, 30);
+            this.GacgetLatencyMode.TabIndex = 22;
+            this.GacgetLatencyMode.Text = "Copy input to all rows";
             // 
             // EventIdGetNextChar
             // 
@@ -705,7 +715,7 @@ namespace MelleFen
             this.EventIdGetNextChar.Controls.Add(this.SoapNmtokensParallelJoin);
             this.EventIdGetNextChar.Controls.Add(this.IsServerGCFormatJapaneseFirstYearAsANumber);
             this.EventIdGetNextChar.Controls.Add(this.RegisterObjectSByte);
-            this.EventIdGetNextChar.Controls.Add(this.IssuerOutTypeMask);
+            this.EventIdGetNextChar.Controls.Add(this.getMonthGenitiveNamesChannelServices);
             this.EventIdGetNextChar.Location = new System.Drawing.Point(612, 4);
             this.EventIdGetNextChar.Name = "EventIdGetNextChar";
             this.EventIdGetNextChar.Size = new System.Drawing.Size(302, 232);
@@ -865,13 +875,13 @@ namespace MelleFen
             this.RegisterObjectSByte.Text = "A4";
             this.RegisterObjectSByte.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // IssuerOutTypeMask
+            // getMonthGenitiveNamesChannelServices
             // 
-            this.IssuerOutTypeMask.Location = new System.Drawing.Point(8, 192);
-            this.IssuerOutTypeMask.Name = "IssuerOutTypeMask";
-            this.IssuerOutTypeMask.Size = new System.Drawing.Size(286, 30);
-            this.IssuerOutTypeMask.TabIndex = 18;
-            this.IssuerOutTypeMask.Text = "Copy input to all rows";
+            this.getMonthGenitiveNamesChannelServices.Location = new System.Drawing.Point(8, 192);
+            this.getMonthGenitiveNamesChannelServices.Name = "getMonthGenitiveNamesChannelServices";
+            this.getMonthGenitiveNamesChannelServices.Size = new System.Drawing.Size(286, 30);
+            this.getMonthGenitiveNamesChannelServices.TabIndex = 18;
+            this.getMonthGenitiveNamesChannelServices.Text = "Copy input to all rows";
             // 
             // OtherNumberAceEnumerator
             // 
@@ -897,7 +907,7 @@ namespace MelleFen
             this.OtherNumberAceEnumerator.Controls.Add(this.ReadCacheGetEffectiveDateString);
             this.OtherNumberAceEnumerator.Controls.Add(this.ProductCompatibleFrameworksMetadataSupportUrl);
             this.OtherNumberAceEnumerator.Controls.Add(this.SecurityStatePop);
-            this.OtherNumberAceEnumerator.Controls.Add(this.FindTokenByIndexOnStop);
+            this.OtherNumberAceEnumerator.Controls.Add(this.IssuerOutTypeMask);
             this.OtherNumberAceEnumerator.Location = new System.Drawing.Point(916, 4);
             this.OtherNumberAceEnumerator.Name = "OtherNumberAceEnumerator";
             this.OtherNumberAceEnumerator.Size = new System.Drawing.Size(302, 264);
@@ -1091,13 +1101,13 @@ namespace MelleFen
             this.SecurityStatePop.Text = "A5";
             this.SecurityStatePop.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // FindTokenByIndexOnStop
+            // IssuerOutTypeMask
             // 
-            this.FindTokenByIndexOnStop.Location = new System.Drawing.Point(8, 224);
-            this.FindTokenByIndexOnStop.Name = "FindTokenByIndexOnStop";
-            this.FindTokenByIndexOnStop.Size = new System.Drawing.Size(286, 30);
-            this.FindTokenByIndexOnStop.TabIndex = 22;
-            this.FindTokenByIndexOnStop.Text = "Copy input to all rows";
+            this.IssuerOutTypeMask.Location = new System.Drawing.Point(8, 224);
+            this.IssuerOutTypeMask.Name = "IssuerOutTypeMask";
+            this.IssuerOutTypeMask.Size = new System.Drawing.Size(286, 30);
+            this.IssuerOutTypeMask.TabIndex = 22;
+            this.IssuerOutTypeMask.Text = "Copy input to all rows";
             // 
             // VBByValStrMarshalersetFirstDayOfWeek
             // 
@@ -1150,7 +1160,7 @@ namespace MelleFen
             this.ReturnValuePolicyLevelType.Controls.Add(this.SelfSidLoadDriver);
             this.ReturnValuePolicyLevelType.Controls.Add(this.InvalidOperationEnumFailedVersiongetIsMetric);
             this.ReturnValuePolicyLevelType.Controls.Add(this.WrapperLPStruct);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.VITypeLibImporterNotifySink);
+            this.ReturnValuePolicyLevelType.Controls.Add(this.FindTokenByIndexOnStop);
             this.ReturnValuePolicyLevelType.Location = new System.Drawing.Point(4, 4);
             this.ReturnValuePolicyLevelType.Name = "ReturnValuePolicyLevelType";
             this.ReturnValuePolicyLevelType.Size = new System.Drawing.Size(302, 392);
@@ -1480,13 +1490,13 @@ namespace MelleFen
             this.WrapperLPStruct.Text = "A9";
             this.WrapperLPStruct.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // VITypeLibImporterNotifySink
+            // FindTokenByIndexOnStop
             // 
-            this.VITypeLibImporterNotifySink.Location = new System.Drawing.Point(8, 352);
-            this.VITypeLibImporterNotifySink.Name = "VITypeLibImporterNotifySink";
-            this.VITypeLibImporterNotifySink.Size = new System.Drawing.Size(286, 30);
-            this.VITypeLibImporterNotifySink.TabIndex = 38;
-            this.VITypeLibImporterNotifySink.Text = "Copy input to all rows";
+            this.FindTokenByIndexOnStop.Location = new System.Drawing.Point(8, 352);
+            this.FindTokenByIndexOnStop.Name = "FindTokenByIndexOnStop";
+            this.FindTokenByIndexOnStop.Size = new System.Drawing.Size(286, 30);
+            this.FindTokenByIndexOnStop.TabIndex = 38;
+            this.FindTokenByIndexOnStop.Text = "Copy input to all rows";
             // 
             // SetTraitsLockType
             // 
@@ -1512,9 +1522,10 @@ namespace MelleFen
             this.SetTraitsLockType.Controls.Add(this.KeyChargetEntryPoint);
             this.SetTraitsLockType.Controls.Add(this.DynamicILInfoTrimFreeSizeOK);
             this.SetTraitsLockType.Controls.Add(this.SendCommandgetIsLayoutSequential);
+            this.SetTraitsLockType.Controls.Add(this.VITypeLibImporterNotifySink);
             this.SetTraitsLockType.Location = new System.Drawing.Point(308, 4);
             this.SetTraitsLockType.Name = "SetTraitsLockType";
-            this.SetTraitsLockType.Size = new System.Drawing.Size(302, 228);
+            this.SetTraitsLockType.Size = new System.Drawing.Size(302, 264);
             this.SetTraitsLockType.TabIndex = 1;
             this.SetTraitsLockType.Text = "Calculator 6";
             // 
@@ -1705,6 +1716,14 @@ namespace MelleFen
             this.SendCommandgetIsLayoutSequential.Text = "A5";
             this.SendCommandgetIsLayoutSequential.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
+            // VITypeLibImporterNotifySink
+            // 
+            this.VITypeLibImporterNotifySink.Location = new System.Drawing.Point(8, 224);
+            this.VITypeLibImporterNotifySink.Name = "VITypeLibImporterNotifySink";
+            this.VITypeLibImporterNotifySink.Size = new System.Drawing.Size(286, 30);
+            this.VITypeLibImporterNotifySink.TabIndex = 22;
+            this.VITypeLibImporterNotifySink.Text = "Copy input to all rows";
+            // 
             // opGreaterThanWindowsAccountName
             // 
             this.opGreaterThanWindowsAccountName.Controls.Add(this.CLRIReferenceArrayImplFormatterAssemblyStyle);
@@ -1876,19 +1895,19 @@ namespace MelleFen
             this.calculator8GroupBox.Controls.Add(this.calculator8A3Label);
             this.calculator8GroupBox.Controls.Add(this.NativeRVAsetDynamicBase);
             this.calculator8GroupBox.Controls.Add(this.calculator8B4Label);
-            this.calculator8GroupBox.Controls.Add(this.WorldAuthorityAsDispatch);
+            this.calculator8GroupBox.Controls.Add(this.AsCyCustAttr);
             this.calculator8GroupBox.Controls.Add(this.calculator8A4Label);
             this.calculator8GroupBox.Controls.Add(this.AppContextDefaultValuesPrimaryIdentitySelector);
             this.calculator8GroupBox.Controls.Add(this.calculator8B5Label);
-            this.calculator8GroupBox.Controls.Add(this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue);
-            this.calculator8GroupBox.Controls.Add(this.calculator8A5Label);
-            this.calculator8GroupBox.Controls.Add(this.CONSOLESCREENBUFFERINFOendAction);
-            this.calculator8GroupBox.Controls.Add(this.calculator8B6Label);
-            this.calculator8GroupBox.Controls.Add(this.AsCyCustAttr);
-            this.calculator8GroupBox.Controls.Add(this.calculator8A6Label);
-            this.calculator8GroupBox.Controls.Add(this.getAvailableWaitHandleWriteAttributes);
-            this.calculator8GroupBox.Controls.Add(this.calculator8B7Label);
             this.calculator8GroupBox.Controls.Add(this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A5Label);
+            this.calculator8GroupBox.Controls.Add(this.StrongNameKeyGenGetDateTime);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B6Label);
+            this.calculator8GroupBox.Controls.Add(this.setCurrencyNegativePatternGetUnderlyingObject);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A6Label);
+            this.calculator8GroupBox.Controls.Add(this.FullTrustZoneMyComputergetBestFitMapping);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B7Label);
+            this.calculator8GroupBox.Controls.Add(this.HasPropertiesgetTitle);
             this.calculator8GroupBox.Controls.Add(this.calculator8A7Label);
             this.calculator8GroupBox.Location = new System.Drawing.Point(4, 4);
             this.calculator8GroupBox.Name = "calculator8GroupBox";
@@ -2032,13 +2051,13 @@ namespace MelleFen
             this.calculator8B4Label.Text = "B4";
             this.calculator8B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // WorldAuthorityAsDispatch
+            // AsCyCustAttr
             // 
-            this.WorldAuthorityAsDispatch.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.WorldAuthorityAsDispatch.Location = new System.Drawing.Point(46, 158);
-            this.WorldAuthorityAsDispatch.Name = "WorldAuthorityAsDispatch";
-            this.WorldAuthorityAsDispatch.Size = new System.Drawing.Size(100, 26);
-            this.WorldAuthorityAsDispatch.TabIndex = 16;
+            this.AsCyCustAttr.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.AsCyCustAttr.Location = new System.Drawing.Point(46, 158);
+            this.AsCyCustAttr.Name = "AsCyCustAttr";
+            this.AsCyCustAttr.Size = new System.Drawing.Size(100, 26);
+            this.AsCyCustAttr.TabIndex = 16;
             // 
             // calculator8A4Label
             // 
@@ -2066,13 +2085,13 @@ namespace MelleFen
             this.calculator8B5Label.Text = "B5";
             this.calculator8B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // DefaultThreadCurrentCultureDisallowBindingRedirectsValue
+            // IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient
             // 
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Location = new System.Drawing.Point(46, 190);
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Name = "DefaultThreadCurrentCultureDisallowBindingRedirectsValue";
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Size = new System.Drawing.Size(100, 26);
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.TabIndex = 20;
+            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Location = new System.Drawing.Point(46, 190);
+            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Name = "IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient";
+            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Size = new System.Drawing.Size(100, 26);
+            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.TabIndex = 20;
             // 
             // calculator8A5Label
             // 
@@ -2083,13 +2102,13 @@ namespace MelleFen
             this.calculator8A5Label.Text = "A5";
             this.calculator8A5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // CONSOLESCREENBUFFERINFOendAction
+            // StrongNameKeyGenGetDateTime
             // 
-            this.CONSOLESCREENBUFFERINFOendAction.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.CONSOLESCREENBUFFERINFOendAction.Location = new System.Drawing.Point(194, 222);
-            this.CONSOLESCREENBUFFERINFOendAction.Name = "CONSOLESCREENBUFFERINFOendAction";
-            this.CONSOLESCREENBUFFERINFOendAction.Size = new System.Drawing.Size(100, 26);
-            this.CONSOLESCREENBUFFERINFOendAction.TabIndex = 22;
+            this.StrongNameKeyGenGetDateTime.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.StrongNameKeyGenGetDateTime.Location = new System.Drawing.Point(194, 222);
+            this.StrongNameKeyGenGetDateTime.Name = "StrongNameKeyGenGetDateTime";
+            this.StrongNameKeyGenGetDateTime.Size = new System.Drawing.Size(100, 26);
+            this.StrongNameKeyGenGetDateTime.TabIndex = 22;
             // 
             // calculator8B6Label
             // 
@@ -2100,13 +2119,13 @@ namespace MelleFen
             this.calculator8B6Label.Text = "B6";
             this.calculator8B6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // AsCyCustAttr
+            // setCurrencyNegativePatternGetUnderlyingObject
             // 
-            this.AsCyCustAttr.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.AsCyCustAttr.Location = new System.Drawing.Point(46, 222);
-            this.AsCyCustAttr.Name = "AsCyCustAttr";
-            this.AsCyCustAttr.Size = new System.Drawing.Size(100, 26);
-            this.AsCyCustAttr.TabIndex = 24;
+            this.setCurrencyNegativePatternGetUnderlyingObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.setCurrencyNegativePatternGetUnderlyingObject.Location = new System.Drawing.Point(46, 222);
+            this.setCurrencyNegativePatternGetUnderlyingObject.Name = "setCurrencyNegativePatternGetUnderlyingObject";
+            this.setCurrencyNegativePatternGetUnderlyingObject.Size = new System.Drawing.Size(100, 26);
+            this.setCurrencyNegativePatternGetUnderlyingObject.TabIndex = 24;
             // 
             // calculator8A6Label
             // 
@@ -2117,13 +2136,13 @@ namespace MelleFen
             this.calculator8A6Label.Text = "A6";
             this.calculator8A6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getAvailableWaitHandleWriteAttributes
+            // FullTrustZoneMyComputergetBestFitMapping
             // 
-            this.getAvailableWaitHandleWriteAttributes.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getAvailableWaitHandleWriteAttributes.Location = new System.Drawing.Point(194, 254);
-            this.getAvailableWaitHandleWriteAttributes.Name = "getAvailableWaitHandleWriteAttributes";
-            this.getAvailableWaitHandleWriteAttributes.Size = new System.Drawing.Size(100, 26);
-            this.getAvailableWaitHandleWriteAttributes.TabIndex = 26;
+            this.FullTrustZoneMyComputergetBestFitMapping.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.FullTrustZoneMyComputergetBestFitMapping.Location = new System.Drawing.Point(194, 254);
+            this.FullTrustZoneMyComputergetBestFitMapping.Name = "FullTrustZoneMyComputergetBestFitMapping";
+            this.FullTrustZoneMyComputergetBestFitMapping.Size = new System.Drawing.Size(100, 26);
+            this.FullTrustZoneMyComputergetBestFitMapping.TabIndex = 26;
             // 
             // calculator8B7Label
             // 
@@ -2134,13 +2153,13 @@ namespace MelleFen
             this.calculator8B7Label.Text = "B7";
             this.calculator8B7Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient
+            // HasPropertiesgetTitle
             // 
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Location = new System.Drawing.Point(46, 254);
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Name = "IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient";
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Size = new System.Drawing.Size(100, 26);
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.TabIndex = 28;
+            this.HasPropertiesgetTitle.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.HasPropertiesgetTitle.Location = new System.Drawing.Point(46, 254);
+            this.HasPropertiesgetTitle.Name = "HasPropertiesgetTitle";
+            this.HasPropertiesgetTitle.Size = new System.Drawing.Size(100, 26);
+            this.HasPropertiesgetTitle.TabIndex = 28;
             // 
             // calculator8A7Label
             // 
@@ -2153,43 +2172,41 @@ namespace MelleFen
             // 
             // calculator9GroupBox
             // 
-            this.calculator9GroupBox.Controls.Add(this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask);
+            this.calculator9GroupBox.Controls.Add(this.InlineSwitchgetEvidenceObject);
             this.calculator9GroupBox.Controls.Add(this.calculator9InputLabel);
-            this.calculator9GroupBox.Controls.Add(this.StrongNameKeyGenGetDateTime);
+            this.calculator9GroupBox.Controls.Add(this.getAvailableWaitHandleWriteAttributes);
             this.calculator9GroupBox.Controls.Add(this.calculator9B1Label);
-            this.calculator9GroupBox.Controls.Add(this.setCurrencyNegativePatternGetUnderlyingObject);
+            this.calculator9GroupBox.Controls.Add(this.WorldAuthorityAsDispatch);
             this.calculator9GroupBox.Controls.Add(this.calculator9A1Label);
-            this.calculator9GroupBox.Controls.Add(this.FullTrustZoneMyComputergetBestFitMapping);
+            this.calculator9GroupBox.Controls.Add(this.RemotingProfilerEventgetLinux);
             this.calculator9GroupBox.Controls.Add(this.calculator9B2Label);
-            this.calculator9GroupBox.Controls.Add(this.HasPropertiesgetTitle);
+            this.calculator9GroupBox.Controls.Add(this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue);
             this.calculator9GroupBox.Controls.Add(this.calculator9A2Label);
             this.calculator9GroupBox.Controls.Add(this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust);
             this.calculator9GroupBox.Controls.Add(this.calculator9B3Label);
             this.calculator9GroupBox.Controls.Add(this.ParameterAttributesSEPMinuteSuff);
             this.calculator9GroupBox.Controls.Add(this.calculator9A3Label);
-            this.calculator9GroupBox.Controls.Add(this.RemotingProfilerEventgetLinux);
-            this.calculator9GroupBox.Controls.Add(this.calculator9B4Label);
             this.calculator9GroupBox.Controls.Add(this.FileSecurityStateAccessgetConfiguration);
-            this.calculator9GroupBox.Controls.Add(this.calculator9A4Label);
-            this.calculator9GroupBox.Controls.Add(this.InlineSwitchgetEvidenceObject);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B4Label);
+            this.calculator9GroupBox.Controls.Add(this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask);
             this.calculator9GroupBox.Controls.Add(this.calculator9B5Label);
             this.calculator9GroupBox.Controls.Add(this.IClosablesetPercentSymbol);
-            this.calculator9GroupBox.Controls.Add(this.calculator9A5Label);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B6Label);
             this.calculator9GroupBox.Controls.Add(this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration);
             this.calculator9GroupBox.Controls.Add(this.calculator9ModeLabel);
             this.calculator9GroupBox.Location = new System.Drawing.Point(308, 4);
             this.calculator9GroupBox.Name = "calculator9GroupBox";
-            this.calculator9GroupBox.Size = new System.Drawing.Size(302, 260);
+            this.calculator9GroupBox.Size = new System.Drawing.Size(302, 292);
             this.calculator9GroupBox.TabIndex = 1;
             this.calculator9GroupBox.Text = "Calculator 9";
             // 
-            // ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask
+            // InlineSwitchgetEvidenceObject
             // 
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Location = new System.Drawing.Point(46, 30);
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Name = "ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask";
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Size = new System.Drawing.Size(100, 26);
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.TabIndex = 0;
+            this.InlineSwitchgetEvidenceObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.InlineSwitchgetEvidenceObject.Location = new System.Drawing.Point(46, 30);
+            this.InlineSwitchgetEvidenceObject.Name = "InlineSwitchgetEvidenceObject";
+            this.InlineSwitchgetEvidenceObject.Size = new System.Drawing.Size(100, 26);
+            this.InlineSwitchgetEvidenceObject.TabIndex = 0;
             // 
             // calculator9InputLabel
             // 
@@ -2200,13 +2217,13 @@ namespace MelleFen
             this.calculator9InputLabel.Text = "Input";
             this.calculator9InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // StrongNameKeyGenGetDateTime
+            // getAvailableWaitHandleWriteAttributes
             // 
-            this.StrongNameKeyGenGetDateTime.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.StrongNameKeyGenGetDateTime.Location = new System.Drawing.Point(194, 62);
-            this.StrongNameKeyGenGetDateTime.Name = "StrongNameKeyGenGetDateTime";
-            this.StrongNameKeyGenGetDateTime.Size = new System.Drawing.Size(100, 26);
-            this.StrongNameKeyGenGetDateTime.TabIndex = 2;
+            this.getAvailableWaitHandleWriteAttributes.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.getAvailableWaitHandleWriteAttributes.Location = new System.Drawing.Point(194, 62);
+            this.getAvailableWaitHandleWriteAttributes.Name = "getAvailableWaitHandleWriteAttributes";
+            this.getAvailableWaitHandleWriteAttributes.Size = new System.Drawing.Size(100, 26);
+            this.getAvailableWaitHandleWriteAttributes.TabIndex = 2;
             // 
             // calculator9B1Label
             // 
@@ -2217,13 +2234,13 @@ namespace MelleFen
             this.calculator9B1Label.Text = "B1";
             this.calculator9B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // setCurrencyNegativePatternGetUnderlyingObject
+            // WorldAuthorityAsDispatch
             // 
-            this.setCurrencyNegativePatternGetUnderlyingObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.setCurrencyNegativePatternGetUnderlyingObject.Location = new System.Drawing.Point(46, 62);
-            this.setCurrencyNegativePatternGetUnderlyingObject.Name = "setCurrencyNegativePatternGetUnderlyingObject";
-            this.setCurrencyNegativePatternGetUnderlyingObject.Size = new System.Drawing.Size(100, 26);
-            this.setCurrencyNegativePatternGetUnderlyingObject.TabIndex = 4;
+            this.WorldAuthorityAsDispatch.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.WorldAuthorityAsDispatch.Location = new System.Drawing.Point(46, 62);
+            this.WorldAuthorityAsDispatch.Name = "WorldAuthorityAsDispatch";
+            this.WorldAuthorityAsDispatch.Size = new System.Drawing.Size(100, 26);
+            this.WorldAuthorityAsDispatch.TabIndex = 4;
             // 
             // calculator9A1Label
             // 
@@ -2234,13 +2251,13 @@ namespace MelleFen
             this.calculator9A1Label.Text = "A1";
             this.calculator9A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // FullTrustZoneMyComputergetBestFitMapping
+            // RemotingProfilerEventgetLinux
             // 
-            this.FullTrustZoneMyComputergetBestFitMapping.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.FullTrustZoneMyComputergetBestFitMapping.Location = new System.Drawing.Point(194, 94);
-            this.FullTrustZoneMyComputergetBestFitMapping.Name = "FullTrustZoneMyComputergetBestFitMapping";
-            this.FullTrustZoneMyComputergetBestFitMapping.Size = new System.Drawing.Size(100, 26);
-            this.FullTrustZoneMyComputergetBestFitMapping.TabIndex = 6;
+            this.RemotingProfilerEventgetLinux.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.RemotingProfilerEventgetLinux.Location = new System.Drawing.Point(194, 94);
+            this.RemotingProfilerEventgetLinux.Name = "RemotingProfilerEventgetLinux";
+            this.RemotingProfilerEventgetLinux.Size = new System.Drawing.Size(100, 26);
+            this.RemotingProfilerEventgetLinux.TabIndex = 6;
             // 
             // calculator9B2Label
             // 
@@ -2251,13 +2268,13 @@ namespace MelleFen
             this.calculator9B2Label.Text = "B2";
             this.calculator9B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // HasPropertiesgetTitle
+            // DefaultThreadCurrentCultureDisallowBindingRedirectsValue
             // 
-            this.HasPropertiesgetTitle.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.HasPropertiesgetTitle.Location = new System.Drawing.Point(46, 94);
-            this.HasPropertiesgetTitle.Name = "HasPropertiesgetTitle";
-            this.HasPropertiesgetTitle.Size = new System.Drawing.Size(100, 26);
-            this.HasPropertiesgetTitle.TabIndex = 8;
+            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Location = new System.Drawing.Point(46, 94);
+            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Name = "DefaultThreadCurrentCultureDisallowBindingRedirectsValue";
+            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Size = new System.Drawing.Size(100, 26);
+            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.TabIndex = 8;
             // 
             // calculator9A2Label
             // 
@@ -2302,13 +2319,13 @@ namespace MelleFen
             this.calculator9A3Label.Text = "A3";
             this.calculator9A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // RemotingProfilerEventgetLinux
+            // FileSecurityStateAccessgetConfiguration
             // 
-            this.RemotingProfilerEventgetLinux.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.RemotingProfilerEventgetLinux.Location = new System.Drawing.Point(194, 158);
-            this.RemotingProfilerEventgetLinux.Name = "RemotingProfilerEventgetLinux";
-            this.RemotingProfilerEventgetLinux.Size = new System.Drawing.Size(100, 26);
-            this.RemotingProfilerEventgetLinux.TabIndex = 14;
+            this.FileSecurityStateAccessgetConfiguration.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.FileSecurityStateAccessgetConfiguration.Location = new System.Drawing.Point(194, 158);
+            this.FileSecurityStateAccessgetConfiguration.Name = "FileSecurityStateAccessgetConfiguration";
+            this.FileSecurityStateAccessgetConfiguration.Size = new System.Drawing.Size(100, 26);
+            this.FileSecurityStateAccessgetConfiguration.TabIndex = 14;
             // 
             // calculator9B4Label
             // 
@@ -2319,56 +2336,39 @@ namespace MelleFen
             this.calculator9B4Label.Text = "B4";
             this.calculator9B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // FileSecurityStateAccessgetConfiguration
+            // ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask
             // 
-            this.FileSecurityStateAccessgetConfiguration.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.FileSecurityStateAccessgetConfiguration.Location = new System.Drawing.Point(46, 158);
-            this.FileSecurityStateAccessgetConfiguration.Name = "FileSecurityStateAccessgetConfiguration";
-            this.FileSecurityStateAccessgetConfiguration.Size = new System.Drawing.Size(100, 26);
-            this.FileSecurityStateAccessgetConfiguration.TabIndex = 16;
-            // 
-            // calculator9A4Label
-            // 
-            this.calculator9A4Label.Location = new System.Drawing.Point(8, 158);
-            this.calculator9A4Label.Name = "calculator9A4Label";
-            this.calculator9A4Label.Size = new System.Drawing.Size(36, 26);
-            this.calculator9A4Label.TabIndex = 17;
-            this.calculator9A4Label.Text = "A4";
-            this.calculator9A4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // InlineSwitchgetEvidenceObject
-            // 
-            this.InlineSwitchgetEvidenceObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.InlineSwitchgetEvidenceObject.Location = new System.Drawing.Point(194, 190);
-            this.InlineSwitchgetEvidenceObject.Name = "InlineSwitchgetEvidenceObject";
-            this.InlineSwitchgetEvidenceObject.Size = new System.Drawing.Size(100, 26);
-            this.InlineSwitchgetEvidenceObject.TabIndex = 18;
+            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Location = new System.Drawing.Point(194, 190);
+            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Name = "ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask";
+            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Size = new System.Drawing.Size(100, 26);
+            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.TabIndex = 16;
             // 
             // calculator9B5Label
             // 
             this.calculator9B5Label.Location = new System.Drawing.Point(156, 190);
             this.calculator9B5Label.Name = "calculator9B5Label";
             this.calculator9B5Label.Size = new System.Drawing.Size(36, 26);
-            this.calculator9B5Label.TabIndex = 19;
+            this.calculator9B5Label.TabIndex = 17;
             this.calculator9B5Label.Text = "B5";
             this.calculator9B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // IClosablesetPercentSymbol
             // 
             this.IClosablesetPercentSymbol.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IClosablesetPercentSymbol.Location = new System.Drawing.Point(46, 190);
+            this.IClosablesetPercentSymbol.Location = new System.Drawing.Point(194, 222);
             this.IClosablesetPercentSymbol.Name = "IClosablesetPercentSymbol";
             this.IClosablesetPercentSymbol.Size = new System.Drawing.Size(100, 26);
-            this.IClosablesetPercentSymbol.TabIndex = 20;
+            this.IClosablesetPercentSymbol.TabIndex = 18;
             // 
-            // calculator9A5Label
+            // calculator9B6Label
             // 
-            this.calculator9A5Label.Location = new System.Drawing.Point(8, 190);
-            this.calculator9A5Label.Name = "calculator9A5Label";
-            this.calculator9A5Label.Size = new System.Drawing.Size(36, 26);
-            this.calculator9A5Label.TabIndex = 21;
-            this.calculator9A5Label.Text = "A5";
-            this.calculator9A5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.calculator9B6Label.Location = new System.Drawing.Point(156, 222);
+            this.calculator9B6Label.Name = "calculator9B6Label";
+            this.calculator9B6Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator9B6Label.TabIndex = 19;
+            this.calculator9B6Label.Text = "B6";
+            this.calculator9B6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration
             // 
@@ -2383,19 +2383,19 @@ namespace MelleFen
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Items.AddRange(new string[] {
             "Option 1",
             "Option 2"});
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Location = new System.Drawing.Point(46, 222);
+            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Location = new System.Drawing.Point(46, 254);
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Name = "UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration";
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.SelectedIndex = 0;
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Size = new System.Drawing.Size(100, 28);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.TabIndex = 22;
+            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.TabIndex = 20;
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.TextColor = System.Drawing.Color.White;
             // 
             // calculator9ModeLabel
             // 
-            this.calculator9ModeLabel.Location = new System.Drawing.Point(8, 222);
+            this.calculator9ModeLabel.Location = new System.Drawing.Point(8, 254);
             this.calculator9ModeLabel.Name = "calculator9ModeLabel";
             this.calculator9ModeLabel.Size = new System.Drawing.Size(36, 26);
-            this.calculator9ModeLabel.TabIndex = 23;
+            this.calculator9ModeLabel.TabIndex = 21;
             this.calculator9ModeLabel.Text = "Mode";
             this.calculator9ModeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -3168,6 +3168,7 @@ namespace MelleFen
         private ModernButton page5Button;
         private ModernButton minimizeButton;
         private ModernButton closeButton;
+        private System.Windows.Forms.Label calculator1B2Label;
         private System.Windows.Forms.Label calculator7InputLabel;
         private System.Windows.Forms.Label calculator7B1Label;
         private System.Windows.Forms.Label calculator7A1Label;
@@ -3199,9 +3200,8 @@ namespace MelleFen
         private System.Windows.Forms.Label calculator9B3Label;
         private System.Windows.Forms.Label calculator9A3Label;
         private System.Windows.Forms.Label calculator9B4Label;
-        private System.Windows.Forms.Label calculator9A4Label;
         private System.Windows.Forms.Label calculator9B5Label;
-        private System.Windows.Forms.Label calculator9A5Label;
+        private System.Windows.Forms.Label calculator9B6Label;
         private System.Windows.Forms.Label calculator9ModeLabel;
         private System.Windows.Forms.Label presetLabel;
         private ModernButton openFileButton;
