@@ -281,6 +281,7 @@ namespace MelleFen
             this.loadDefinitionsButton = new ModernButton();
             this.listStrategiesButton = new ModernButton();
             this.applyStrategyButton = new ModernButton();
+            this.applyAllStrategiesButton = new ModernButton();
             this.listingLabel = new System.Windows.Forms.Label();
             this.logLabel = new System.Windows.Forms.Label();
             this.IsHeldIMuiResourceTypeIdStringEntry.SuspendLayout();
@@ -2775,6 +2776,7 @@ namespace MelleFen
             this.BidiCategoryStringHandleOnStack.Controls.Add(this.listStrategiesButton);
             this.BidiCategoryStringHandleOnStack.Controls.Add(this.getErrorReportUrlgetIsRetval);
             this.BidiCategoryStringHandleOnStack.Controls.Add(this.applyStrategyButton);
+            this.BidiCategoryStringHandleOnStack.Controls.Add(this.applyAllStrategiesButton);
             this.BidiCategoryStringHandleOnStack.Location = new System.Drawing.Point(4, 4);
             this.BidiCategoryStringHandleOnStack.Name = "BidiCategoryStringHandleOnStack";
             this.BidiCategoryStringHandleOnStack.Size = new System.Drawing.Size(302, 698);
@@ -2868,6 +2870,15 @@ namespace MelleFen
             this.applyStrategyButton.TabIndex = 8;
             this.applyStrategyButton.Text = "Apply selected strategy...";
             this.applyStrategyButton.Click += new System.EventHandler(this.ApplyStrategyButton_Click);
+            // 
+            // applyAllStrategiesButton
+            // 
+            this.applyAllStrategiesButton.Location = new System.Drawing.Point(8, 378);
+            this.applyAllStrategiesButton.Name = "applyAllStrategiesButton";
+            this.applyAllStrategiesButton.Size = new System.Drawing.Size(286, 30);
+            this.applyAllStrategiesButton.TabIndex = 9;
+            this.applyAllStrategiesButton.Text = "Apply all strategies";
+            this.applyAllStrategiesButton.Click += new System.EventHandler(this.ApplyAllStrategiesButton_Click);
             // 
             // listingLabel
             // 
@@ -3211,6 +3222,7 @@ namespace MelleFen
         private ModernButton loadDefinitionsButton;
         private ModernButton listStrategiesButton;
         private ModernButton applyStrategyButton;
+        private ModernButton applyAllStrategiesButton;
         private System.Windows.Forms.Label listingLabel;
         private System.Windows.Forms.Label logLabel;
     }
