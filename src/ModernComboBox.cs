@@ -172,7 +172,7 @@ public class ModernComboBox : Control
         base.OnPaint(e);
         e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
         Rectangle rect = new Rectangle(0, 0, Width - 1, Height - 1);
-        using (GraphicsPath path = RoundedRect(rect, BorderRadius))
+        using (GraphicsPath path = ModernButton.RoundedRect(rect, BorderRadius))
         using (SolidBrush brush = new SolidBrush(BaseColor))
         using (Pen pen = new Pen(isHovered || dropDown.Visible ? GlowColor : BorderColor))
         {
@@ -196,22 +196,5 @@ public class ModernComboBox : Control
         if (disposing)
             dropDown.Dispose();
         base.Dispose(disposing);
-    }
-
-    private static GraphicsPath RoundedRect(Rectangle r, int radius)
-    {
-        GraphicsPath path = new GraphicsPath();
-        int d = Math.Min(radius * 2, Math.Min(r.Width, r.Height));
-        if (d <= 0)
-        {
-            path.AddRectangle(r);
-            return path;
-        }
-        path.AddArc(r.X, r.Y, d, d, 180, 90);
-        path.AddArc(r.Right - d, r.Y, d, d, 270, 90);
-        path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-        path.AddArc(r.X, r.Bottom - d, d, d, 90, 90);
-        path.CloseFigure();
-        return path;
     }
 }

@@ -35,7 +35,7 @@ public class ModernGroupBox : Control
         // The frame's top edge runs through the middle of the caption.
         int top = string.IsNullOrEmpty(Text) ? 0 : caption.Height / 2;
         Rectangle rect = new Rectangle(0, top, Width - 1, Height - 1 - top);
-        using (GraphicsPath path = RoundedRect(rect, BorderRadius))
+        using (GraphicsPath path = ModernButton.RoundedRect(rect, BorderRadius))
         using (Pen pen = new Pen(BorderColor))
         {
             e.Graphics.DrawPath(pen, path);
@@ -49,22 +49,5 @@ public class ModernGroupBox : Control
             }
             TextRenderer.DrawText(e.Graphics, Text, Font, captionRect, TextColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
-    }
-
-    private static GraphicsPath RoundedRect(Rectangle r, int radius)
-    {
-        GraphicsPath path = new GraphicsPath();
-        int d = Math.Min(radius * 2, Math.Min(r.Width, r.Height));
-        if (d <= 0)
-        {
-            path.AddRectangle(r);
-            return path;
-        }
-        path.AddArc(r.X, r.Y, d, d, 180, 90);
-        path.AddArc(r.Right - d, r.Y, d, d, 270, 90);
-        path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-        path.AddArc(r.X, r.Bottom - d, d, d, 90, 90);
-        path.CloseFigure();
-        return path;
     }
 }

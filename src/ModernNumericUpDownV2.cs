@@ -187,7 +187,7 @@ public class ModernNumericUpDownV2 : Control
         Graphics g = e.Graphics;
         g.SmoothingMode = SmoothingMode.AntiAlias;
         Rectangle rect = new Rectangle(0, 0, Width - 1, Height - 1);
-        using (GraphicsPath path = RoundedRect(rect, BorderRadius))
+        using (GraphicsPath path = ModernButton.RoundedRect(rect, BorderRadius))
         using (SolidBrush brush = new SolidBrush(BaseColor))
         using (Pen pen = new Pen(isHovered || txtNumber.Focused ? GlowColor : BorderColor))
         {
@@ -205,22 +205,5 @@ public class ModernNumericUpDownV2 : Control
             g.FillPolygon(arrowBrush, new[] { new Point(cx - 4, up + 2), new Point(cx + 4, up + 2), new Point(cx, up - 2) });
             g.FillPolygon(arrowBrush, new[] { new Point(cx - 4, down - 2), new Point(cx + 4, down - 2), new Point(cx, down + 2) });
         }
-    }
-
-    private static GraphicsPath RoundedRect(Rectangle r, int radius)
-    {
-        GraphicsPath path = new GraphicsPath();
-        int d = Math.Min(radius * 2, Math.Min(r.Width, r.Height));
-        if (d <= 0)
-        {
-            path.AddRectangle(r);
-            return path;
-        }
-        path.AddArc(r.X, r.Y, d, d, 180, 90);
-        path.AddArc(r.Right - d, r.Y, d, d, 270, 90);
-        path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-        path.AddArc(r.X, r.Bottom - d, d, d, 90, 90);
-        path.CloseFigure();
-        return path;
     }
 }

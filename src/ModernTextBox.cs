@@ -261,27 +261,12 @@ public class ModernTextBox : Control
 		base.OnPaint(e);
 		e.Graphics.SmoothingMode = SmoothingMode.AntiAlias;
 		Rectangle rect = new Rectangle(0, 0, Width - 1, Height - 1);
-		using (GraphicsPath path = new GraphicsPath())
+		using (GraphicsPath path = ModernButton.RoundedRect(rect, _borderRadius))
+		using (SolidBrush brush = new SolidBrush(_baseColor))
+		using (Pen pen = new Pen(_isFocused || _isHovered ? _focusColor : _borderColor, _borderWidth))
 		{
-			int d = _borderRadius * 2;
-			if (d > 0)
-			{
-				path.AddArc(rect.X, rect.Y, d, d, 180, 90);
-				path.AddArc(rect.Right - d, rect.Y, d, d, 270, 90);
-				path.AddArc(rect.Right - d, rect.Bottom - d, d, d, 0, 90);
-				path.AddArc(rect.X, rect.Bottom - d, d, d, 90, 90);
-				path.CloseFigure();
-			}
-			else
-			{
-				path.AddRectangle(rect);
-			}
-			using (SolidBrush brush = new SolidBrush(_baseColor))
-			using (Pen pen = new Pen(_isFocused || _isHovered ? _focusColor : _borderColor, _borderWidth))
-			{
-				e.Graphics.FillPath(brush, path);
-				e.Graphics.DrawPath(pen, path);
-			}
+			e.Graphics.FillPath(brush, path);
+			e.Graphics.DrawPath(pen, path);
 		}
 		if (!textBox.Visible)
 			TextRenderer.DrawText(e.Graphics, _placeholderText, Font, textBox.Location, _placeholderColor);
