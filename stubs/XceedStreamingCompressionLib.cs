@@ -12,12 +12,12 @@ namespace XceedStreamingCompressionLib
         public object CompressionFormat { get; set; }
 
         /// <summary>
-        /// Decompresses the byte array in vaSource and returns the decompressed bytes. With
-        /// bEndOfData the source holds the whole compressed data.
+        /// Decompresses the byte array in source and returns the decompressed bytes, both held as
+        /// objects like the step's locals. With endOfData the source holds the whole compressed data.
         /// </summary>
-        public object Decompress(ref object vaSource, bool bEndOfData)
+        public object Decompress(ref object source, bool endOfData)
         {
-            using (var input = new DeflateStream(new MemoryStream((byte[])vaSource), CompressionMode.Decompress))
+            using (var input = new DeflateStream(new MemoryStream((byte[])source), CompressionMode.Decompress))
             using (var output = new MemoryStream())
             {
                 input.CopyTo(output);
