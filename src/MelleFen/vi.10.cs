@@ -234,7 +234,7 @@ namespace MelleFen
             FileSecurityStateAccessgetConfiguration.Minimum = ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Minimum = IClosablesetPercentSymbol.Minimum = -CalculatorRange;
             FileSecurityStateAccessgetConfiguration.Maximum = ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Maximum = IClosablesetPercentSymbol.Maximum = CalculatorRange;
             LinkMaster(InlineSwitchgetEvidenceObject, null,
-                getHasFlushedFinalBlocksetSkipVerificationInFullTrust, CONSOLESCREENBUFFERINFOendAction, FileSecurityStateAccessgetConfiguration, getAvailableWaitHandleWriteAttributes,
+                getHasFlushedFinalBlocksetSkipVerificationInFullTrust, FileSecurityStateAccessgetConfiguration, getAvailableWaitHandleWriteAttributes,
                 RemotingProfilerEventgetLinux, ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask, IClosablesetPercentSymbol);
         }
 

@@ -83,6 +83,7 @@ namespace MelleFen
         {
             setFormatFileGroup.ClearText();
             ArgRankMultiDimNotSupportedGetStringComparer = 0;
+            SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.Text = "";
             FileStream stream = null;
             FragmentReader reader = null;
             try

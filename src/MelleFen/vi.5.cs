@@ -969,7 +969,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown CMSSECTIONIDCOMPATIBLEFRAMEWORKSSECTIONIsIn(vi a)
 		{
-			return a.CONSOLESCREENBUFFERINFOendAction;
+			return a.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
 		}
 
 		public static ModernNumericUpDown MiddleEastFrenchNumUTCTimeMark(vi a)

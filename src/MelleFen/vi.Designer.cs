@@ -2843,7 +2843,7 @@ namespace MelleFen
             this.listStrategiesButton.Name = "listStrategiesButton";
             this.listStrategiesButton.Size = new System.Drawing.Size(286, 30);
             this.listStrategiesButton.TabIndex = 6;
-            this.listStrategiesButton.Text = "Open strategy database...";
+            this.listStrategiesButton.Text = "List strategies";
             this.listStrategiesButton.Click += new System.EventHandler(this.ListStrategiesButton_Click);
             // 
             // getErrorReportUrlgetIsRetval
@@ -2868,7 +2868,7 @@ namespace MelleFen
             this.applyStrategyButton.Name = "applyStrategyButton";
             this.applyStrategyButton.Size = new System.Drawing.Size(286, 30);
             this.applyStrategyButton.TabIndex = 8;
-            this.applyStrategyButton.Text = "Apply selected strategy...";
+            this.applyStrategyButton.Text = "Apply selected strategy";
             this.applyStrategyButton.Click += new System.EventHandler(this.ApplyStrategyButton_Click);
             // 
             // applyAllStrategiesButton

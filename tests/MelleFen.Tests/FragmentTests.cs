@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -10,8 +11,19 @@ using Org.BouncyCastle.Crypto.Parameters;
 using Sct.IO;
 using Xunit;
 
-public class FragmentTests
+public class FragmentTests : IDisposable
 {
+    private readonly List<string> files = new List<string>();
+
+    private string Temp()
+    {
+        string path = Path.GetTempFileName();
+        files.Add(path);
+        return path;
+    }
+
+    public void Dispose() => files.ForEach(File.Delete);
+
     // Writes files in the fragment layout documented in stubs/Sct.IO.cs.
     private static byte[] Fragment(byte kind, Action<BinaryWriter> body)
     {
@@ -29,9 +41,9 @@ public class FragmentTests
 
     private static Action<BinaryWriter> Sub(params byte[][] fragments) => w => { foreach (var f in fragments) w.Write(f); };
 
-    private static string WriteFile(params byte[][] fragments)
+    private string WriteFile(params byte[][] fragments)
     {
-        string path = Path.GetTempFileName();
+        string path = Temp();
         using (var w = new BinaryWriter(File.Create(path)))
         {
             w.Write(Encoding.ASCII.GetBytes("SCTF"));
@@ -152,7 +164,7 @@ public class FragmentTests
     [Fact]
     public void BrokenFileLogsTheErrorAndReleasesTheFile()
     {
-        string notFragments = Path.GetTempFileName();
+        string notFragments = Temp();
         File.WriteAllText(notFragments, "plain text");
         string cutShort = WriteFile(Fragment(4, w => w.Write("whole")), new byte[] { 8, 100, 0, 0, 0, 1 });
         using (var form = new vi())
@@ -168,7 +180,7 @@ public class FragmentTests
     [Fact]
     public void ListingAndLogAreSavedAsUtf8WithByteOrderMark()
     {
-        string listing = Path.GetTempFileName(), log = Path.GetTempFileName();
+        string listing = Temp(), log = Temp();
         using (var form = new vi())
         {
             Reflect.Field<ModernRichTextBox>(form, "setFormatFileGroup").WriteLine("Scalar ä = 1");
