@@ -236,64 +236,47 @@ namespace MelleFen
 
         private void SaveListingButton_Click(object sender, EventArgs e)
         {
-            using (SaveFileDialog dialog = new SaveFileDialog())
-            {
-                dialog.Title = "Save fragment listing";
-                dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
-                dialog.DefaultExt = "txt";
-                dialog.AddExtension = true;
-                dialog.FileName = string.Format("{0}_{1:yyyy-MM-dd_HH-mm-ss}", getRestrictedMemberAccessWhenAny, DateTime.Now);
-                if (dialog.ShowDialog() != DialogResult.OK)
-                {
-                    return;
-                }
-                try
-                {
-                    SaveListing(dialog.FileName);
-                    MessageBox.Show("The listing was saved.", "Save listing", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                }
-                catch (Exception ex)
-                {
-                    MessageBox.Show("The listing could not be saved: " + ex.Message, "Save listing", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                }
-            }
-        }
-
-        /// <summary>Writes the fragment listing to the file, UTF-8 with a byte order mark.</summary>
-        private void SaveListing(string path)
-        {
-            File.WriteAllText(path, setFormatFileGroup.Text, Encoding.UTF8);
+            SaveWithDialog("Save fragment listing", getRestrictedMemberAccessWhenAny, setFormatFileGroup);
         }
 
         private void SaveLogButton_Click(object sender, EventArgs e)
         {
+            SaveWithDialog("Save log", ExportCspBlobPoprefpopipopref, PARAMFLAGFOPTCodeGroup);
+        }
+
+        /// <summary>
+        /// Asks for the file, named after the box and the time by default, saves the box's text
+        /// and tells how it went.
+        /// </summary>
+        private void SaveWithDialog(string title, string name, ModernRichTextBox box)
+        {
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                dialog.Title = "Save log";
+                dialog.Title = title;
                 dialog.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
                 dialog.DefaultExt = "txt";
                 dialog.AddExtension = true;
-                dialog.FileName = string.Format("{0}_{1:yyyy-MM-dd_HH-mm-ss}", ExportCspBlobPoprefpopipopref, DateTime.Now);
+                dialog.FileName = string.Format("{0}_{1:yyyy-MM-dd_HH-mm-ss}", name, DateTime.Now);
                 if (dialog.ShowDialog() != DialogResult.OK)
                 {
                     return;
                 }
                 try
                 {
-                    SaveLog(dialog.FileName);
-                    MessageBox.Show("The log was saved.", "Save log", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    SaveBox(box, dialog.FileName);
+                    MessageBox.Show("Saved to " + dialog.FileName, title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("The log could not be saved: " + ex.Message, "Save log", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("The file could not be saved: " + ex.Message, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
 
-        /// <summary>Writes the log to the file, UTF-8 with a byte order mark.</summary>
-        private void SaveLog(string path)
+        /// <summary>Writes the box's text to the file, UTF-8 with a byte order mark.</summary>
+        private static void SaveBox(ModernRichTextBox box, string path)
         {
-            File.WriteAllText(path, PARAMFLAGFOPTCodeGroup.Text, Encoding.UTF8);
+            File.WriteAllText(path, box.Text, Encoding.UTF8);
         }
     }
 }

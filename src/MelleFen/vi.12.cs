@@ -18,7 +18,7 @@ namespace MelleFen
         /// </summary>
         private void ExtractCef(string path, string folder)
         {
-            Directory.CreateDirectory(folder);
+            EnsureDirectory(folder);
             byte[] data = File.ReadAllBytes(path);
             ITypeLibImporterNotifySinkgetExclude(string.Format("Container: {0} bytes", data.Length));
             if (data.Length < 256)

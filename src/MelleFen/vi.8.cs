@@ -1,12 +1,9 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom;
-using Sct.Common;
 
 namespace MelleFen
 {
@@ -20,7 +17,7 @@ namespace MelleFen
             {
                 Region = Region.FromHrgn(ConfigIdsetCurrencyGroupSeparator(0, 0, Width, Height, 20, 20));
             }
-            catch (Exception exception) when (exception is DllNotFoundException || exception is EntryPointNotFoundException || exception is NotImplementedException)
+            catch (Exception exception) when (exception is DllNotFoundException || exception is EntryPointNotFoundException)
             {
                 // No gdi32 region outside Windows: the window keeps its rectangular shape.
             }

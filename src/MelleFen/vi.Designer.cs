@@ -1841,12 +1841,8 @@ namespace MelleFen
             this.PadRightAddMemoryPressure.ForeColor = System.Drawing.Color.White;
             this.PadRightAddMemoryPressure.GlowColor = System.Drawing.Color.Red;
             this.PadRightAddMemoryPressure.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.PadRightAddMemoryPressure.Items.AddRange(new string[] {
-            "Option 1",
-            "Option 2"});
             this.PadRightAddMemoryPressure.Location = new System.Drawing.Point(46, 126);
             this.PadRightAddMemoryPressure.Name = "PadRightAddMemoryPressure";
-            this.PadRightAddMemoryPressure.SelectedIndex = 0;
             this.PadRightAddMemoryPressure.Size = new System.Drawing.Size(100, 28);
             this.PadRightAddMemoryPressure.TabIndex = 10;
             this.PadRightAddMemoryPressure.TextColor = System.Drawing.Color.White;
@@ -2381,12 +2377,8 @@ namespace MelleFen
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.ForeColor = System.Drawing.Color.White;
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.GlowColor = System.Drawing.Color.Red;
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Items.AddRange(new string[] {
-            "Option 1",
-            "Option 2"});
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Location = new System.Drawing.Point(46, 254);
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Name = "UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration";
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.SelectedIndex = 0;
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Size = new System.Drawing.Size(100, 28);
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.TabIndex = 20;
             this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.TextColor = System.Drawing.Color.White;

@@ -178,17 +178,15 @@ public class FragmentTests : IDisposable
     }
 
     [Fact]
-    public void ListingAndLogAreSavedAsUtf8WithByteOrderMark()
+    public void ListingIsSavedAsUtf8WithByteOrderMark()
     {
-        string listing = Temp(), log = Temp();
+        string listing = Temp();
         using (var form = new vi())
         {
-            Reflect.Field<ModernRichTextBox>(form, "setFormatFileGroup").WriteLine("Scalar ä = 1");
-            Reflect.Field<ModernRichTextBox>(form, "PARAMFLAGFOPTCodeGroup").WriteLine("opened ö");
-            Reflect.Call(form, "SaveListing", listing);
-            Reflect.Call(form, "SaveLog", log);
+            var box = Reflect.Field<ModernRichTextBox>(form, "setFormatFileGroup");
+            box.WriteLine("Scalar ä = 1");
+            Reflect.Call(form, "SaveBox", box, listing);
         }
         Assert.Equal(Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("Scalar ä = 1\n")), File.ReadAllBytes(listing));
-        Assert.Equal(Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("opened ö\n")), File.ReadAllBytes(log));
     }
 }
