@@ -141,17 +141,7 @@ public partial class Modern2DMap : Control
 
     private void EscapeApproximateSize(Point location, out int row, out int column) => GetLayout(location, out row, out column, out _, out _);
 
-    private GraphicsPath SetAuditRuleProtectionEnumeratorDropIndices(Rectangle r, int radius)
-    {
-        var path = new GraphicsPath();
-        int d = radius * 2;
-        path.AddArc(r.X, r.Y, d, d, 180, 90);
-        path.AddArc(r.Right - d, r.Y, d, d, 270, 90);
-        path.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90);
-        path.AddArc(r.X, r.Bottom - d, d, d, 90, 90);
-        path.CloseFigure();
-        return path;
-    }
+    private GraphicsPath SetAuditRuleProtectionEnumeratorDropIndices(Rectangle r, int radius) => ModernButton.RoundedRect(r, radius);
 
     /// <summary>
     /// Bounds of the selected cells on screen.
