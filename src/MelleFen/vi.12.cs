@@ -108,8 +108,6 @@ namespace MelleFen
                 ITypeLibImporterNotifySinkgetExclude(string.Format("Zip entries: {0}", zip.Count));
                 foreach (ZipEntry entry in zip)
                 {
-                    string target = Path.Combine(folder, entry.FileName);
-                    Directory.CreateDirectory(Path.GetDirectoryName(target));
                     entry.Extract(folder, ExtractExistingFileAction.OverwriteSilently);
                     ITypeLibImporterNotifySinkgetExclude(string.Format("{0}: {1} bytes", entry.FileName, entry.UncompressedSize));
                 }
