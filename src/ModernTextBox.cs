@@ -118,7 +118,7 @@ public class ModernTextBox : Control
 		set
 		{
 			_placeholderText = value;
-			ShowPlaceholder();
+			UpdatePlaceholder();
 			Invalidate();
 		}
 	}
@@ -160,7 +160,7 @@ public class ModernTextBox : Control
 		set
 		{
 			textBox.Text = value;
-			ShowPlaceholder();
+			UpdatePlaceholder();
 			Invalidate();
 		}
 	}
@@ -196,7 +196,7 @@ public class ModernTextBox : Control
 		textBox.LostFocus += delegate(object sender, EventArgs e)
 		{
 			_isFocused = false;
-			ShowPlaceholder();
+			UpdatePlaceholder();
 			Invalidate();
 		};
 		textBox.KeyDown += delegate(object sender, KeyEventArgs e)
@@ -224,7 +224,7 @@ public class ModernTextBox : Control
 	/// The inner box covers the text area, so it is hidden while the placeholder shows: empty,
 	/// without focus and with a placeholder to show.
 	/// </summary>
-	private void ShowPlaceholder()
+	private void UpdatePlaceholder()
 	{
 		textBox.Visible = _isFocused || textBox.Text.Length > 0 || _placeholderText.Length == 0;
 	}

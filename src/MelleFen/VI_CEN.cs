@@ -11,8 +11,8 @@ namespace MelleFen
 {
     public partial class vi : System.Windows.Forms.Form
     {
-        public static ModernNumericUpDown IIterablegetApplicationBase(vi a) { return a.getAvailableWaitHandleWriteAttributes; }
-        public static ModernNumericUpDown UseMachineKeyStoregetOwner(vi a) { return a.MuiResourceMapResourceTypeIdStringt; }
+        public static ModernNumericUpDown IIterablegetApplicationBase(vi a) { return a.calculator9B1; }
+        public static ModernNumericUpDown UseMachineKeyStoregetOwner(vi a) { return a.calculator7A2; }
         /// <summary>
         /// Opens the file for shared reading and returns the stream. The caller owns the stream and
         /// must dispose it, or the file stays locked. A missing path throws.
@@ -21,20 +21,20 @@ namespace MelleFen
         /// <summary>
         /// Returns a panel of the form, so callers can show or hide it.
         /// </summary>
-        public static System.Windows.Forms.Panel LdlocaSGetStringAndRelease(vi a) { return a.IsHeldIMuiResourceTypeIdStringEntry; }
-        public static ModernNumericUpDown TargetSchedulerDNM(vi a) { return a.EnumerableDropIndicesIsIn; }
-        public static ModernGroupBox BleGenerateEvidence(vi a) { return a.opGreaterThanWindowsAccountName; }
+        public static System.Windows.Forms.Panel LdlocaSGetStringAndRelease(vi a) { return a.page1Panel; }
+        public static ModernNumericUpDown TargetSchedulerDNM(vi a) { return a.calculator4B4; }
+        public static ModernGroupBox BleGenerateEvidence(vi a) { return a.calculator7GroupBox; }
         public static int LdsfldGetArray(Sct.IO.FragmentTuneValue a) { return a.Rows; }
         public static int actionsCopyCMSASSEMBLYREFERENCEFLAG(Sct.IO.FragmentVersion a) { return a.Minor; }
-        public static decimal[] MdConstantgetDeploymentFlags(vi a) { return a.ObjectSecurityEnhancedKey; }
-        public static ModernNumericUpDown getIsNestedFamilyGuidAttribute(vi a) { return a.getClaimsPrincipalSelectorStsfld; }
+        public static decimal[] MdConstantgetDeploymentFlags(vi a) { return a.unusedDecimals; }
+        public static ModernNumericUpDown getIsNestedFamilyGuidAttribute(vi a) { return a.calculator6B2; }
         /// <summary>
         /// Returns the same property as ContingentPropertiesUnregisterTypeForComClients.
         /// </summary>
         public static int DynamicBasegetIsNestedFamORAssem(Sct.IO.FragmentFunction a) { return a.Columns; }
-        public static ModernRichTextBox CaptureNoWindows(vi a) { return a.PARAMFLAGFOPTCodeGroup; }
-        public static ModernNumericUpDown CreateActContextParametersArgumentNullException(vi a) { return a.getLogicalCallContextInterfaceImpl; }
-        public static ModernNumericUpDown QOnStop(vi a) { return a.AppContextDefaultValuesPrimaryIdentitySelector; }
+        public static ModernRichTextBox CaptureNoWindows(vi a) { return a.logBox; }
+        public static ModernNumericUpDown CreateActContextParametersArgumentNullException(vi a) { return a.calculator8B2; }
+        public static ModernNumericUpDown QOnStop(vi a) { return a.calculator8B5; }
         /// <summary>
         /// Setting Value on a numeric up-down outside its Minimum to Maximum range throws
         /// ArgumentOutOfRangeException, so the value has to be clamped before this call.
@@ -50,7 +50,7 @@ namespace MelleFen
         /// </summary>
         private static void bstrDescriptiongetLongDatePattern(ref int a, ref int b, ref int c, Exception d,
             ref double[,] e, ref IEnumerator f, ref TuneValue g, ref IDisposable h, ref int i, ref StringBuilder j, ref int k, ref object l, int m, int n, ArrayList o, vi p)
-        { p.setFormatFileGroup.WriteLine(j.ToString()); int ix = i+1; i = ix; int ax = ((i < m ? 1 : 0) * (-5)) + 100; a = ax; }
+        { p.listingBox.WriteLine(j.ToString()); int ix = i+1; i = ix; int ax = ((i < m ? 1 : 0) * (-5)) + 100; a = ax; }
         public static decimal BeginGetResponseAssemblyConfigurationAttribute(ModernNumericUpDown a) { return a.Value; }
         /// <summary>
         /// Builds a decimal from its parts, using the (lo, mid, hi, isNegative, scale) constructor.
@@ -71,14 +71,14 @@ namespace MelleFen
         private static void ReleaseComObjectSetError(ref int a, ref int b, ref int c, Exception d,
             ref object e, vi f, bool g, object h, object i, decimal j)
         { int m; if (vi.MinuteDump.DefaultThreadCurrentUICulturefromInclusive != null) m = 1; else { m = 0; } int l = (m * 1) + 44; a = l; }
-        public static ModernNumericUpDown ArgsInlineDP(vi a) { return a.CLRIReferenceArrayImplFormatterAssemblyStyle; }
+        public static ModernNumericUpDown ArgsInlineDP(vi a) { return a.calculator7Input; }
         public static void TargetInvocationExceptionXDistinguishedName(vi a, decimal b, object d, object e, bool f) { a.ReleaseTLibAttrResourceFallbackCulture(b, d, e, f); }
         /// <summary>
         /// Same decimal-from-parts constructor; the result is boxed.
         /// </summary>
         public static object OpenFilegetActivityId(int a, int b, int c, bool d, byte e) { return new decimal(a, b, c, d, e); }
         public static void COMServerEntryFieldIdResourceManager(vi a, decimal b, object d, object e, bool f) { a.getPermissionTypeIsBoxed(b, d, e, f); }
-        public static ModernNumericUpDown getManifestModuleEnableEditAndContinue(vi a) { return a.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency; }
+        public static ModernNumericUpDown getManifestModuleEnableEditAndContinue(vi a) { return a.calculator3Input; }
         /// <summary>
         /// Current is undefined before the first MoveNext and after MoveNext has returned false.
         /// </summary>
@@ -103,19 +103,19 @@ namespace MelleFen
             ref double[,] e, ref IEnumerator f, ref TuneValue g, ref IDisposable h, ref int i, ref StringBuilder j, ref int k, ref object l, int m, int n, ArrayList o, vi p)
         { b = 3; }
         public static void GetSourceRangeGetClassLayout(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
-        public static ModernNumericUpDown SearchForChildByTagNeutralResourcesLanguageAttribute(vi a) { return a.IsEventUserProfile; }
-        public static ModernNumericUpDown INVOCATIONFLAGSINITIALIZEDOperations(vi a) { return a.ShrUnEnumConnectionPoints; }
-        public static ModernNumericUpDown NotAssemblyReferenceDependentAssemblyEntry(vi a) { return a.UTFTokensAsyncCausalityStatus; }
-        public static ModernNumericUpDown getIsNestedPrivateControlC(vi a) { return a.SEHExceptionGetNamespace; }
-        public static ModernNumericUpDown TextToDefinitiongetDefaultThreadCurrentUICulture(vi a) { return a.IRestrictedErrorInfoTypeLibrary; }
+        public static ModernNumericUpDown SearchForChildByTagNeutralResourcesLanguageAttribute(vi a) { return a.calculator3B1; }
+        public static ModernNumericUpDown INVOCATIONFLAGSINITIALIZEDOperations(vi a) { return a.calculator5B3; }
+        public static ModernNumericUpDown NotAssemblyReferenceDependentAssemblyEntry(vi a) { return a.calculator3A1; }
+        public static ModernNumericUpDown getIsNestedPrivateControlC(vi a) { return a.calculator8A3; }
+        public static ModernNumericUpDown TextToDefinitiongetDefaultThreadCurrentUICulture(vi a) { return a.calculator6B5; }
         public static uint MuiResourceTypeIdStringEntryEnableProperty(CefHeaderV2 a) { return a.ContentCrc32e; }
         public static void LocalDateTimeGetCommandLineArgs(vi a, decimal b, object d, object e, bool f) { a.ReleaseTLibAttrResourceFallbackCulture(b, d, e, f); }
-        public static ModernNumericUpDown StructuralComparisonsNotSupportedInComparableType(vi a) { return a.DoubleQuoteNumAmpm; }
+        public static ModernNumericUpDown StructuralComparisonsNotSupportedInComparableType(vi a) { return a.calculator4B3; }
         /// <summary>
         /// Same decimal-from-parts constructor; the result is boxed.
         /// </summary>
         public static object getWritableTypeIsFinal(int a, int b, int c, bool d, byte e) { return new decimal(a, b, c, d, e); }
-        public static ModernNumericUpDown MacOSXCodePageEncoding(vi a) { return a.SingleArraygetMethodSignature; }
+        public static ModernNumericUpDown MacOSXCodePageEncoding(vi a) { return a.calculator6A3; }
         /// <summary>
         /// Each call returns a new enumerator that starts before the first entry.
         /// </summary>
@@ -134,7 +134,7 @@ namespace MelleFen
         public static void PausedOI(ModernNumericUpDown a, decimal b) { a.Value = b; }
         public static Sct.IO.FragmentCollection EVENTACTIVITYCTRLGETIDNamespace(Sct.IO.FragmentHistory a) { return a.SubFragments; }
         public static void mversionEmptyReadOnlyDictionaryInternal(vi a, decimal b, object d, object e, bool f) { a.getPermissionTypeIsBoxed(b, d, e, f); }
-        public static ModernComboBox setYearMonthPatternsetWindowHeight(vi a) { return a.PadRightAddMemoryPressure; }
+        public static ModernComboBox setYearMonthPatternsetWindowHeight(vi a) { return a.calculator7ModeComboBox; }
         public static float[] SystemgetCanRead(Sct.IO.FragmentNamedFloatArray a) { return a.Floats; }
         /// <summary>
         /// The argument must be non-null. This helper does not guard against disposing the same
@@ -151,8 +151,8 @@ namespace MelleFen
             ref double[,] e, ref IEnumerator f, ref TuneValue g, ref IDisposable h, ref int i, ref StringBuilder j, ref int k, ref object l, int m, int n, ArrayList o, vi p)
         { int q = ((f.MoveNext() ? 1 : 0) * (-4)) + 90; a = q; }
         public static Sct.IO.FragmentCollection MetadataSectionResourceTypeManifestResourcesDependencyLazyThreadSafetyMode(Sct.IO.FragmentMakoTune a) { return a.SubFragments; }
-        public static ModernGroupBox IMuiResourceTypeIdStringEntrysetCodeBase(vi a) { return a.OtherNumberAceEnumerator; }
-        public static Modern1DMap UserEntryPointIsByRef(vi a) { return a.DispIdAttributeVolatile; }
+        public static ModernGroupBox IMuiResourceTypeIdStringEntrysetCodeBase(vi a) { return a.calculator4GroupBox; }
+        public static Modern1DMap UserEntryPointIsByRef(vi a) { return a.presetTable1; }
         /// <summary>
         /// Same decimal-from-parts constructor; the result is boxed.
         /// </summary>
@@ -169,13 +169,13 @@ namespace MelleFen
         /// </summary>
         public static object TKINDDISPATCHgetPersistKeyInCsp(int a, int b, int c, bool d, byte e) { return new decimal(a, b, c, d, e); }
         /// <summary>
-        /// Branches on the form's flag SoapDateSiteMembershipCondition: the next step is 1 when the
+        /// Branches on the form's flag updatingProductPair: the next step is 1 when the
         /// flag is true and 2 when it is false.
         /// </summary>
         private static void getTokenTypegetControlAppDomain(ref int a, ref int b, ref int c, Exception d, 
             ref object e, vi f, bool g, object h, object i, decimal j)
-        { int m; if (f.SoapDateSiteMembershipCondition) m = 0; else { m = 1; } int l = (m * 1) + 1; a = l; }
-        public static ModernNumericUpDown DebuggerStartOfToken(vi a) { return a.getHexNTAuthority; }
+        { int m; if (f.updatingProductPair) m = 0; else { m = 1; } int l = (m * 1) + 1; a = l; }
+        public static ModernNumericUpDown DebuggerStartOfToken(vi a) { return a.calculator5A7; }
         /// <summary>
         /// Creates the builder that drives an async void method. Any exception it reports is raised
         /// on the synchronization context rather than returned to a caller.
@@ -219,7 +219,7 @@ namespace MelleFen
         public static Ionic.Zip.ZipFile InlineTypegetChannel(System.IO.Stream a) { return Ionic.Zip.ZipFile.Read(a); }
         public static System.Collections.Generic.IEnumerator<Ionic.Zip.ZipEntry> AppendTextKeyExchangeAlgorithm(Ionic.Zip.ZipFile a) { return a.GetEnumerator(); }
         public static Ionic.Zip.ZipEntry mallSystemTimeZonesReadAccessControlType(System.Collections.Generic.IEnumerator<Ionic.Zip.ZipEntry> a) { return a.Current; }
-        public static ModernNumericUpDown ImplementedClsidTimeZoneInformation(vi a) { return a.ImportAsItaniumSerStack; }
+        public static ModernNumericUpDown ImplementedClsidTimeZoneInformation(vi a) { return a.calculator5B5; }
         /// <summary>
         /// Unconditional jump: it sets the next step to 27.
         /// </summary>
@@ -234,7 +234,7 @@ namespace MelleFen
         /// </summary>
         private static unsafe void VolumeSeparatorCharMultiByte()
         { ComAliasNameAttributeWindowClassEntry = new nint[4]; ComAliasNameAttributeWindowClassEntry[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &DomainSpecificRemotingDataBindToField); ComAliasNameAttributeWindowClassEntry[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &IDispatchsetLastWriteTimeUtc); ComAliasNameAttributeWindowClassEntry[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &getResourceExposureLevelEnumCategories); ComAliasNameAttributeWindowClassEntry[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &ISponsorAddOtherMethod); }
-        public static ModernNumericUpDown IDispatchsetLastWriteTimeUtc(vi a) { return a.AssemblyTrademarkAttributesetType; }
+        public static ModernNumericUpDown IDispatchsetLastWriteTimeUtc(vi a) { return a.calculator2A4; }
         public static void ISponsorAddOtherMethod(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         public static void setCompoundAceTypeCMSSECTIONIDASSEMBLYREQUESTSECTION(System.Windows.Forms.Control a, string b) { a.Text = b; }
         public static void APPXFLAGSAPPXDESIGNMODEFindToken(ModernRichTextBox a, string b) { a.WriteLine(b); }
@@ -266,7 +266,7 @@ namespace MelleFen
         private static unsafe void EnumConnectionPointsANSICodePage()
         { ResourceEnumeratorPtrToStringAnsi = new nint[4]; ResourceEnumeratorPtrToStringAnsi[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &CaptureOffsetRealProxy); ResourceEnumeratorPtrToStringAnsi[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &SafeLocalAllocHandleGenericParameter); ResourceEnumeratorPtrToStringAnsi[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &ChannelSinkChainDefaultCategory); ResourceEnumeratorPtrToStringAnsi[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &GetGenericArgumentsWmiGuidObject); }
         public static object CaptureOffsetRealProxy(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
-        public static ModernNumericUpDown ChannelSinkChainDefaultCategory(vi a) { return a.LeavesetCancellationToken; }
+        public static ModernNumericUpDown ChannelSinkChainDefaultCategory(vi a) { return a.calculator2B1; }
         /// <summary>
         /// Clears the collection in place, so every holder of the same collection sees it emptied.
         /// </summary>
@@ -277,15 +277,15 @@ namespace MelleFen
         /// </summary>
         public static string getMaximumAgeUnitgetInvariantInfo(string a, object b) { return string.Format(a, b); }
         public static string GetIUnknownForObjectgetResponseXmlNamespace(System.Windows.Forms.FileDialog a) { return a.FileName; }
-        public static ModernNumericUpDown SoapIntegerResourceConsumptionAttribute(vi a) { return a.CONSOLESCREENBUFFERINFOendAction; }
-        public static ModernNumericUpDown ScheduledTasksCreateQualifiedName(vi a) { return a.DXNNgetAMDesignator; }
+        public static ModernNumericUpDown SoapIntegerResourceConsumptionAttribute(vi a) { return a.calculator1B2; }
+        public static ModernNumericUpDown ScheduledTasksCreateQualifiedName(vi a) { return a.calculator7B1; }
         /// <summary>
         /// Same four-slot layout as the other decimal and number-field tables.
         /// </summary>
         private static unsafe void CharSetIEnumString()
         { UnauthorizedAccessRegistryNoWriteTotalMilliseconds = new nint[4]; UnauthorizedAccessRegistryNoWriteTotalMilliseconds[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &RuntimeArgumentHandleMin); UnauthorizedAccessRegistryNoWriteTotalMilliseconds[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &getEntryPointdwCookie); UnauthorizedAccessRegistryNoWriteTotalMilliseconds[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &ContinueWhenAllgetString); UnauthorizedAccessRegistryNoWriteTotalMilliseconds[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &GetNestedTypeThreadHandle); }
         public static object RuntimeArgumentHandleMin(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
-        public static ModernNumericUpDown getEntryPointdwCookie(vi a) { return a.ClaimsFailedAccess; }
+        public static ModernNumericUpDown getEntryPointdwCookie(vi a) { return a.calculator2A5; }
         public static void ChannelPriorityCreateAttribute(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         /// <summary>
         /// Eight-slot table mixing field getters with a pair that reads and writes a number field's
@@ -294,23 +294,23 @@ namespace MelleFen
         /// </summary>
         private static unsafe void PolicyLeveloutChars()
         { setPrivateBinPathProbegetIsRelativeFileUrl = new nint[8]; setPrivateBinPathProbegetIsRelativeFileUrl[0] = (nint)((delegate* <vi, ModernNumericUpDown>) &getAsUintTokenAppContainerSid); setPrivateBinPathProbegetIsRelativeFileUrl[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &NamespaceNameAssemblyReferenceDependentAssemblyGroup); setPrivateBinPathProbegetIsRelativeFileUrl[2] = (nint)((delegate* <ModernNumericUpDown, decimal>) &DemandedResourcesTYPEFLAGFOLEAUTOMATION); setPrivateBinPathProbegetIsRelativeFileUrl[3] = (nint)((delegate* <ModernNumericUpDown, decimal, void>) &UIntPtrArrayTypeInfogetCapsLock); setPrivateBinPathProbegetIsRelativeFileUrl[4] = (nint)((delegate* <vi, ModernNumericUpDown>) &DefineDynamicModuleDXNM); setPrivateBinPathProbegetIsRelativeFileUrl[5] = (nint)((delegate* <vi, ModernNumericUpDown>) &UnionConfiguredGuid); setPrivateBinPathProbegetIsRelativeFileUrl[6] = (nint)((delegate* <vi, ModernNumericUpDown>) &GetPropertiesIsFieldDef); setPrivateBinPathProbegetIsRelativeFileUrl[7] = (nint)((delegate* <vi, ModernNumericUpDown>) &ToLongDateStringsetTreatControlCAsInput); }
-        public static ModernNumericUpDown getAsUintTokenAppContainerSid(vi a) { return a.getPublicKeyDoubleArray; }
+        public static ModernNumericUpDown getAsUintTokenAppContainerSid(vi a) { return a.calculator2B5; }
         public static void UIntPtrArrayTypeInfogetCapsLock(ModernNumericUpDown a, decimal b) { a.Value = b; }
-        public static ModernNumericUpDown UnionConfiguredGuid(vi a) { return a.getSoapOptionssetCursorTop; }
-        public static ModernNumericUpDown GetPropertiesIsFieldDef(vi a) { return a.sourceGuidEventManifestOptions; }
+        public static ModernNumericUpDown UnionConfiguredGuid(vi a) { return a.calculator2B3; }
+        public static ModernNumericUpDown GetPropertiesIsFieldDef(vi a) { return a.calculator2B2; }
         /// <summary>
         /// Same four-slot layout as the other decimal and number-field tables.
         /// </summary>
         private static unsafe void ModuleHandleCanWrite()
         { WaitForPendingFinalizersObjectHolder = new nint[4]; WaitForPendingFinalizersObjectHolder[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &IThreadPoolWorkItemReturnTypeCustomAttributes); WaitForPendingFinalizersObjectHolder[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &setKeyPairSetType); WaitForPendingFinalizersObjectHolder[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &ComVisibleAttributeSatelliteContractVersionAttribute); WaitForPendingFinalizersObjectHolder[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &DMNgetAsR); }
-        public static ModernNumericUpDown ComVisibleAttributeSatelliteContractVersionAttribute(vi a) { return a.IsEventUserProfile; }
+        public static ModernNumericUpDown ComVisibleAttributeSatelliteContractVersionAttribute(vi a) { return a.calculator3B1; }
         public static void DMNgetAsR(vi a, decimal b, object d, object e, bool f) { a.ToStringHelperFuncSetStateMachine(b, d, e, f); }
-        public static System.Windows.Forms.Panel GetSizeArraygetLocation(vi a) { return a.VBByValStrMarshalersetFirstDayOfWeek; }
+        public static System.Windows.Forms.Panel GetSizeArraygetLocation(vi a) { return a.page2Panel; }
         /// <summary>
         /// Returns the same field as NotAssemblyReferenceDependentAssemblyEntry; the two names are
         /// interchangeable.
         /// </summary>
-        public static ModernNumericUpDown setKeyPairSetType(vi a) { return a.UTFTokensAsyncCausalityStatus; }
+        public static ModernNumericUpDown setKeyPairSetType(vi a) { return a.calculator3A1; }
         /// <summary>
         /// Plain concatenation: no path separator is inserted between the two strings.
         /// </summary>
@@ -321,46 +321,46 @@ namespace MelleFen
         private static unsafe void getVersionStringgetIsImpersonating()
         { getDeformatterAlgorithmIidParameterIndex = new nint[4]; getDeformatterAlgorithmIidParameterIndex[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &RSASignaturePaddingFor); getDeformatterAlgorithmIidParameterIndex[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &GetGroupGetSystemVersion); getDeformatterAlgorithmIidParameterIndex[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &INVOCATIONFLAGSINITIALIZEDOperations); getDeformatterAlgorithmIidParameterIndex[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &getDisallowApplicationBaseProbingEtwSession); }
         public static object RSASignaturePaddingFor(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
-        public static ModernNumericUpDown GetGroupGetSystemVersion(vi a) { return a.WdiDiagnosticConcurrentSetItem; }
+        public static ModernNumericUpDown GetGroupGetSystemVersion(vi a) { return a.calculator5A3; }
         public static void getDisallowApplicationBaseProbingEtwSession(vi a, decimal b, object d, object e, bool f) { a.getPermissionTypeIsBoxed(b, d, e, f); }
-        public static ModernNumericUpDown WSTRBufferMarshalerTypeToken(vi a) { return a.getApplyToMembersGetConstructorToken; }
+        public static ModernNumericUpDown WSTRBufferMarshalerTypeToken(vi a) { return a.calculator5B6; }
         /// <summary>
         /// Same four-slot layout as the other decimal and number-field tables.
         /// </summary>
         private static unsafe void IsMethodDefAssemblyEvidence()
         { getGrantedSetNotSupportedReadOnlyCollection = new nint[4]; getGrantedSetNotSupportedReadOnlyCollection[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &LatencyModeGetBits); getGrantedSetNotSupportedReadOnlyCollection[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &EvidenceBaseBrowserStop); getGrantedSetNotSupportedReadOnlyCollection[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &SwapMethodBodyTruncate); getGrantedSetNotSupportedReadOnlyCollection[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &IsEnumDefinedKeyboardLayoutId); }
-        public static ModernNumericUpDown EvidenceBaseBrowserStop(vi a) { return a.DefaultThreadCurrentCultureDisallowBindingRedirectsValue; }
+        public static ModernNumericUpDown EvidenceBaseBrowserStop(vi a) { return a.calculator9A2; }
         public static void IsEnumDefinedKeyboardLayoutId(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         /// <summary>
         /// Same four-slot layout; slots 1 and 3 point at public helpers in this file.
         /// </summary>
         private static unsafe void CompactOnceSelectNewObject()
         { BlockgetPreviousValue = new nint[4]; BlockgetPreviousValue[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &GivenNamesetPercentPositivePattern); BlockgetPreviousValue[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &MacOSXCodePageEncoding); BlockgetPreviousValue[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &TranslateNativeException); BlockgetPreviousValue[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &TargetInvocationExceptionXDistinguishedName); }
-        public static ModernNumericUpDown TranslateNativeException(vi a) { return a.getUseLegacyPathHandlingIsMethodSpec; }
+        public static ModernNumericUpDown TranslateNativeException(vi a) { return a.calculator6B3; }
         /// <summary>
         /// Returns the same panel as GetSizeArraygetLocation.
         /// </summary>
-        public static System.Windows.Forms.Panel getDirectorygetIsNestedPublic(vi a) { return a.VBByValStrMarshalersetFirstDayOfWeek; }
+        public static System.Windows.Forms.Panel getDirectorygetIsNestedPublic(vi a) { return a.page2Panel; }
         public static string getKeyStoreRealErrorObject(Sct.IO.FragmentHistoryGroup a) { return a.Action; }
         /// <summary>
         /// Returns the same field as WSTRBufferMarshalerTypeToken.
         /// </summary>
-        public static ModernNumericUpDown CommonObjectSecurityHostPolicyLevel(vi a) { return a.getApplyToMembersGetConstructorToken; }
+        public static ModernNumericUpDown CommonObjectSecurityHostPolicyLevel(vi a) { return a.calculator5B6; }
         /// <summary>
         /// Same four-slot layout as the other decimal and number-field tables.
         /// </summary>
         private static unsafe void SubOvfUnSymbolToken()
         { TokenBasedSetDXYN = new nint[4]; TokenBasedSetDXYN[0] = (nint)((delegate* <int, int, int, bool, byte, object>) &SpinLockFastPathFailedXmlSegment); TokenBasedSetDXYN[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &setExternalThreadingAddCustom); TokenBasedSetDXYN[2] = (nint)((delegate* <vi, ModernNumericUpDown>) &InternalSTNotImpersonated); TokenBasedSetDXYN[3] = (nint)((delegate* <vi, decimal, object, object, bool, void>) &NotEnoughMemorygetCurrentPrincipal); }
         public static object SpinLockFastPathFailedXmlSegment(int a, int b, int d, bool e, byte f) { return new decimal(a, b, d, e, f); }
-        public static ModernNumericUpDown InternalSTNotImpersonated(vi a) { return a.getSoapOptionssetCursorTop; }
+        public static ModernNumericUpDown InternalSTNotImpersonated(vi a) { return a.calculator2B3; }
         public static void NotEnoughMemorygetCurrentPrincipal(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
-        public static ModernNumericUpDown FullDateTimePatternEventAttributes(vi a) { return a.AssemblyTrademarkAttributesetType; }
+        public static ModernNumericUpDown FullDateTimePatternEventAttributes(vi a) { return a.calculator2A4; }
         /// <summary>
         /// Single-slot table holding one action that takes the form.
         /// </summary>
         private static unsafe void AclRevisionDSSoapOptions()
         { ISCIIEncoderRemoveEmptyEntries = new nint[1]; ISCIIEncoderRemoveEmptyEntries[0] = (nint)((delegate* <vi, void>) &SafeHeapHandleApartmentState); }
-        public static ModernNumericUpDown RuntimeLimitgetBuildNumber(vi a) { return a.MonitoringTotalAllocatedMemorySizeBuiltIn; }
+        public static ModernNumericUpDown RuntimeLimitgetBuildNumber(vi a) { return a.calculator6B1; }
         public static string getOaepHashAlgorithmremoveUnhandledException(System.Windows.Forms.FileDialog a) { return a.FileName; }
         /// <summary>
         /// Returns a reference to the array cell, so writing through it changes the array itself.
@@ -368,10 +368,10 @@ namespace MelleFen
         /// </summary>
         public static ref double ModeKRVarArgs(double[,] a, int b, int c) { return ref a[b, c]; }
         public static void HasVarArgsCompleting(vi a, decimal b, object d, object e, bool f) { a.VersionCompatibilityFlatten(b, d, e, f); }
-        public static ModernNumericUpDown BeginBufferedsetHashValue(vi a) { return a.WdiDiagnosticConcurrentSetItem; }
+        public static ModernNumericUpDown BeginBufferedsetHashValue(vi a) { return a.calculator5A3; }
         public static double RightCtrlPressedUrlIdentityPermissionAttribute(Sct.IO.FragmentEncryptedScalar a) { return a.Value; }
         public static void setXmlTypeNamespacegetCurrentLeaseTime(System.Windows.Forms.FileDialog a, string b) { a.Title = b; }
-        public static ModernGroupBox CultureTypesSafeLsaPolicyHandle(vi a) { return a.CreateRangesdLoggingLevels; }
+        public static ModernGroupBox CultureTypesSafeLsaPolicyHandle(vi a) { return a.calculator1GroupBox; }
         public static double setParametersIAssemblyRequestEntry(Sct.IO.FragmentHistoryReload a) { return a.Current; }
         /// <summary>
         /// Twelve-slot table. Slots 2 and 3 are the Value getter and setter; every other slot
@@ -379,13 +379,13 @@ namespace MelleFen
         /// </summary>
         private static unsafe void IVectorViewToIReadOnlyListAdapterTreatAsSafe()
         { FormDDisallowUnassignedLeftCtrlPressed = new nint[12]; FormDDisallowUnassignedLeftCtrlPressed[0] = (nint)((delegate* <vi, ModernNumericUpDown>) &setPositiveSignCMSFILEWRITABLETYPEAPPLICATIONDATA); FormDDisallowUnassignedLeftCtrlPressed[1] = (nint)((delegate* <vi, ModernNumericUpDown>) &DomainIsolationByUserWaitingForActivation); FormDDisallowUnassignedLeftCtrlPressed[2] = (nint)((delegate* <ModernNumericUpDown, decimal>) &AddHookChannelUriGCLargeObjectHeapCompactionMode); FormDDisallowUnassignedLeftCtrlPressed[3] = (nint)((delegate* <ModernNumericUpDown, decimal, void>) &getCreationTimeInTypeVariableCountFlag); FormDDisallowUnassignedLeftCtrlPressed[4] = (nint)((delegate* <vi, ModernNumericUpDown>) &getThreadHandleISymbolMethod); FormDDisallowUnassignedLeftCtrlPressed[5] = (nint)((delegate* <vi, ModernNumericUpDown>) &getStringValuesetProcessorArchitecture); FormDDisallowUnassignedLeftCtrlPressed[6] = (nint)((delegate* <vi, ModernNumericUpDown>) &WSTRBufferMarshalerTypeToken); FormDDisallowUnassignedLeftCtrlPressed[7] = (nint)((delegate* <vi, ModernNumericUpDown>) &GetDllEntryMuiResourceTypeIdStringIntegerIds); FormDDisallowUnassignedLeftCtrlPressed[8] = (nint)((delegate* <vi, ModernNumericUpDown>) &AddPathListgetDeploymentManifestBytes); FormDDisallowUnassignedLeftCtrlPressed[9] = (nint)((delegate* <vi, ModernNumericUpDown>) &getInArgCountCModReqd); FormDDisallowUnassignedLeftCtrlPressed[10] = (nint)((delegate* <vi, ModernNumericUpDown>) &RSAPKCSSignatureFormatterMaximumSize); FormDDisallowUnassignedLeftCtrlPressed[11] = (nint)((delegate* <vi, ModernNumericUpDown>) &NewKeysetRawDefaultValue); }
-        public static ModernNumericUpDown setPositiveSignCMSFILEWRITABLETYPEAPPLICATIONDATA(vi a) { return a.GetSystemVersionActivityControl; }
-        public static ModernNumericUpDown NewKeysetRawDefaultValue(vi a) { return a.GenerateKeyGetHashToMatch; }
+        public static ModernNumericUpDown setPositiveSignCMSFILEWRITABLETYPEAPPLICATIONDATA(vi a) { return a.calculator5B9; }
+        public static ModernNumericUpDown NewKeysetRawDefaultValue(vi a) { return a.calculator5B1; }
         public static void getCreationTimeInTypeVariableCountFlag(ModernNumericUpDown a, decimal b) { a.Value = b; }
-        public static ModernNumericUpDown getStringValuesetProcessorArchitecture(vi a) { return a.SetSymAttributeStoreListValid; }
+        public static ModernNumericUpDown getStringValuesetProcessorArchitecture(vi a) { return a.calculator5B7; }
         public static StringBuilder InternalResolveLongPathHelper() { return new StringBuilder(); }
         public static void AccessDeniedCallbackFilter(System.Windows.Forms.Control a, bool b) { a.Visible = b; }
-        public static ModernNumericUpDown RegisterProviderISubcategoryMembershipEntry(vi a) { return a.SetterCreationTimeUtc; }
+        public static ModernNumericUpDown RegisterProviderISubcategoryMembershipEntry(vi a) { return a.calculator8B3; }
         public static void getRegistryRightsSerializationInvalidOnDeser(vi a, decimal b, object d, object e, bool f) { a.ReleaseTLibAttrResourceFallbackCulture(b, d, e, f); }
         public static void PersistKeyInCspInsertLineBreaks(vi a, decimal b, object d, object e, bool f) { a.SynchronizationContextTaskSchedulerModulus(b, d, e, f); }
         /// <summary>

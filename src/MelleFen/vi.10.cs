@@ -19,9 +19,9 @@ namespace MelleFen
         /// </summary>
         private void SynchronizationContextTaskSchedulerModulus(decimal value, dynamic arg1, dynamic arg2, bool flag)
         {
-            if (SoapDateSiteMembershipCondition)
+            if (updatingProductPair)
                 return;
-            SoapDateSiteMembershipCondition = true;
+            updatingProductPair = true;
             try
             {
                 if (flag)
@@ -31,7 +31,7 @@ namespace MelleFen
             }
             finally
             {
-                SoapDateSiteMembershipCondition = false;
+                updatingProductPair = false;
             }
         }
 
@@ -40,9 +40,9 @@ namespace MelleFen
         /// </summary>
         private void VersionCompatibilityFlatten(decimal value, dynamic arg1, dynamic arg2, bool flag)
         {
-            if (getHandlerLengthCurrentAppDomain)
+            if (updatingDifferencePair)
                 return;
-            getHandlerLengthCurrentAppDomain = true;
+            updatingDifferencePair = true;
             try
             {
                 if (flag)
@@ -52,7 +52,7 @@ namespace MelleFen
             }
             finally
             {
-                getHandlerLengthCurrentAppDomain = false;
+                updatingDifferencePair = false;
             }
         }
 
@@ -61,9 +61,9 @@ namespace MelleFen
         /// </summary>
         private void ReleaseTLibAttrResourceFallbackCulture(decimal value, dynamic arg1, dynamic arg2, bool flag)
         {
-            if (addContractFailedDS)
+            if (updatingSumPair)
                 return;
-            addContractFailedDS = true;
+            updatingSumPair = true;
             try
             {
                 if (flag)
@@ -73,7 +73,7 @@ namespace MelleFen
             }
             finally
             {
-                addContractFailedDS = false;
+                updatingSumPair = false;
             }
         }
 
@@ -82,9 +82,9 @@ namespace MelleFen
         /// </summary>
         private void getPermissionTypeIsBoxed(decimal value, dynamic arg1, dynamic arg2, bool flag)
         {
-            if (StoreSubcategoryEnumerationWindowsRuntime)
+            if (updatingQuotientPair)
                 return;
-            StoreSubcategoryEnumerationWindowsRuntime = true;
+            updatingQuotientPair = true;
             try
             {
                 decimal divisor = flag ? (decimal)arg1.Value : (decimal)arg2.Value;
@@ -97,7 +97,7 @@ namespace MelleFen
             }
             finally
             {
-                StoreSubcategoryEnumerationWindowsRuntime = false;
+                updatingQuotientPair = false;
             }
         }
 
@@ -106,9 +106,9 @@ namespace MelleFen
         /// </summary>
         private void ToStringHelperFuncSetStateMachine(decimal value, dynamic arg1, dynamic arg2, bool flag)
         {
-            if (ExceptionObjectInternalParseTypeE)
+            if (updatingPercentPair)
                 return;
-            ExceptionObjectInternalParseTypeE = true;
+            updatingPercentPair = true;
             try
             {
                 if (flag)
@@ -118,7 +118,7 @@ namespace MelleFen
             }
             finally
             {
-                ExceptionObjectInternalParseTypeE = false;
+                updatingPercentPair = false;
             }
         }
 
@@ -163,79 +163,79 @@ namespace MelleFen
         private void LinkCalculators()
         {
             // Section 1 (no master).
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 16.387064m, getLocalPathUnmanagedType, ListToVectorAdaptergetWindowClassSection);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 61.023744m, getIetfLanguageTagCurrencyEnglishName, CONSOLESCREENBUFFERINFOendAction);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 16.387064m, calculator1A1, calculator1B1);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 61.023744m, calculator1A2, calculator1B2);
 
             // Section 2.
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 10.5m, ReferenceToTextBuffergetAsyncState, LeavesetCancellationToken);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.0689476m, NAMEITrackingHandler, sourceGuidEventManifestOptions);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 6.894757m, bucketNotEscaped, getSoapOptionssetCursorTop);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 1.3558179m, AssemblyTrademarkAttributesetType, ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.7456999m, ClaimsFailedAccess, getPublicKeyDoubleArray);
-            LinkMaster(getIsNestedFamANDAssemLogRemotingStage, GacgetLatencyMode,
-                getPublicKeyDoubleArray, ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION, getSoapOptionssetCursorTop, sourceGuidEventManifestOptions, LeavesetCancellationToken);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 10.5m, calculator2A1, calculator2B1);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.0689476m, calculator2A2, calculator2B2);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 6.894757m, calculator2A3, calculator2B3);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 1.3558179m, calculator2A4, calculator2B4);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.7456999m, calculator2A5, calculator2B5);
+            LinkMaster(calculator2Input, calculator2CopyButton,
+                calculator2B5, calculator2B4, calculator2B3, calculator2B2, calculator2B1);
 
             // Section 3.
-            LinkPair(ToStringHelperFuncSetStateMachine, 80.0m, UTFTokensAsyncCausalityStatus, IsEventUserProfile);
-            LinkPair(ToStringHelperFuncSetStateMachine, 95.0m, SystemPageSizeConstructorCallMessage, ThreeLetterISOLanguageNameMemberListType);
-            LinkPair(ToStringHelperFuncSetStateMachine, 110.0m, ReadByteCoClassAttribute, ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK);
-            LinkPair(ToStringHelperFuncSetStateMachine, 102.5m, IsServerGCFormatJapaneseFirstYearAsANumber, SoapOptionValueTypeFixupInfo);
-            LinkMaster(CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency, getMonthGenitiveNamesChannelServices,
-                SoapOptionValueTypeFixupInfo, ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK, ThreeLetterISOLanguageNameMemberListType, IsEventUserProfile);
+            LinkPair(ToStringHelperFuncSetStateMachine, 80.0m, calculator3A1, calculator3B1);
+            LinkPair(ToStringHelperFuncSetStateMachine, 95.0m, calculator3A2, calculator3B2);
+            LinkPair(ToStringHelperFuncSetStateMachine, 110.0m, calculator3A3, calculator3B3);
+            LinkPair(ToStringHelperFuncSetStateMachine, 102.5m, calculator3A4, calculator3B4);
+            LinkMaster(calculator3Input, calculator3CopyButton,
+                calculator3B4, calculator3B3, calculator3B2, calculator3B1);
 
             // Section 4.
-            LinkPair(VersionCompatibilityFlatten, 100.0m, SelfRelativeActivatorCacheEntry, RuntimeEnvironmentRegistryOptions);
-            LinkPair(VersionCompatibilityFlatten, 360.0m, IActContextgetFailedAssemblyInfo, CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection);
-            LinkPair(VersionCompatibilityFlatten, 180.0m, TimerMarshalType, DoubleQuoteNumAmpm);
-            LinkPair(VersionCompatibilityFlatten, 90.0m, RegistryViewgetStructuralComparer, EnumerableDropIndicesIsIn);
-            LinkPair(VersionCompatibilityFlatten, 720.0m, ProductCompatibleFrameworksMetadataSupportUrl, getXmlNsForClrTypeWithAssemblySetContextNameObject);
-            LinkMaster(GetModulesSystemAuditObject, IssuerOutTypeMask,
-                getXmlNsForClrTypeWithAssemblySetContextNameObject, EnumerableDropIndicesIsIn, DoubleQuoteNumAmpm, CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection, RuntimeEnvironmentRegistryOptions);
+            LinkPair(VersionCompatibilityFlatten, 100.0m, calculator4A1, calculator4B1);
+            LinkPair(VersionCompatibilityFlatten, 360.0m, calculator4A2, calculator4B2);
+            LinkPair(VersionCompatibilityFlatten, 180.0m, calculator4A3, calculator4B3);
+            LinkPair(VersionCompatibilityFlatten, 90.0m, calculator4A4, calculator4B4);
+            LinkPair(VersionCompatibilityFlatten, 720.0m, calculator4A5, calculator4B5);
+            LinkMaster(calculator4Input, calculator4CopyButton,
+                calculator4B5, calculator4B4, calculator4B3, calculator4B2, calculator4B1);
 
             // Section 5.
-            LinkPair(getPermissionTypeIsBoxed, 235.214583m, GuaranteeSizeGetAssemblyIdentity, GenerateKeyGetHashToMatch);
-            LinkPair(getPermissionTypeIsBoxed, 1000.0m, IntPtrTypeInfoCultureData, SetShadowCopyFilesgetVariantType);
-            LinkPair(getPermissionTypeIsBoxed, 60000.0m, WdiDiagnosticConcurrentSetItem, ShrUnEnumConnectionPoints);
-            LinkPair(getPermissionTypeIsBoxed, 60.0m, getCounterSectiongetIsNestedFamORAssem, ImportantFaultActor);
-            LinkPair(getPermissionTypeIsBoxed, 1000000.0m, BleRawAcl, ImportAsItaniumSerStack);
-            LinkPair(getPermissionTypeIsBoxed, 282.480936m, getRevisionIsJITTrackingEnabled, getApplyToMembersGetConstructorToken);
-            LinkPair(getPermissionTypeIsBoxed, 3600.0m, getHexNTAuthority, SetSymAttributeStoreListValid);
-            LinkPair(getPermissionTypeIsBoxed, 120000.0m, CommentICustomPropertyProviderProxy, GetMinPrimeIsCanonical);
-            LinkPair(getPermissionTypeIsBoxed, 25.4m, InvalidOperationEnumFailedVersiongetIsMetric, GetSystemVersionActivityControl);
-            LinkMaster(WaitGetDouble, FindTokenByIndexOnStop,
-                GetSystemVersionActivityControl, GetMinPrimeIsCanonical, SetSymAttributeStoreListValid, getApplyToMembersGetConstructorToken, ImportAsItaniumSerStack,
-                ImportantFaultActor, ShrUnEnumConnectionPoints, SetShadowCopyFilesgetVariantType, GenerateKeyGetHashToMatch);
+            LinkPair(getPermissionTypeIsBoxed, 235.214583m, calculator5A1, calculator5B1);
+            LinkPair(getPermissionTypeIsBoxed, 1000.0m, calculator5A2, calculator5B2);
+            LinkPair(getPermissionTypeIsBoxed, 60000.0m, calculator5A3, calculator5B3);
+            LinkPair(getPermissionTypeIsBoxed, 60.0m, calculator5A4, calculator5B4);
+            LinkPair(getPermissionTypeIsBoxed, 1000000.0m, calculator5A5, calculator5B5);
+            LinkPair(getPermissionTypeIsBoxed, 282.480936m, calculator5A6, calculator5B6);
+            LinkPair(getPermissionTypeIsBoxed, 3600.0m, calculator5A7, calculator5B7);
+            LinkPair(getPermissionTypeIsBoxed, 120000.0m, calculator5A8, calculator5B8);
+            LinkPair(getPermissionTypeIsBoxed, 25.4m, calculator5A9, calculator5B9);
+            LinkMaster(calculator5Input, calculator5CopyButton,
+                calculator5B9, calculator5B8, calculator5B7, calculator5B6, calculator5B5,
+                calculator5B4, calculator5B3, calculator5B2, calculator5B1);
 
             // Section 6.
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 14.6959m, IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter, MonitoringTotalAllocatedMemorySizeBuiltIn);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 101.325m, getWrapperGetKeyAlgorithm, getClaimsPrincipalSelectorStsfld);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 273.15m, SingleArraygetMethodSignature, getUseLegacyPathHandlingIsMethodSpec);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 459.67m, CharSetGetNamespaces, Aborttbuilder);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 1.01325m, DynamicILInfoTrimFreeSizeOK, IRestrictedErrorInfoTypeLibrary);
-            LinkMaster(UFor, VITypeLibImporterNotifySink,
-                IRestrictedErrorInfoTypeLibrary, Aborttbuilder, getUseLegacyPathHandlingIsMethodSpec, getClaimsPrincipalSelectorStsfld, MonitoringTotalAllocatedMemorySizeBuiltIn);
+            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 14.6959m, calculator6A1, calculator6B1);
+            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 101.325m, calculator6A2, calculator6B2);
+            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 273.15m, calculator6A3, calculator6B3);
+            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 459.67m, calculator6A4, calculator6B4);
+            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 1.01325m, calculator6A5, calculator6B5);
+            LinkMaster(calculator6Input, calculator6CopyButton,
+                calculator6B5, calculator6B4, calculator6B3, calculator6B2, calculator6B1);
 
             // Section 7.
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 1.609344m, FileIOPermissionNoDefineVersionResource, GetTypeHandlesetRootCodeGroup);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.45359237m, HashElementsaddCancelKeyPress, getLogicalCallContextInterfaceImpl);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 2.54m, SEHExceptionGetNamespace, SetterCreationTimeUtc);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 25.4m, AsCyCustAttr, NativeRVAsetDynamicBase);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.3048m, IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient, AppContextDefaultValuesPrimaryIdentitySelector);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 3.785411784m, setCurrencyNegativePatternGetUnderlyingObject, StrongNameKeyGenGetDateTime);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 28.349523m, HasPropertiesgetTitle, FullTrustZoneMyComputergetBestFitMapping);
-            LinkMaster(DeclaredConstructorsgetStartOffset, null,
-                StrongNameKeyGenGetDateTime, GetTypeHandlesetRootCodeGroup, getLogicalCallContextInterfaceImpl, SetterCreationTimeUtc, NativeRVAsetDynamicBase,
-                AppContextDefaultValuesPrimaryIdentitySelector, FullTrustZoneMyComputergetBestFitMapping);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 1.609344m, calculator8A1, calculator8B1);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.45359237m, calculator8A2, calculator8B2);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 2.54m, calculator8A3, calculator8B3);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 25.4m, calculator8A4, calculator8B4);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.3048m, calculator8A5, calculator8B5);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 3.785411784m, calculator8A6, calculator8B6);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 28.349523m, calculator8A7, calculator8B7);
+            LinkMaster(calculator8Input, null,
+                calculator8B6, calculator8B1, calculator8B2, calculator8B3, calculator8B4,
+                calculator8B5, calculator8B7);
 
             // Section 8.
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 4.448222m, WorldAuthorityAsDispatch, getAvailableWaitHandleWriteAttributes);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.264172m, DefaultThreadCurrentCultureDisallowBindingRedirectsValue, RemotingProfilerEventgetLinux);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 2.204623m, ParameterAttributesSEPMinuteSuff, getHasFlushedFinalBlocksetSkipVerificationInFullTrust);
-            FileSecurityStateAccessgetConfiguration.Minimum = ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Minimum = IClosablesetPercentSymbol.Minimum = -CalculatorRange;
-            FileSecurityStateAccessgetConfiguration.Maximum = ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Maximum = IClosablesetPercentSymbol.Maximum = CalculatorRange;
-            LinkMaster(InlineSwitchgetEvidenceObject, null,
-                getHasFlushedFinalBlocksetSkipVerificationInFullTrust, FileSecurityStateAccessgetConfiguration, getAvailableWaitHandleWriteAttributes,
-                RemotingProfilerEventgetLinux, ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask, IClosablesetPercentSymbol);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 4.448222m, calculator9A1, calculator9B1);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.264172m, calculator9A2, calculator9B2);
+            LinkPair(SynchronizationContextTaskSchedulerModulus, 2.204623m, calculator9A3, calculator9B3);
+            calculator9B4.Minimum = calculator9B5.Minimum = calculator9B6.Minimum = -CalculatorRange;
+            calculator9B4.Maximum = calculator9B5.Maximum = calculator9B6.Maximum = CalculatorRange;
+            LinkMaster(calculator9Input, null,
+                calculator9B3, calculator9B4, calculator9B1,
+                calculator9B2, calculator9B5, calculator9B6);
         }
 
         /// <summary>
@@ -254,44 +254,44 @@ namespace MelleFen
         /// </summary>
         private void PresetComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (IIDICMSTokenBasedSetEnumerator.Text == "Stock")
+            if (presetComboBox.Text == "Stock")
             {
-                OffsetHighgetTypeToken.Value = 14.7m;
-                BasicSetAuditRuleProtection.Value = 8.0m;
-                DiscretionaryAclPresentValueSize.Value = 10.0m;
-                ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Value = 80.0m;
-                GetArrayRankPayload.Value = 95.0m;
-                SetRows(DispIdAttributeVolatile, 1000.0m, 10.0m, 2000.0m, 18.0m, 4000.0m, 28.0m, 6000.0m, 32.0m);
-                SetRows(SoapFieldAttributeCausalityRelation, 2000.0m, 4.0m, 3000.0m, 6.0m, 4000.0m, 8.0m, 6000.0m, 8.0m);
-                SetRows(BeginWritegetChannelData, -20.0m, 30.0m, 0.0m, 15.0m, 40.0m, 5.0m, 90.0m, 0.0m);
-                SetRows(EventChannelTypesetAsyncResult, 20.0m, 14.7m, 50.0m, 14.0m, 80.0m, 13.0m, 100.0m, 12.5m);
-                SetRows(getOSDescriptionSystemEnvironment, 25.0m, 40.0m, 50.0m, 65.0m, 75.0m, 85.0m, 100.0m, 100.0m);
+                presetValue2.Value = 14.7m;
+                presetValue4.Value = 8.0m;
+                presetValue3.Value = 10.0m;
+                presetValue5.Value = 80.0m;
+                presetValue1.Value = 95.0m;
+                SetRows(presetTable1, 1000.0m, 10.0m, 2000.0m, 18.0m, 4000.0m, 28.0m, 6000.0m, 32.0m);
+                SetRows(presetTable5, 2000.0m, 4.0m, 3000.0m, 6.0m, 4000.0m, 8.0m, 6000.0m, 8.0m);
+                SetRows(presetTable4, -20.0m, 30.0m, 0.0m, 15.0m, 40.0m, 5.0m, 90.0m, 0.0m);
+                SetRows(presetTable3, 20.0m, 14.7m, 50.0m, 14.0m, 80.0m, 13.0m, 100.0m, 12.5m);
+                SetRows(presetTable2, 25.0m, 40.0m, 50.0m, 65.0m, 75.0m, 85.0m, 100.0m, 100.0m);
             }
-            else if (IIDICMSTokenBasedSetEnumerator.Text == "Stage 1")
+            else if (presetComboBox.Text == "Stage 1")
             {
-                OffsetHighgetTypeToken.Value = 13.5m;
-                BasicSetAuditRuleProtection.Value = 12.0m;
-                DiscretionaryAclPresentValueSize.Value = 12.0m;
-                ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Value = 85.0m;
-                GetArrayRankPayload.Value = 97.0m;
-                SetRows(DispIdAttributeVolatile, 1000.0m, 12.0m, 2000.0m, 20.0m, 4000.0m, 30.0m, 6000.0m, 34.0m);
-                SetRows(SoapFieldAttributeCausalityRelation, 2000.0m, 6.0m, 3000.0m, 9.0m, 4000.0m, 12.0m, 6000.0m, 12.0m);
-                SetRows(BeginWritegetChannelData, -20.0m, 32.0m, 0.0m, 16.0m, 40.0m, 6.0m, 90.0m, 0.0m);
-                SetRows(EventChannelTypesetAsyncResult, 20.0m, 14.7m, 50.0m, 13.6m, 80.0m, 12.6m, 100.0m, 12.2m);
-                SetRows(getOSDescriptionSystemEnvironment, 25.0m, 45.0m, 50.0m, 70.0m, 75.0m, 90.0m, 100.0m, 100.0m);
+                presetValue2.Value = 13.5m;
+                presetValue4.Value = 12.0m;
+                presetValue3.Value = 12.0m;
+                presetValue5.Value = 85.0m;
+                presetValue1.Value = 97.0m;
+                SetRows(presetTable1, 1000.0m, 12.0m, 2000.0m, 20.0m, 4000.0m, 30.0m, 6000.0m, 34.0m);
+                SetRows(presetTable5, 2000.0m, 6.0m, 3000.0m, 9.0m, 4000.0m, 12.0m, 6000.0m, 12.0m);
+                SetRows(presetTable4, -20.0m, 32.0m, 0.0m, 16.0m, 40.0m, 6.0m, 90.0m, 0.0m);
+                SetRows(presetTable3, 20.0m, 14.7m, 50.0m, 13.6m, 80.0m, 12.6m, 100.0m, 12.2m);
+                SetRows(presetTable2, 25.0m, 45.0m, 50.0m, 70.0m, 75.0m, 90.0m, 100.0m, 100.0m);
             }
-            else if (IIDICMSTokenBasedSetEnumerator.Text == "Stage 2")
+            else if (presetComboBox.Text == "Stage 2")
             {
-                OffsetHighgetTypeToken.Value = 12.8m;
-                BasicSetAuditRuleProtection.Value = 16.0m;
-                DiscretionaryAclPresentValueSize.Value = 14.0m;
-                ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Value = 90.0m;
-                GetArrayRankPayload.Value = 99.0m;
-                SetRows(DispIdAttributeVolatile, 1000.0m, 14.0m, 2000.0m, 22.0m, 4000.0m, 31.0m, 6000.0m, 35.0m);
-                SetRows(SoapFieldAttributeCausalityRelation, 2000.0m, 8.0m, 3000.0m, 12.0m, 4000.0m, 16.0m, 6000.0m, 15.0m);
-                SetRows(BeginWritegetChannelData, -20.0m, 35.0m, 0.0m, 18.0m, 40.0m, 7.0m, 90.0m, 1.0m);
-                SetRows(EventChannelTypesetAsyncResult, 20.0m, 14.5m, 50.0m, 13.2m, 80.0m, 12.2m, 100.0m, 11.8m);
-                SetRows(getOSDescriptionSystemEnvironment, 25.0m, 50.0m, 50.0m, 78.0m, 75.0m, 95.0m, 100.0m, 100.0m);
+                presetValue2.Value = 12.8m;
+                presetValue4.Value = 16.0m;
+                presetValue3.Value = 14.0m;
+                presetValue5.Value = 90.0m;
+                presetValue1.Value = 99.0m;
+                SetRows(presetTable1, 1000.0m, 14.0m, 2000.0m, 22.0m, 4000.0m, 31.0m, 6000.0m, 35.0m);
+                SetRows(presetTable5, 2000.0m, 8.0m, 3000.0m, 12.0m, 4000.0m, 16.0m, 6000.0m, 15.0m);
+                SetRows(presetTable4, -20.0m, 35.0m, 0.0m, 18.0m, 40.0m, 7.0m, 90.0m, 1.0m);
+                SetRows(presetTable3, 20.0m, 14.5m, 50.0m, 13.2m, 80.0m, 12.2m, 100.0m, 11.8m);
+                SetRows(presetTable2, 25.0m, 50.0m, 50.0m, 78.0m, 75.0m, 95.0m, 100.0m, 100.0m);
             }
         }
     }

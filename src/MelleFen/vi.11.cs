@@ -57,7 +57,7 @@ namespace MelleFen
                 {
                     line.Append(grid[row, column].ToString(GridCellFormat).PadRight(GridCellWidth));
                 }
-                setFormatFileGroup.WriteLine(line.ToString());
+                listingBox.WriteLine(line.ToString());
             }
         }
 
@@ -81,9 +81,9 @@ namespace MelleFen
         /// </summary>
         private void ListFragments(string path)
         {
-            setFormatFileGroup.ClearText();
-            ArgRankMultiDimNotSupportedGetStringComparer = 0;
-            SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.Text = "";
+            listingBox.ClearText();
+            listedValueCount = 0;
+            listingCountLabel.Text = "";
             FileStream stream = null;
             FragmentReader reader = null;
             try
@@ -92,7 +92,7 @@ namespace MelleFen
                 reader = new FragmentReader(stream);
                 reader.Key = FragmentReaderKey;
                 IFragment fragment = reader.Read();
-                setFormatFileGroup.WriteLine("File: " + Path.GetFileName(path));
+                listingBox.WriteLine("File: " + Path.GetFileName(path));
                 while (fragment != null)
                 {
                     WriteFragment(fragment);
@@ -101,7 +101,7 @@ namespace MelleFen
             }
             catch (Exception ex)
             {
-                setFormatFileGroup.WriteLine(ex.ToString());
+                listingBox.WriteLine(ex.ToString());
             }
             finally
             {
@@ -122,99 +122,99 @@ namespace MelleFen
             {
                 foreach (FragmentVersion version in collection)
                 {
-                    setFormatFileGroup.WriteLine(string.Format("Version {0}.{1}", version.Major, version.Minor));
+                    listingBox.WriteLine(string.Format("Version {0}.{1}", version.Major, version.Minor));
                 }
             }
             else if (fragment is FragmentDate date)
             {
-                setFormatFileGroup.WriteLine(string.Format("Date: {0:yyyy-MM-dd HH:mm:ss}", date.Date));
+                listingBox.WriteLine(string.Format("Date: {0:yyyy-MM-dd HH:mm:ss}", date.Date));
             }
             else if (fragment is FragmentString text)
             {
-                setFormatFileGroup.WriteLine("Text: " + text.Text);
+                listingBox.WriteLine("Text: " + text.Text);
             }
             else if (fragment is FragmentBinary binary)
             {
-                setFormatFileGroup.WriteLine(string.Format("Binary, {0} bytes: ", binary.Data.Length) + BitConverter.ToString(binary.Data));
+                listingBox.WriteLine(string.Format("Binary, {0} bytes: ", binary.Data.Length) + BitConverter.ToString(binary.Data));
             }
             else if (fragment is FragmentNamedString namedString)
             {
-                setFormatFileGroup.WriteLine("String " + namedString.Name + ": " + namedString.Text);
+                listingBox.WriteLine("String " + namedString.Name + ": " + namedString.Text);
             }
             else if (fragment is FragmentNamedFloatArray floats)
             {
-                setFormatFileGroup.WriteLine("Floats " + floats.Name + ": " + string.Join(" ", floats.Floats));
+                listingBox.WriteLine("Floats " + floats.Name + ": " + string.Join(" ", floats.Floats));
             }
             else if (fragment is FragmentScalar scalar)
             {
-                setFormatFileGroup.WriteLine(string.Format("Scalar {0} = {1}", scalar.Name, scalar.Value));
+                listingBox.WriteLine(string.Format("Scalar {0} = {1}", scalar.Name, scalar.Value));
                 CountValue();
             }
             else if (fragment is FragmentEncryptedScalar encryptedScalar)
             {
-                setFormatFileGroup.WriteLine(string.Format("Encrypted scalar {0} = {1}", encryptedScalar.Name, encryptedScalar.Value));
+                listingBox.WriteLine(string.Format("Encrypted scalar {0} = {1}", encryptedScalar.Name, encryptedScalar.Value));
                 CountValue();
             }
             else if (fragment is FragmentFunction function)
             {
-                setFormatFileGroup.WriteLine("Function " + function.Name + string.Format(", {0} x {1}", function.Rows, function.Columns));
+                listingBox.WriteLine("Function " + function.Name + string.Format(", {0} x {1}", function.Rows, function.Columns));
                 getByteCapacityGenericMethodInfo(function.Rows, function.Columns, function.Values);
                 CountValue();
             }
             else if (fragment is FragmentEncryptedFunction encryptedFunction)
             {
-                setFormatFileGroup.WriteLine("Encrypted function " + encryptedFunction.Name + string.Format(", {0} x {1}", encryptedFunction.Rows, encryptedFunction.Columns));
+                listingBox.WriteLine("Encrypted function " + encryptedFunction.Name + string.Format(", {0} x {1}", encryptedFunction.Rows, encryptedFunction.Columns));
                 getByteCapacityGenericMethodInfo(encryptedFunction.Rows, encryptedFunction.Columns, encryptedFunction.Values);
                 CountValue();
             }
             else if (fragment is FragmentTuneValue tuneValue)
             {
-                setFormatFileGroup.WriteLine("Tune value " + tuneValue.Name + " (" + tuneValue.Description + string.Format("), {0} x {1}", tuneValue.Rows, tuneValue.Columns));
+                listingBox.WriteLine("Tune value " + tuneValue.Name + " (" + tuneValue.Description + string.Format("), {0} x {1}", tuneValue.Rows, tuneValue.Columns));
                 ShortInlineREscape(tuneValue.Rows, tuneValue.Columns, tuneValue.Values);
             }
             else if (fragment is FragmentEncryptedTuneValue encryptedTuneValue)
             {
-                setFormatFileGroup.WriteLine("Encrypted tune value " + encryptedTuneValue.Name + " (" + encryptedTuneValue.Description + string.Format("), {0} x {1}", encryptedTuneValue.Rows, encryptedTuneValue.Columns));
+                listingBox.WriteLine("Encrypted tune value " + encryptedTuneValue.Name + " (" + encryptedTuneValue.Description + string.Format("), {0} x {1}", encryptedTuneValue.Rows, encryptedTuneValue.Columns));
                 ShortInlineREscape(encryptedTuneValue.Rows, encryptedTuneValue.Columns, encryptedTuneValue.Values);
             }
             else if (fragment is FragmentHistory history)
             {
-                setFormatFileGroup.WriteLine(string.Format("History, {0} entries", history.SubFragments.Count));
+                listingBox.WriteLine(string.Format("History, {0} entries", history.SubFragments.Count));
                 WriteFragments(history.SubFragments);
             }
             else if (fragment is FragmentHistoryGroup group)
             {
-                setFormatFileGroup.WriteLine("  Group " + group.Description + ": " + group.Action + string.Format(" at {0:yyyy-MM-dd HH:mm:ss}", group.Time));
+                listingBox.WriteLine("  Group " + group.Description + ": " + group.Action + string.Format(" at {0:yyyy-MM-dd HH:mm:ss}", group.Time));
             }
             else if (fragment is FragmentHistoryOperation operation)
             {
-                setFormatFileGroup.WriteLine("  Operation " + operation.TuneItem + string.Format(" #{0} [{1}, {2}]", operation.Operation, operation.Row, operation.Column) + string.Format(": {0} -> {1}", operation.Original, operation.Current));
+                listingBox.WriteLine("  Operation " + operation.TuneItem + string.Format(" #{0} [{1}, {2}]", operation.Operation, operation.Row, operation.Column) + string.Format(": {0} -> {1}", operation.Original, operation.Current));
             }
             else if (fragment is FragmentHistoryReload reload)
             {
-                setFormatFileGroup.WriteLine("  Reload " + reload.TuneItem + string.Format(" [{0}, {1}]", reload.Row, reload.Column) + string.Format(": {0} -> {1}", reload.Original, reload.Current));
+                listingBox.WriteLine("  Reload " + reload.TuneItem + string.Format(" [{0}, {1}]", reload.Row, reload.Column) + string.Format(": {0} -> {1}", reload.Original, reload.Current));
             }
             else if (fragment is FragmentHistoryValue value)
             {
-                setFormatFileGroup.WriteLine("  Value " + value.TuneItem + string.Format(" [{0}, {1}]", value.Row, value.Column) + string.Format(": {0} -> {1}", value.Original, value.Current));
+                listingBox.WriteLine("  Value " + value.TuneItem + string.Format(" [{0}, {1}]", value.Row, value.Column) + string.Format(": {0} -> {1}", value.Original, value.Current));
             }
             else if (fragment is FragmentHistoryValueFile valueFile)
             {
-                setFormatFileGroup.WriteLine("  Value file " + valueFile.FileName + string.Format(" at {0:yyyy-MM-dd HH:mm:ss}", valueFile.Time));
+                listingBox.WriteLine("  Value file " + valueFile.FileName + string.Format(" at {0:yyyy-MM-dd HH:mm:ss}", valueFile.Time));
             }
             else if (fragment is FragmentMakoTune makoTune)
             {
-                setFormatFileGroup.WriteLine(string.Format("Mako tune, {0} fragments", makoTune.SubFragments.Count));
+                listingBox.WriteLine(string.Format("Mako tune, {0} fragments", makoTune.SubFragments.Count));
                 WriteFragments(makoTune.SubFragments);
             }
             else if (fragment is FragmentMakoTuneChrysler chrysler)
             {
-                setFormatFileGroup.WriteLine(string.Format("Mako tune (Chrysler), {0} fragments", chrysler.SubFragments.Count));
+                listingBox.WriteLine(string.Format("Mako tune (Chrysler), {0} fragments", chrysler.SubFragments.Count));
                 WriteFragments(chrysler.SubFragments);
             }
             else if (fragment is FragmentMakoValues makoValues)
             {
-                setFormatFileGroup.WriteLine(string.Format("Mako values, {0} fragments", makoValues.SubFragments.Count));
+                listingBox.WriteLine(string.Format("Mako values, {0} fragments", makoValues.SubFragments.Count));
                 WriteFragments(makoValues.SubFragments);
             }
         }
@@ -230,18 +230,18 @@ namespace MelleFen
         /// <summary>Counts one more scalar or function value listed and shows the count.</summary>
         private void CountValue()
         {
-            ArgRankMultiDimNotSupportedGetStringComparer++;
-            SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.Text = string.Format("{0} values", ArgRankMultiDimNotSupportedGetStringComparer);
+            listedValueCount++;
+            listingCountLabel.Text = string.Format("{0} values", listedValueCount);
         }
 
         private void SaveListingButton_Click(object sender, EventArgs e)
         {
-            SaveWithDialog("Save fragment listing", getRestrictedMemberAccessWhenAny, setFormatFileGroup);
+            SaveWithDialog("Save fragment listing", listingFilePrefix, listingBox);
         }
 
         private void SaveLogButton_Click(object sender, EventArgs e)
         {
-            SaveWithDialog("Save log", ExportCspBlobPoprefpopipopref, PARAMFLAGFOPTCodeGroup);
+            SaveWithDialog("Save log", logFilePrefix, logBox);
         }
 
         /// <summary>

@@ -18,35 +18,35 @@ namespace MelleFen
         /// Setting: the strategy database (schema: SCT_SQLite_Studio/strategies.sql), by default a
         /// file beside the program.
         /// </summary>
-        private string StrategyDatabasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "strategies.db");
+        private string strategyDatabasePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "strategies.db");
 
         /// <summary>
         /// The open strategy database, opened on first use. Null, with a line in the log, while
         /// the database file does not exist. Applied strategies go to the output folder
-        /// LoaderOptimizationAttributeGetInterface, by default "Strategies" beside the program.
+        /// strategyOutputFolder, by default "Strategies" beside the program.
         /// </summary>
         private MRMWrapperDictionaryBeginWrite OpenStrategyDatabase()
         {
-            if (setPartialTrustVisibilityLevelComponentGuaranteesAttribute == null)
+            if (strategyDatabase == null)
             {
-                MRMWrapperDictionaryBeginWrite database = new MRMWrapperDictionaryBeginWrite(StrategyDatabasePath);
+                MRMWrapperDictionaryBeginWrite database = new MRMWrapperDictionaryBeginWrite(strategyDatabasePath);
                 if (!database.Open())
                 {
-                    PARAMFLAGFOPTCodeGroup.WriteLine("Strategy database not found: " + StrategyDatabasePath);
+                    logBox.WriteLine("Strategy database not found: " + strategyDatabasePath);
                     return null;
                 }
-                setPartialTrustVisibilityLevelComponentGuaranteesAttribute = database;
+                strategyDatabase = database;
             }
-            if (LoaderOptimizationAttributeGetInterface == null)
+            if (strategyOutputFolder == null)
             {
-                LoaderOptimizationAttributeGetInterface = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Strategies");
+                strategyOutputFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Strategies");
             }
-            return setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
+            return strategyDatabase;
         }
 
         private SQLiteConnection StrategyConnection()
         {
-            return MRMWrapperDictionaryBeginWrite.GetConnection(setPartialTrustVisibilityLevelComponentGuaranteesAttribute);
+            return MRMWrapperDictionaryBeginWrite.GetConnection(strategyDatabase);
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace MelleFen
             }
             if (setRoleTS(InstanceCountIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGS(this), name) == null)
             {
-                PARAMFLAGFOPTCodeGroup.WriteLine("Strategy not found: " + name);
+                logBox.WriteLine("Strategy not found: " + name);
                 return;
             }
             RemoveSurrogateMacOSX strategy = StringBuilderAnsiSafeIsolatedStorageFileHandle(this, name);
@@ -155,9 +155,9 @@ namespace MelleFen
             });
             foreach (RemoveSurrogateMacOSX strategy in strategies)
             {
-                PARAMFLAGFOPTCodeGroup.WriteLine("Strategy applied: " + strategy.Strategy);
+                logBox.WriteLine("Strategy applied: " + strategy.Strategy);
             }
-            PARAMFLAGFOPTCodeGroup.WriteLine(DirectoryNameThreadPoolDequeueWork(strategies) + " strategies applied to " + FileSizeopSubtraction(this));
+            logBox.WriteLine(DirectoryNameThreadPoolDequeueWork(strategies) + " strategies applied to " + FileSizeopSubtraction(this));
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace MelleFen
             names.Items.Clear();
             foreach (RemoveSurrogateMacOSX strategy in GetComponentManifestDateTimeFormatInfo(this).GetStrategies())
             {
-                PARAMFLAGFOPTCodeGroup.WriteLine(strategy.Strategy);
+                logBox.WriteLine(strategy.Strategy);
                 names.Items.Add(strategy.Strategy);
             }
         }

@@ -45,7 +45,7 @@ namespace MelleFen
                         string address = GetChannelKeywordEnvelopeEnd(this, lines, i);
                         if (!seen.Add(address))
                         {
-                            PARAMFLAGFOPTCodeGroup.WriteLine(ChannelServicesgetSignatureAlgorithm("  Already loaded, skipped: ADDRESS ", address));
+                            logBox.WriteLine(ChannelServicesgetSignatureAlgorithm("  Already loaded, skipped: ADDRESS ", address));
                             continue;
                         }
                         skip = false;
@@ -94,7 +94,7 @@ namespace MelleFen
                 }
                 catch (Exception exception)
                 {
-                    PARAMFLAGFOPTCodeGroup.WriteLine(string.Format("  line {0} \"{1}\": {2}", i + 1, line, exception.Message));
+                    logBox.WriteLine(string.Format("  line {0} \"{1}\": {2}", i + 1, line, exception.Message));
                 }
             }
             DefinitionRead(entry, storage);
@@ -111,7 +111,7 @@ namespace MelleFen
             }
             getChannelUrisRemoveChild(entry, CacheCoherencyGuidIProgIdRedirectionEntry(this, storage, ReadOnlyPermissionSetEnumeratorDecoderReplacementFallback(entry), SafeCspHashHandleSHACryptoServiceProvider(entry)));
             LdlocChoice(entry, SZArrayEnumeratorClaimsPrincipalSelector(this, PtrToStructuregetProcessArchitecture(entry), getBaseUtcOffsetComparisonResult(entry), IsCompatibilitySwitchSetGetIndexParameters(entry)));
-            PARAMFLAGFOPTCodeGroup.WriteLine(string.Format("  {0} ({1}): {2}, {3}", entry.Name, entry.Category, entry.Type, entry.StorageType));
+            logBox.WriteLine(string.Format("  {0} ({1}): {2}, {3}", entry.Name, entry.Category, entry.Type, entry.StorageType));
         }
 
         private void BothWindows(string path, List<getSoapActionCompleteOnInvokePromise> entries)
@@ -159,20 +159,20 @@ namespace MelleFen
 
         /// <summary>
         /// The file offset of a run-time address: the image starts at run-time address
-        /// setAssertionAssemblyLoadEventArgs.
+        /// imageBaseAddress.
         /// </summary>
         private long COMServerEntrygetAlgorithmId(long value)
         {
-            return value - setAssertionAssemblyLoadEventArgs;
+            return value - imageBaseAddress;
         }
 
         /// <summary>
         /// The run-time address of an address in the image, which sits at run-time address
-        /// setAssertionAssemblyLoadEventArgs.
+        /// imageBaseAddress.
         /// </summary>
         private long GetGenericMethodDefinitionDefineMethod(long value)
         {
-            return value + setAssertionAssemblyLoadEventArgs;
+            return value + imageBaseAddress;
         }
 
         private int EventHandlerTypeICryptoTransform(string[] lines, int index)

@@ -31,22 +31,22 @@ namespace MelleFen
 
 		public static ModernNumericUpDown GetHeadersGetString(vi form)
 		{
-			return form.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection;
+			return form.calculator4B2;
 		}
 
 		public static ModernNumericUpDown ObsoleteAttributeAccessControlType(vi form)
 		{
-			return form.getIsNestedFamANDAssemLogRemotingStage;
+			return form.calculator2Input;
 		}
 
 		public static ModernNumericUpDown TransformFinalBlockUrtSystem(vi form)
 		{
-			return form.GetSystemVersionActivityControl;
+			return form.calculator5B9;
 		}
 
 		public static Panel getMinimumLevelNoStringInterning(vi form)
 		{
-			return form.VBByValStrMarshalersetFirstDayOfWeek;
+			return form.page2Panel;
 		}
 
 		public static string DependentOSMetadataEntryFieldIdIsNetFxTimeSpanLegacyFormatMode(string format, object arg)
@@ -143,38 +143,38 @@ namespace MelleFen
 
 		public static ModernNumericUpDown STORECATEGORYINSTANCEPackageSimpleName(vi form)
 		{
-			return form.GetTypeHandlesetRootCodeGroup;
+			return form.calculator8B1;
 		}
 
 		public static ModernNumericUpDown XmlSegmentgetModuleHandle(vi form)
 		{
-			return form.SystemPageSizeConstructorCallMessage;
+			return form.calculator3A2;
 		}
 
 		public static ModernNumericUpDown WINFILEATTRIBUTEDATAgetIdentifier(vi form)
 		{
-			return form.IRestrictedErrorInfoTypeLibrary;
+			return form.calculator6B5;
 		}
 
 		public static ModernNumericUpDown ManifestErrorDefineDynamicModule(vi form)
 		{
-			return form.SetterCreationTimeUtc;
+			return form.calculator8B3;
 		}
 
 		public static ModernNumericUpDown ITaskCompletionActiongetLocked(vi form)
 		{
-			return form.ShrUnEnumConnectionPoints;
+			return form.calculator5B3;
 		}
 
 		public static ModernNumericUpDown SetExceptionsgetAreAuditRulesProtected(vi form)
 		{
-			return form.HasPropertiesgetTitle;
+			return form.calculator8A7;
 		}
 
 		private static void POLICYTRUSTADMINWindowApplication(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool flag, object sender, object args, decimal value)
 		{
 			int branch;
-			if (form.DoNotVerifyDeniedPermissions)
+			if (form.updatingOtherPair2)
 			{
 				branch = 0;
 			}
@@ -182,7 +182,7 @@ namespace MelleFen
 			{
 				branch = 1;
 			}
-			// Maps the flag to a state number. When DoNotVerifyDeniedPermissions is true, branch
+			// Maps the flag to a state number. When updatingOtherPair2 is true, branch
 			// is 0 and the next state is 49. When it is false, branch is 1 and the next state is
 			// 50. The constants must match the state numbers of the machine that reads nextState.
 			nextState = branch * 1 + 49;
@@ -210,7 +210,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown MakeByRefTypeMetadataSectionDescriptionData(vi form)
 		{
-			return form.DoubleQuoteNumAmpm;
+			return form.calculator4B3;
 		}
 
 		public static Encryption getWindowTopReadOnlyDictionaryValueEnumerator()
@@ -234,7 +234,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown BinaryWriterIsolatedStorageFile(vi form)
 		{
-			return form.GenerateKeyGetHashToMatch;
+			return form.calculator5B1;
 		}
 
 		public static void EnableEventstailHigh(FileDialog dialog, string fileName)
@@ -289,7 +289,7 @@ namespace MelleFen
 
 		public static Panel IContextPropertyActivatorGetPoint(vi form)
 		{
-			return form.getModifiersContractFailedEventArgs;
+			return form.page5Panel;
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown CountedUtfXmlGC(vi form)
 		{
-			return form.Aborttbuilder;
+			return form.calculator6B4;
 		}
 
 		public static object DoNotVerifyGetInteropFieldTypeAndNameFromXmlAttribute(int lo, int mid, int hi, bool isNegative, byte scale)
@@ -318,7 +318,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown IDispatchImplAttributeCreateTypeInfo(vi form)
 		{
-			return form.FullTrustZoneMyComputergetBestFitMapping;
+			return form.calculator8B7;
 		}
 
 		public static int MatchNumberDelegateIsNewContextOK(FragmentEncryptedTuneValue value)
@@ -328,7 +328,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown BgtUnSCspProviderFlags(vi form)
 		{
-			return form.EnumerableDropIndicesIsIn;
+			return form.calculator4B4;
 		}
 
 		public static void EndWriteB(Control control, string text)
@@ -342,7 +342,7 @@ namespace MelleFen
 		/// </summary>
 		public static ModernNumericUpDown TraceDelayLoadClientChannelEntry(vi form)
 		{
-			return form.IRestrictedErrorInfoTypeLibrary;
+			return form.calculator6B5;
 		}
 
 		/// <summary>
@@ -400,7 +400,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown PersonalWinCE(vi form)
 		{
-			return form.getIetfLanguageTagCurrencyEnglishName;
+			return form.calculator1A2;
 		}
 
 		/// <summary>
@@ -413,7 +413,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown getCurrentCultureIgnoreCaseSortedList(vi form)
 		{
-			return form.InlineSwitchgetEvidenceObject;
+			return form.calculator9Input;
 		}
 
 		/// <summary>
@@ -435,17 +435,17 @@ namespace MelleFen
 
 		public static ModernNumericUpDown CallConvStdcallSEPTime(vi form)
 		{
-			return form.Aborttbuilder;
+			return form.calculator6B4;
 		}
 
 		public static ModernNumericUpDown IgnoreSectAwaitUnsafeOnCompleted(vi form)
 		{
-			return form.getUseLegacyPathHandlingIsMethodSpec;
+			return form.calculator6B3;
 		}
 
 		public static ModernNumericUpDown HasPropertiesgetForegroundColor(vi form)
 		{
-			return form.MonitoringTotalAllocatedMemorySizeBuiltIn;
+			return form.calculator6B1;
 		}
 
 		/// <summary>
@@ -465,12 +465,12 @@ namespace MelleFen
 
 		public static Label NextSinkRemotingIdentityIDGuid(vi form)
 		{
-			return form.PerfContextssetSoapOptions;
+			return form.titleLabel;
 		}
 
 		private static void BinaryParsergetDemanded(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool flag, object sender, object args, decimal value)
 		{
-			form.addContractFailedDS = true;
+			form.updatingSumPair = true;
 			int branch;
 			if (flag)
 			{
@@ -481,7 +481,7 @@ namespace MelleFen
 				branch = 1;
 			}
 			// The flag sets the next state. When it is true the result is 0*3+28 = 28, and when it
-			// is false it is 1*3+28 = 31. addContractFailedDS is set to true on both paths, before
+			// is false it is 1*3+28 = 31. updatingSumPair is set to true on both paths, before
 			// the jump.
 			nextState = branch * 3 + 28;
 		}
@@ -500,7 +500,7 @@ namespace MelleFen
 
 		public static MRMWrapperDictionaryBeginWrite GetComponentManifestDateTimeFormatInfo(vi form)
 		{
-			return form.setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
+			return form.strategyDatabase;
 		}
 
 		public static int DirectoryNameThreadPoolDequeueWork(List<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> list)
@@ -525,7 +525,7 @@ namespace MelleFen
 
 		public static ModernRichTextBox CreateObjRefBackgroundYellow(vi form)
 		{
-			return form.PARAMFLAGFOPTCodeGroup;
+			return form.logBox;
 		}
 
 		private static void AccessAllowedCallbackgetOpaqueLength(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool flag, object sender, object args, decimal value)
@@ -682,7 +682,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown AppDomainNativeOffset(vi form)
 		{
-			return form.getRevisionIsJITTrackingEnabled;
+			return form.calculator5A6;
 		}
 
 		/// <summary>
@@ -704,17 +704,17 @@ namespace MelleFen
 
 		public static ModernNumericUpDown GetCreationTimeThrowOnUnmappableChar(vi form)
 		{
-			return form.ReadByteCoClassAttribute;
+			return form.calculator3A3;
 		}
 
 		public static ModernNumericUpDown GetSwitchBaseUtcOffset(vi form)
 		{
-			return form.setCurrencyNegativePatternGetUnderlyingObject;
+			return form.calculator8A6;
 		}
 
 		private static void IVectorViewToIBindableVectorViewAdapterHIJRI(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool flag, object sender, object args, decimal value)
 		{
-			form.getHandlerLengthCurrentAppDomain = false;
+			form.updatingDifferencePair = false;
 			// The field is cleared before resumeState is set to 4. Whatever runs at state 4
 			// therefore sees it as false.
 			resumeState = 4;
@@ -725,7 +725,7 @@ namespace MelleFen
 		/// </summary>
 		public static ModernNumericUpDown GetFrameStartNew(vi form)
 		{
-			return form.Aborttbuilder;
+			return form.calculator6B4;
 		}
 
 		public static object getIsAppEarlierThanWindowsPhoneMangoCounter(int lo, int mid, int hi, bool isNegative, byte scale)
@@ -749,12 +749,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown ExecuteKeyInterfaceIsIInspectable(vi form)
 		{
-			return form.UTFTokensAsyncCausalityStatus;
+			return form.calculator3A1;
 		}
 
 		public static ModernNumericUpDown IManifestInformationICriticalNotifyCompletion(vi form)
 		{
-			return form.IsEventUserProfile;
+			return form.calculator3B1;
 		}
 
 		/// <summary>
@@ -773,12 +773,12 @@ namespace MelleFen
 
 		public static Panel InterfaceMarshalerSetCOMIUnknown(vi form)
 		{
-			return form.VBByValStrMarshalerTRACEQUERYINFOCLASS;
+			return form.page3Panel;
 		}
 
 		public static ModernComboBox getHoursLocalFindAndPop(vi form)
 		{
-			return form.IIDICMSTokenBasedSetEnumerator;
+			return form.presetComboBox;
 		}
 
 		private static unsafe void IMPLTYPEFLAGFSOURCEMissingMemberException()
@@ -811,7 +811,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown MetadataSectionSchemaVersiongetAssemblyName(vi form)
 		{
-			return form.getAvailableWaitHandleWriteAttributes;
+			return form.calculator9B1;
 		}
 
 		private static void IsBitProcessBestFitMapping(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] table, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int column, ref StringBuilder builder, ref int index, ref object returnValue, int rows, int count, ArrayList items, vi form)
@@ -834,17 +834,17 @@ namespace MelleFen
 
 		public static ModernNumericUpDown InteropXmlElementEntryConvOvfI(vi form)
 		{
-			return form.NAMEITrackingHandler;
+			return form.calculator2A2;
 		}
 
 		public static Modern1DMap getCharUnknownHighgetIsVirtual(vi form)
 		{
-			return form.EventChannelTypesetAsyncResult;
+			return form.presetTable3;
 		}
 
 		public static ModernNumericUpDown SerializationExceptionStrongNameTokenFromAssembly(vi form)
 		{
-			return form.HashElementsaddCancelKeyPress;
+			return form.calculator8A2;
 		}
 
 		public static void SystemAlarmCallbackClaims(ModernNumericUpDown control, decimal value)
@@ -873,7 +873,7 @@ namespace MelleFen
 
 		public static Panel getDefaultBinderComparer(vi form)
 		{
-			return form.getModifiersContractFailedEventArgs;
+			return form.page5Panel;
 		}
 
 		public static bool GenerateReferenceKeyStructLayoutAttribute(Control control)
@@ -892,7 +892,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown UCOMIEnumConnectionPointsReleaseBoundObjects(vi form)
 		{
-			return form.RuntimeEnvironmentRegistryOptions;
+			return form.calculator4B1;
 		}
 
 		public static void IsCanonicalGetOwner(vi form, decimal value, object sender, object args, bool flag)
@@ -911,7 +911,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown UriMarshalerIsBitProcess(vi form)
 		{
-			return form.SetShadowCopyFilesgetVariantType;
+			return form.calculator5B2;
 		}
 
 		public static StringBuilder CCCDECLCMSASSEMBLYDEPLOYMENTFLAGBEFOREAPPLICATIONSTARTUP(StringBuilder builder, string text)
@@ -921,12 +921,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown WindowsAccountTypeWindowClassEntry(vi form)
 		{
-			return form.TimerMarshalType;
+			return form.calculator4A3;
 		}
 
 		public static ModernGroupBox ThreadPoolDequeueWorkObjectDXNNY(vi form)
 		{
-			return form.BidiCategoryStringHandleOnStack;
+			return form.fileJobsGroupBox;
 		}
 
 		public static void VTEMPTYgetResourceTypeIdInt(FragmentReader reader, string key)
@@ -936,7 +936,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown DiscretionaryAclIndexOfKey(vi form)
 		{
-			return form.IRestrictedErrorInfoTypeLibrary;
+			return form.calculator6B5;
 		}
 
 		public static Encoding MCMkeysNoScrubData()
@@ -957,7 +957,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown FileSystemRightsencoding(vi form)
 		{
-			return form.RemotingProfilerEventgetLinux;
+			return form.calculator9B2;
 		}
 
 		public static void setVersionArgumentOutOfRangeNeedNonNegNum(vi form, decimal value, object arg1, object arg2, bool flag)
@@ -967,7 +967,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown CallConvStdcallBaseType(vi form)
 		{
-			return form.getLocalPathUnmanagedType;
+			return form.calculator1A1;
 		}
 	}
 }

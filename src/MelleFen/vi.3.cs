@@ -19,12 +19,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown getCounterSectionWriteTimeout(vi a)
         {
-            return a.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection;
+            return a.calculator4B2;
         }
 
         public static ModernNumericUpDown MinuteChangeExtension(vi a)
         {
-            return a.ProductCompatibleFrameworksMetadataSupportUrl;
+            return a.calculator4A5;
         }
 
         public static int AssemblyReferenceDependentAssemblyDescriptionMarshalCookie(TuneValue a)
@@ -44,17 +44,17 @@ namespace MelleFen
 
         public static ModernNumericUpDown AppDomainManagerAssemblygetCurrentCount(vi a)
         {
-            return a.SystemPageSizeConstructorCallMessage;
+            return a.calculator3A2;
         }
 
         public static ModernNumericUpDown FileAccessgetIgnoreCase(vi a)
         {
-            return a.IActContextgetFailedAssemblyInfo;
+            return a.calculator4A2;
         }
 
         public static ModernGroupBox ActivationServicesReadBoolean(vi a)
         {
-            return a.opGreaterThanWindowsAccountName;
+            return a.calculator7GroupBox;
         }
 
         public static object AllocCoTaskMemKoreanLunisolarCalendar(int a, int b, int d, bool e, byte f)
@@ -81,7 +81,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown AllDirectoriesgetSchedulerPair(vi a)
         {
-            return a.CONSOLESCREENBUFFERINFOendAction;
+            return a.calculator1B2;
         }
 
         public static object TaskWrapperAsyncResultPARAMFLAGFHASCUSTDATA(int a, int b, int d, bool e, byte f)
@@ -134,17 +134,17 @@ namespace MelleFen
 
         public static ModernRichTextBox ToUnixTimeMillisecondsStringToCoTaskMemUni(vi a)
         {
-            return a.setFormatFileGroup;
+            return a.listingBox;
         }
 
         public static ModernGroupBox NotInitializedIChannelInfo(vi a)
         {
-            return a.BidiCategoryStringHandleOnStack;
+            return a.fileJobsGroupBox;
         }
 
         public static ModernNumericUpDown InvalidOperationRegRemoveSubKeyFieldAccessMask(vi a)
         {
-            return a.GetModulesSystemAuditObject;
+            return a.calculator4Input;
         }
 
         public static string MacCodePageXDistinguishedName(string a, int b)
@@ -159,12 +159,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown CrossAppDomainSinkSecurityEnabled(vi a)
         {
-            return a.MonitoringTotalAllocatedMemorySizeBuiltIn;
+            return a.calculator6B1;
         }
 
         public static ModernNumericUpDown getIsFixedSizeTBStr(vi a)
         {
-            return a.getApplyToMembersGetConstructorToken;
+            return a.calculator5B6;
         }
 
         private static void TokenVirtualizationEnabledICMS(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
@@ -184,12 +184,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown MemoryBarrierGetFieldToken(vi a)
         {
-            return a.ThreeLetterISOLanguageNameMemberListType;
+            return a.calculator3B2;
         }
 
         public static ModernNumericUpDown AddPathListgetDeploymentManifestBytes(vi a)
         {
-            return a.ImportantFaultActor;
+            return a.calculator5B4;
         }
 
         public static string DataCollectionStartDoubleArrayTypeInfo(string a, string b)
@@ -221,7 +221,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown MemberPrimitiveUnTypedPublisher(vi a)
         {
-            return a.GenerateKeyGetHashToMatch;
+            return a.calculator5B1;
         }
 
         public static void ToSByteFlushAsyncInternald(vi a, decimal b, object d, object e, bool f)
@@ -231,7 +231,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown getTargetSitegetIsNestedFamORAssem(vi a)
         {
-            return a.Aborttbuilder;
+            return a.calculator6B4;
         }
 
         public static void setExecutionBuiltinBackupOperatorsSid(ParallelOptions a, int b)
@@ -241,7 +241,7 @@ namespace MelleFen
 
         public static ModernGroupBox EndDTDTaskExceptionHolder(vi a)
         {
-            return a.EventIdGetNextChar;
+            return a.calculator3GroupBox;
         }
 
         public static bool MngdHiddenLengthArrayMarshalergetCertFile(Control a)
@@ -266,7 +266,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown PermissionTokenKeyComparerExtensionOrAttribute(vi a)
         {
-            return a.ListToVectorAdaptergetWindowClassSection;
+            return a.calculator1B1;
         }
 
         public static void getIsExceptionalVariantBool(vi a, decimal b, object d, object e, bool f)
@@ -340,7 +340,7 @@ namespace MelleFen
 
         public static ModernRichTextBox SetWinContextInIDispatchAttributegetWrapNonExceptionThrows(vi a)
         {
-            return a.PARAMFLAGFOPTCodeGroup;
+            return a.logBox;
         }
 
         public static Encoding NoKeyExtendedNormalizationForms()
@@ -365,7 +365,7 @@ namespace MelleFen
 
         public static ModernGroupBox DiscretionaryAclAutoInheritedMetadataSectionEntry(vi a)
         {
-            return a.ReturnValuePolicyLevelType;
+            return a.calculator5GroupBox;
         }
 
         private static unsafe void ToUpperInvariantReferenceCountValue()
@@ -404,7 +404,7 @@ namespace MelleFen
 
         public static MRMWrapperDictionaryBeginWrite InstanceCountIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGS(vi a)
         {
-            return a.setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
+            return a.strategyDatabase;
         }
 
         public static RemoveSurrogateMacOSX setRoleTS(MRMWrapperDictionaryBeginWrite a, string b)
@@ -449,7 +449,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown ImportEnvelopeEnd(vi a)
         {
-            return a.sourceGuidEventManifestOptions;
+            return a.calculator2B2;
         }
 
         public static void EndCreateFromCertFile(string a, byte[] b)
@@ -469,7 +469,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown NativeExtraInfo(vi a)
         {
-            return a.GuaranteeSizeGetAssemblyIdentity;
+            return a.calculator5A1;
         }
 
         public static void HashMembershipConditionGetRuntimeInterfaceMap(ModernRichTextBox a, string b)
@@ -496,7 +496,7 @@ namespace MelleFen
 
         public static Panel HideSchedulergetProperties(vi a)
         {
-            return a.VBByValStrMarshalersetFirstDayOfWeek;
+            return a.page2Panel;
         }
 
         public static void HostExecutionContextManagerAssertion(Control a, bool b)
@@ -506,17 +506,17 @@ namespace MelleFen
 
         public static Panel IsNeutralCultureConstructorOnTypeBuilderInstantiation(vi a)
         {
-            return a.IsHeldIMuiResourceTypeIdStringEntry;
+            return a.page1Panel;
         }
 
         public static Panel HMACSHASupportsDaylightSavingTime(vi a)
         {
-            return a.getChannelDataArgsIsArray;
+            return a.page4Panel;
         }
 
         public static Panel StringBuilderCacheWI(vi a)
         {
-            return a.getModifiersContractFailedEventArgs;
+            return a.page5Panel;
         }
 
         public static bool getLocalPathXmlNsForClrType(Control a)
@@ -543,7 +543,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown getInArgCountCModReqd(vi a)
         {
-            return a.ShrUnEnumConnectionPoints;
+            return a.calculator5B3;
         }
 
         public static object SetScopeRangeGenericWrite(int a, int b, int d, bool e, byte f)
@@ -553,17 +553,17 @@ namespace MelleFen
 
         public static ModernNumericUpDown ICustomAdapterBaseUtcOffset(vi a)
         {
-            return a.FileIOPermissionNoDefineVersionResource;
+            return a.calculator8A1;
         }
 
         public static ModernNumericUpDown SwapMethodBodyTruncate(vi a)
         {
-            return a.RemotingProfilerEventgetLinux;
+            return a.calculator9B2;
         }
 
         public static string UnsafeLoadFromDisallowAppBaseProbingValue(vi a)
         {
-            return a.TitleFinalize;
+            return a.unusedText;
         }
 
         public static void ByteTokenEncodingOperation(vi a, decimal b, object d, object e, bool f)
@@ -608,7 +608,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown FamORAssemgetIdentityAuthority(vi a)
         {
-            return a.ThreeLetterISOLanguageNameMemberListType;
+            return a.calculator3B2;
         }
 
         public static void ThrowHelperAmd(FileDialog a, bool b)
@@ -618,12 +618,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown IPermissionAgileAsyncWorkerItem(vi a)
         {
-            return a.ClaimsFailedAccess;
+            return a.calculator2A5;
         }
 
         public static ModernNumericUpDown KeyContainerPermissioncharBuffer(vi a)
         {
-            return a.FullTrustZoneMyComputergetBestFitMapping;
+            return a.calculator8B7;
         }
 
         public static string CommonAcePersistKeySet(ZipEntry a)
@@ -633,12 +633,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown EnumAssemblyFilesFlagsStructPropertyWriter(vi a)
         {
-            return a.BleRawAcl;
+            return a.calculator5A5;
         }
 
         public static ModernNumericUpDown RSAPKCSSignatureFormatterMaximumSize(vi a)
         {
-            return a.SetShadowCopyFilesgetVariantType;
+            return a.calculator5B2;
         }
 
         public static decimal AddHookChannelUriGCLargeObjectHeapCompactionMode(ModernNumericUpDown a)
@@ -658,7 +658,7 @@ namespace MelleFen
 
         public static ModernNumericUpDownV2 FrameCountParallelInvokeBegin(vi a)
         {
-            return a.BasicSetAuditRuleProtection;
+            return a.presetValue4;
         }
 
         public static void getTotalSizeGetOptionalCustomModifiers(vi a, decimal b, object d, object e, bool f)
@@ -683,7 +683,7 @@ namespace MelleFen
 
         public static bool DoNotIgnoreWhiteSpacesgetActivityOptions(vi a)
         {
-            return a.ResourceManagerReleasingResourcessetCertificate;
+            return a.unusedFlag;
         }
 
         public static string InternalImplCompacting(Control a)
@@ -710,12 +710,12 @@ namespace MelleFen
 
         public static ModernGroupBox MuiResourceIdLookupMapCountDangerousGetHandle(vi a)
         {
-            return a.DictionaryEnumeratorByKeysCorrectionAlgorithm;
+            return a.calculator2GroupBox;
         }
 
         public static Panel getAsRwVarFlags(vi a)
         {
-            return a.VBByValStrMarshalerTRACEQUERYINFOCLASS;
+            return a.page3Panel;
         }
 
         public static object LatencyModeGetBits(int a, int b, int d, bool e, byte f)
@@ -725,7 +725,7 @@ namespace MelleFen
 
         private static void TrustManagerUIContextSurrogateHashtable(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
-            int num = (!g.addContractFailedDS) ? 1 : 0;
+            int num = (!g.updatingSumPair) ? 1 : 0;
             int num2 = num * 1 + 25;
             a = num2;
         }
@@ -791,7 +791,7 @@ namespace MelleFen
 
         public static Panel InterfaceIsIDispatchClear(vi a)
         {
-            return a.getModifiersContractFailedEventArgs;
+            return a.page5Panel;
         }
 
         public static void getAppIdAuthorityAddMethod(vi a, decimal b, object d, object e, bool f)
@@ -801,7 +801,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown FILETIMECMSFILEFLAG(vi a)
         {
-            return a.TypesAlwaysITypeLibImporterNotifySink;
+            return a.calculator7B2;
         }
 
         private static unsafe void FromAsyncOpCodes()
@@ -820,7 +820,7 @@ namespace MelleFen
 
         public static string setCreateGetExceptionCode(vi a)
         {
-            return a.ExportCspBlobPoprefpopipopref;
+            return a.logFilePrefix;
         }
 
         public static object VTBOOLsetAllowUnassigned(int a, int b, int d, bool e, byte f)
@@ -830,7 +830,7 @@ namespace MelleFen
 
         public static ModernGroupBox getURLgetHelpLink(vi a)
         {
-            return a.SetTraitsLockType;
+            return a.calculator6GroupBox;
         }
 
         public static ZipFile LeavegetCurrentLeaseTime(Stream a)
@@ -845,12 +845,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown SetLocalSymInfoWhite(vi a)
         {
-            return a.ThreeLetterISOLanguageNameMemberListType;
+            return a.calculator3B2;
         }
 
         private static void WhitegetLevel(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
-            int num = (!g.StoreSubcategoryEnumerationWindowsRuntime) ? 1 : 0;
+            int num = (!g.updatingQuotientPair) ? 1 : 0;
             int num2 = num * 1 + 61;
             a = num2;
         }
@@ -862,7 +862,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown getTotalHoursLdloca(vi a)
         {
-            return a.WaitGetDouble;
+            return a.calculator5Input;
         }
 
         public static string getAssemblyQualifiedNameLocalBool(RemoveSurrogateMacOSX a)

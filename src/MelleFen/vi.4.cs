@@ -20,7 +20,7 @@ namespace MelleFen
         /// </summary>
         public static Panel IThreadPoolWorkItemgetHelpLink(vi a)
         {
-            return a.VBByValStrMarshalersetFirstDayOfWeek;
+            return a.page2Panel;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown VARFLAGSmvalue(vi a)
         {
-            return a.WorldAuthorityAsDispatch;
+            return a.calculator9A1;
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace MelleFen
 
         public static ModernGroupBox AssemblyLoadEventArgssetCursorLeft(vi a)
         {
-            return a.DictionaryEnumeratorByKeysCorrectionAlgorithm;
+            return a.calculator2GroupBox;
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown GlobalizationAssemblygetResourceTypeManifestResourcesDependency(vi a)
         {
-            return a.SetterCreationTimeUtc;
+            return a.calculator8B3;
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown DomainIsolationByUserWaitingForActivation(vi a)
         {
-            return a.WaitGetDouble;
+            return a.calculator5Input;
         }
 
         /// <summary>
@@ -157,12 +157,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown HasPropertiesAllDirectories(vi a)
         {
-            return a.HasPropertiesgetTitle;
+            return a.calculator8A7;
         }
 
         public static ModernNumericUpDown SystemAuditObjectGenericTypeParameterBuilder(vi a)
         {
-            return a.getLogicalCallContextInterfaceImpl;
+            return a.calculator8B2;
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown MemberReferenceITokenReader(vi a)
         {
-            return a.getClaimsPrincipalSelectorStsfld;
+            return a.calculator6B2;
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown ATTDefAddKeyword(vi a)
         {
-            return a.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION;
+            return a.calculator2B4;
         }
 
         /// <summary>
@@ -241,17 +241,17 @@ namespace MelleFen
 
         public static ModernNumericUpDown getAceFlagsgetTypedValue(vi a)
         {
-            return a.SystemPageSizeConstructorCallMessage;
+            return a.calculator3A2;
         }
 
         public static ModernNumericUpDown UserMessagegetGenericTypeParameters(vi a)
         {
-            return a.ThreeLetterISOLanguageNameMemberListType;
+            return a.calculator3B2;
         }
 
         public static Modern1DMap LdelemgetNumberLock(vi a)
         {
-            return a.BeginWritegetChannelData;
+            return a.presetTable4;
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace MelleFen
 
         public static ModernNumericUpDownV2 IsAnonymousWeakReference(vi a)
         {
-            return a.OffsetHighgetTypeToken;
+            return a.presetValue2;
         }
 
         public static void AssemblyDirectoryIntTypeInfo(ModernNumericUpDownV2 a, decimal b)
@@ -310,7 +310,7 @@ namespace MelleFen
 
         public static ModernNumericUpDownV2 GetRegisteredWellKnownClientTypesgetIsSystem(vi a)
         {
-            return a.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV;
+            return a.presetValue5;
         }
 
         public static void CRMkeysNoFaultGetChannelKeyword(Collection<MapRow> a)
@@ -330,7 +330,7 @@ namespace MelleFen
 
         public static Modern1DMap CategoryMembershipSubcategoryMembershipIgnoreCase(vi a)
         {
-            return a.SoapFieldAttributeCausalityRelation;
+            return a.presetTable5;
         }
 
         public static object SeedMaxTokenInfoClass(int a, int b, int d, bool e, byte f)
@@ -340,7 +340,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown UnderlyingFieldCodePageEncoding(vi a)
         {
-            return a.AsCyCustAttr;
+            return a.calculator8A4;
         }
 
         /// <summary>
@@ -354,17 +354,17 @@ namespace MelleFen
 
         public static ModernNumericUpDown ItemsDNM(vi a)
         {
-            return a.ProductCompatibleFrameworksMetadataSupportUrl;
+            return a.calculator4A5;
         }
 
         public static ModernNumericUpDown ProxyTypeNameVARDESC(vi a)
         {
-            return a.getXmlNsForClrTypeWithAssemblySetContextNameObject;
+            return a.calculator4B5;
         }
 
         public static ModernNumericUpDown getIsFinalCOMServerFlags(vi a)
         {
-            return a.DeclaredConstructorsgetStartOffset;
+            return a.calculator8Input;
         }
 
         /// <summary>
@@ -390,7 +390,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown INVOCATIONFLAGSCONSTRUCTORINVOKEgetSchemaVersion(vi a)
         {
-            return a.SEHExceptionGetNamespace;
+            return a.calculator8A3;
         }
 
         /// <summary>
@@ -411,27 +411,27 @@ namespace MelleFen
 
         public static ModernNumericUpDown MemberNameThreadTransfer(vi a)
         {
-            return a.SoapOptionValueTypeFixupInfo;
+            return a.calculator3B4;
         }
 
         public static ModernNumericUpDown setSaltVTDISPATCH(vi a)
         {
-            return a.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency;
+            return a.calculator3Input;
         }
 
         public static ModernNumericUpDown ERRORREFTOINVALIDTYPELIBTags(vi a)
         {
-            return a.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK;
+            return a.calculator3B3;
         }
 
         public static ModernNumericUpDown LdargagetPermissionType(vi a)
         {
-            return a.IsEventUserProfile;
+            return a.calculator3B1;
         }
 
         public static ModernNumericUpDown getBinderFindTokenByIndex(vi a)
         {
-            return a.AsCyCustAttr;
+            return a.calculator8A4;
         }
 
         public static object SubcategoryMembershipEntryFieldIdEnglishName(int a, int b, int d, bool e, byte f)
@@ -446,7 +446,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown DESCKINDMAXsetFaultCode(vi a)
         {
-            return a.SelfRelativeActivatorCacheEntry;
+            return a.calculator4A1;
         }
 
         /// <summary>
@@ -501,12 +501,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown AssemblyReferenceDependentAssemblyResourceFallbackCultureStringBuilder(vi a)
         {
-            return a.ImportAsItaniumSerStack;
+            return a.calculator5B5;
         }
 
         public static Panel AddFullTrustAssemblyRecover(vi a)
         {
-            return a.IsHeldIMuiResourceTypeIdStringEntry;
+            return a.page1Panel;
         }
 
         /// <summary>
@@ -529,7 +529,7 @@ namespace MelleFen
 
         public static ModernGroupBox SaveISTOREENUMFILESFLAGINCLUDEINSTALLEDFILES(vi a)
         {
-            return a.BidiCategoryStringHandleOnStack;
+            return a.fileJobsGroupBox;
         }
 
         public static void DateTimeOffsetGF(Control a, bool b)
@@ -539,17 +539,17 @@ namespace MelleFen
 
         public static Panel FUiDefaultReflectedType(vi a)
         {
-            return a.VBByValStrMarshalerTRACEQUERYINFOCLASS;
+            return a.page3Panel;
         }
 
         public static Panel setAutoFlushgetDemandedResources(vi a)
         {
-            return a.VBByValStrMarshalersetFirstDayOfWeek;
+            return a.page2Panel;
         }
 
         public static Panel FusionLogSEPSpace(vi a)
         {
-            return a.getChannelDataArgsIsArray;
+            return a.page4Panel;
         }
 
         public static bool GetSymWriterMuiResourceTypeIdIntIntegerIdsSize(Control a)
@@ -559,12 +559,12 @@ namespace MelleFen
 
         public static Label IDENTITYATTRIBUTENumberDecimalDigits(vi a)
         {
-            return a.setCurrencyDecimalDigitsEventWaitHandleAccessRule;
+            return a.strategiesLabel;
         }
 
         public static ModernNumericUpDown DefineDynamicModuleDXNM(vi a)
         {
-            return a.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION;
+            return a.calculator2B4;
         }
 
         public static void SafeHeapHandleApartmentState(vi a)
@@ -574,12 +574,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown ToOACurrencyLoaderOptimization(vi a)
         {
-            return a.getPublicKeyDoubleArray;
+            return a.calculator2B5;
         }
 
         public static ModernNumericUpDown UnmanagedTypegetCurrentManagedThreadId(vi a)
         {
-            return a.FileSecurityStateAccessgetConfiguration;
+            return a.calculator9B4;
         }
 
         /// <summary>
@@ -604,7 +604,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown getDaylightNameShortEnumEqualityComparer(vi a)
         {
-            return a.FullTrustZoneMyComputergetBestFitMapping;
+            return a.calculator8B7;
         }
 
         /// <summary>
@@ -622,12 +622,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown RegisteredWaitHandlesetSandboxInterop(vi a)
         {
-            return a.GetTypeHandlesetRootCodeGroup;
+            return a.calculator8B1;
         }
 
         public static ModernNumericUpDown EventChannelPowerUser(vi a)
         {
-            return a.IClosablesetPercentSymbol;
+            return a.calculator9B6;
         }
 
         public static int ISCIIEncodergetIsInitOnly(FragmentTuneValue a)
@@ -651,12 +651,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown LdcIGetSddlForm(vi a)
         {
-            return a.sourceGuidEventManifestOptions;
+            return a.calculator2B2;
         }
 
         public static ModernNumericUpDown SafeLocalAllocHandleGenericParameter(vi a)
         {
-            return a.ReferenceToTextBuffergetAsyncState;
+            return a.calculator2A1;
         }
 
         /// <summary>
@@ -687,7 +687,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown IsHighSurrogateIsConstructor(vi a)
         {
-            return a.MonitoringTotalAllocatedMemorySizeBuiltIn;
+            return a.calculator6B1;
         }
 
         /// <summary>
@@ -701,27 +701,27 @@ namespace MelleFen
 
         public static ModernNumericUpDown SignatureHelperGetType(vi a)
         {
-            return a.CommentICustomPropertyProviderProxy;
+            return a.calculator5A8;
         }
 
         public static ModernGroupBox IndexerGetDelegateControlFlags(vi a)
         {
-            return a.CreateRangesdLoggingLevels;
+            return a.calculator1GroupBox;
         }
 
         public static ModernNumericUpDown AlwaysCurrentInfo(vi a)
         {
-            return a.getLocalPathUnmanagedType;
+            return a.calculator1A1;
         }
 
         public static ModernNumericUpDown FileSecurityStateAccessgetRootDirectory(vi a)
         {
-            return a.getXmlNsForClrTypeWithAssemblySetContextNameObject;
+            return a.calculator4B5;
         }
 
         public static ModernNumericUpDown HasCopySemanticsAttributeDaylightTransitionEnd(vi a)
         {
-            return a.GetTypeHandlesetRootCodeGroup;
+            return a.calculator8B1;
         }
 
         public static object GetBitsgetCategoryMembershipData(int a, int b, int d, bool e, byte f)
@@ -731,12 +731,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown ListBuilderAppendAllText(vi a)
         {
-            return a.NAMEITrackingHandler;
+            return a.calculator2A2;
         }
 
         public static ModernNumericUpDown GetCreationTimeParallelInvokeBegin(vi a)
         {
-            return a.NativeRVAsetDynamicBase;
+            return a.calculator8B4;
         }
 
         /// <summary>
@@ -750,12 +750,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown EqualssetPMDesignator(vi a)
         {
-            return a.FileIOPermissionNoDefineVersionResource;
+            return a.calculator8A1;
         }
 
         public static Panel ToCharBatch(vi a)
         {
-            return a.getChannelDataArgsIsArray;
+            return a.page4Panel;
         }
 
         public static string ModeNOOPNativeBuffer(FileDialog a)
@@ -765,12 +765,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown streamgetEventName(vi a)
         {
-            return a.getXmlNsForClrTypeWithAssemblySetContextNameObject;
+            return a.calculator4B5;
         }
 
         public static ModernNumericUpDown GetDllEntryMuiResourceTypeIdStringIntegerIds(vi a)
         {
-            return a.ImportAsItaniumSerStack;
+            return a.calculator5B5;
         }
 
         /// <summary>
@@ -778,18 +778,18 @@ namespace MelleFen
         /// </summary>
         static void BeginGetResponseVARFLAGFDISPLAYBIND(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
-            g.StoreSubcategoryEnumerationWindowsRuntime = false;
+            g.updatingQuotientPair = false;
             b = 2;
         }
 
         public static ModernNumericUpDown AssemblyAlgorithmIdAttributeIdentityNotMappedException(vi a)
         {
-            return a.SetShadowCopyFilesgetVariantType;
+            return a.calculator5B2;
         }
 
         public static ModernNumericUpDown getResourceManagerControlAssemblyDescriptionAttribute(vi a)
         {
-            return a.SetShadowCopyFilesgetVariantType;
+            return a.calculator5B2;
         }
 
         /// <summary>
@@ -802,7 +802,7 @@ namespace MelleFen
 
         public static Panel getManifestFlagsStruct(vi a)
         {
-            return a.VBByValStrMarshalerTRACEQUERYINFOCLASS;
+            return a.page3Panel;
         }
 
         /// <summary>
@@ -912,7 +912,7 @@ namespace MelleFen
 
         public static ModernGroupBox BrowserBackgetArgCount(vi a)
         {
-            return a.ReturnValuePolicyLevelType;
+            return a.calculator5GroupBox;
         }
 
         static unsafe void PreventClassMembersEventSourceSettings()
@@ -931,7 +931,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown NumLockOnReadAsyncInternald(vi a)
         {
-            return a.ListToVectorAdaptergetWindowClassSection;
+            return a.calculator1B1;
         }
 
         public static void CharSetUnicodeEventSourceActivity(vi a, decimal b, object d, object e, bool f)
@@ -941,17 +941,17 @@ namespace MelleFen
 
         public static string FileSizeopSubtraction(vi a)
         {
-            return a.LoaderOptimizationAttributeGetInterface;
+            return a.strategyOutputFolder;
         }
 
         public static ModernNumericUpDown UserDataGetOpaque(vi a)
         {
-            return a.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient;
+            return a.calculator8A5;
         }
 
         public static ModernNumericUpDown StringToCoTaskMemAnsiAbortRequested(vi a)
         {
-            return a.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask;
+            return a.calculator9B5;
         }
 
         /// <summary>
@@ -984,7 +984,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown ISymbolReadergetDomainIdentity(vi a)
         {
-            return a.HashElementsaddCancelKeyPress;
+            return a.calculator8A2;
         }
 
         public static void PercentGroupSeparatorIsSeparator(vi a, decimal b, object d, object e, bool f)
@@ -994,12 +994,12 @@ namespace MelleFen
 
         public static string CustomAttributeRecordGetNamespace(vi a)
         {
-            return a.getRestrictedMemberAccessWhenAny;
+            return a.listingFilePrefix;
         }
 
         public static ModernNumericUpDown CMSASSEMBLYREFERENCEFLAGVISIBLEWhenAny(vi a)
         {
-            return a.getUseLegacyPathHandlingIsMethodSpec;
+            return a.calculator6B3;
         }
 
         public static bool HMACHashElementTransformMetadata(RSAOAEPKeyExchangeFormatterVTUNKNOWN a, int b)
@@ -1009,17 +1009,17 @@ namespace MelleFen
 
         public static ModernNumericUpDown InstallDeploymentF(vi a)
         {
-            return a.getPublicKeyDoubleArray;
+            return a.calculator2B5;
         }
 
         public static ModernNumericUpDown MuiMappingReadLinesIterator(vi a)
         {
-            return a.UFor;
+            return a.calculator6Input;
         }
 
         public static ModernNumericUpDown CallConvMaskOSX(vi a)
         {
-            return a.RuntimeEnvironmentRegistryOptions;
+            return a.calculator4B1;
         }
 
         /// <summary>
@@ -1060,7 +1060,7 @@ namespace MelleFen
 
         public static ModernNumericUpDown GetAtgetPreviousValue(vi a)
         {
-            return a.NativeRVAsetDynamicBase;
+            return a.calculator8B4;
         }
 
         public static void CanReadNoAsyncCurrentCulture(vi a, decimal b, object d, object e, bool f)
@@ -1084,12 +1084,12 @@ namespace MelleFen
 
         public static ModernNumericUpDown ToLongDateStringsetTreatControlCAsInput(vi a)
         {
-            return a.LeavesetCancellationToken;
+            return a.calculator2B1;
         }
 
         public static ModernNumericUpDown RegisterSoapActionForMethodBasegetLocalIndex(vi a)
         {
-            return a.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
+            return a.calculator9B3;
         }
 
         public static void NullTypeInfoMetadataEnumResult(vi a, decimal b, object d, object e, bool f)

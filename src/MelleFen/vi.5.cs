@@ -36,7 +36,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown SetBaseTypeConstraintSortKey(vi a)
 		{
-			return a.GetMinPrimeIsCanonical;
+			return a.calculator5B8;
 		}
 
 		/// <summary>
@@ -105,17 +105,17 @@ namespace MelleFen
 
 		public static Panel SharedBoolMetadataSectionCdfIdentity(vi a)
 		{
-			return a.getChannelDataArgsIsArray;
+			return a.page4Panel;
 		}
 
 		public static MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom.MRMWrapperDictionaryBeginWrite getOffsetHighSessionMask(vi a)
 		{
-			return a.setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
+			return a.strategyDatabase;
 		}
 
 		public static ModernNumericUpDown getAssemblyFormatLoadDriver(vi a)
 		{
-			return a.SelfRelativeActivatorCacheEntry;
+			return a.calculator4A1;
 		}
 
 		public static string AllocCoTaskMemRuntimeConstructorInfo(ref double a, string b)
@@ -130,7 +130,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown getThreadHandleISymbolMethod(vi a)
 		{
-			return a.GetMinPrimeIsCanonical;
+			return a.calculator5B8;
 		}
 
 		/// <summary>
@@ -173,7 +173,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown FileIOPermissionAccesscPropertiesToSet(vi a)
 		{
-			return a.getLogicalCallContextInterfaceImpl;
+			return a.calculator8B2;
 		}
 
 		public static string DescriptionMetadataProductgetEnforceLegacyJapaneseDateParsing(string a, string b, string d, string e)
@@ -183,7 +183,7 @@ namespace MelleFen
 
 		public static ModernGroupBox CCSYSCALLsetChannel(vi a)
 		{
-			return a.BidiCategoryStringHandleOnStack;
+			return a.fileJobsGroupBox;
 		}
 
 		public static decimal setInheritedObjectAceTypeDateTimeArray(decimal a, decimal b)
@@ -207,7 +207,7 @@ namespace MelleFen
 		private static void AutomationProxyAttributeCspProviderFlags(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
 		{
 			int num;
-			if (g.getHandlerLengthCurrentAppDomain)
+			if (g.updatingDifferencePair)
 			{
 				num = 0;
 			}
@@ -235,7 +235,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown setTimeSeparatorgetAceQualifier(vi a)
 		{
-			return a.IntPtrTypeInfoCultureData;
+			return a.calculator5A2;
 		}
 
 		/// <summary>
@@ -248,12 +248,12 @@ namespace MelleFen
 
 		public static ModernGroupBox IReferenceAppIdBreak(vi a)
 		{
-			return a.BidiCategoryStringHandleOnStack;
+			return a.fileJobsGroupBox;
 		}
 
 		public static Modern1DMap EnumeratorDropIndicesStaticArrayInitTypeSize(vi a)
 		{
-			return a.getOSDescriptionSystemEnvironment;
+			return a.presetTable2;
 		}
 
 		public static string DescriptorNoCodeDownload(FileDialog a)
@@ -273,7 +273,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown NamespaceNameAssemblyReferenceDependentAssemblyGroup(vi a)
 		{
-			return a.getIsNestedFamANDAssemLogRemotingStage;
+			return a.calculator2Input;
 		}
 
 		public static void ArgArrayPlusOffTooSmallUnverifiableCodeAttribute(Control a, bool b)
@@ -321,7 +321,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown InteropXmlTypeEntryTokenSource(vi a)
 		{
-			return a.SoapOptionValueTypeFixupInfo;
+			return a.calculator3B4;
 		}
 
 		public static void CommonDesktopDirectoryParseFlags(vi a, decimal b, object d, object e, bool f)
@@ -363,7 +363,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown getSandboxInteropManifestRunner(vi a)
 		{
-			return a.GuaranteeSizeGetAssemblyIdentity;
+			return a.calculator5A1;
 		}
 
 		public static decimal ReadOnlyArrayAttributeLockMemory(ModernNumericUpDown a)
@@ -373,7 +373,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown EvidenceStringToCoTaskMemAnsi(vi a)
 		{
-			return a.IntPtrTypeInfoCultureData;
+			return a.calculator5A2;
 		}
 
 		/// <summary>
@@ -398,7 +398,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown GetDayOfMonthPersianCalendar(vi a)
 		{
-			return a.StrongNameKeyGenGetDateTime;
+			return a.calculator8B6;
 		}
 
 		public static void cbSizeVftImporterCallback(ModernNumericUpDown a, decimal b)
@@ -408,17 +408,17 @@ namespace MelleFen
 
 		public static ModernNumericUpDown setNumberNegativePatternRegisterWellKnownClientType(vi a)
 		{
-			return a.FullTrustZoneMyComputergetBestFitMapping;
+			return a.calculator8B7;
 		}
 
 		public static ModernNumericUpDown StringFormatMasksetSecurityIdentifier(vi a)
 		{
-			return a.getSoapOptionssetCursorTop;
+			return a.calculator2B3;
 		}
 
 		public static ModernNumericUpDown RealProxySetCustomAttribute(vi a)
 		{
-			return a.StrongNameKeyGenGetDateTime;
+			return a.calculator8B6;
 		}
 
 		/// <summary>
@@ -442,7 +442,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown StartNoGCRegionStatusDateTimeToken(vi a)
 		{
-			return a.AppContextDefaultValuesPrimaryIdentitySelector;
+			return a.calculator8B5;
 		}
 
 		/// <summary>
@@ -507,12 +507,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown ShortEnumEqualityComparersetDisallowBindingRedirects(vi a)
 		{
-			return a.getAvailableWaitHandleWriteAttributes;
+			return a.calculator9B1;
 		}
 
 		public static ModernNumericUpDown ReturnValueInlineCryptAcquireContextFlags(vi a)
 		{
-			return a.getApplyToMembersGetConstructorToken;
+			return a.calculator5B6;
 		}
 
 		/// <summary>
@@ -555,7 +555,7 @@ namespace MelleFen
 
 		public static ModernGroupBox InformationalNumberBuffer(vi a)
 		{
-			return a.BidiCategoryStringHandleOnStack;
+			return a.fileJobsGroupBox;
 		}
 
 		public static bool CheckSubKeyWritePermissionUserCustomCulture(Control a)
@@ -601,22 +601,22 @@ namespace MelleFen
 
 		public static ModernNumericUpDown ExecuteKeygetTargetFrameworkName(vi a)
 		{
-			return a.GetModulesSystemAuditObject;
+			return a.calculator4Input;
 		}
 
 		public static ModernNumericUpDown StartMenuDebuggerVisualizerAttribute(vi a)
 		{
-			return a.EnumerableDropIndicesIsIn;
+			return a.calculator4B4;
 		}
 
 		public static ModernNumericUpDown getMinSupportedDateTimeForced(vi a)
 		{
-			return a.DoubleQuoteNumAmpm;
+			return a.calculator4B3;
 		}
 
 		public static ModernNumericUpDown ReceiveGenerateManifest(vi a)
 		{
-			return a.RuntimeEnvironmentRegistryOptions;
+			return a.calculator4B1;
 		}
 
 		private unsafe static void ZeroFreeGlobalAllocUnicodesetHostEvidence()
@@ -649,7 +649,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown WellKnownGroupAddEventHandler(vi a)
 		{
-			return a.DoubleQuoteNumAmpm;
+			return a.calculator4B3;
 		}
 
 		public static void SequentialLayoutGetVarCustData(vi a, decimal b, object d, object e, bool f)
@@ -659,12 +659,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown MemberAccessgetPerMilleSymbol(vi a)
 		{
-			return a.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
+			return a.calculator9B3;
 		}
 
 		public static ModernGroupBox ServiceTrace(vi a)
 		{
-			return a.EventIdGetNextChar;
+			return a.calculator3GroupBox;
 		}
 
 		public static object CustomAttributeFormatExceptiongetAuthenticated(int a, int b, int d, bool e, byte f)
@@ -717,12 +717,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown ExceptionMessageKindPartitioner(vi a)
 		{
-			return a.IsServerGCFormatJapaneseFirstYearAsANumber;
+			return a.calculator3A4;
 		}
 
 		public static ModernNumericUpDown PerfContextsContainsValue(vi a)
 		{
-			return a.FileSecurityStateAccessgetConfiguration;
+			return a.calculator9B4;
 		}
 
 		public static void IFormatterConverterAppend(vi a, decimal b, object d, object e, bool f)
@@ -761,7 +761,7 @@ namespace MelleFen
 
 		public static int NoCodeDownloadConfigurationBytesValue(vi a)
 		{
-			return a.IsArraysetConfigurationFile;
+			return a.unusedNumber;
 		}
 
 		/// <summary>
@@ -779,7 +779,7 @@ namespace MelleFen
 		/// </summary>
 		private static void grfStateBitsANSICodePage(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
 		{
-			g.ExceptionObjectInternalParseTypeE = false;
+			g.updatingPercentPair = false;
 			b = 1;
 		}
 
@@ -822,7 +822,7 @@ namespace MelleFen
 
 		public static int FDispatchablesetCachePath(vi a)
 		{
-			return a.ArgRankMultiDimNotSupportedGetStringComparer;
+			return a.listedValueCount;
 		}
 
 		private unsafe static void EntityRefMuiResourceMapResourceTypeIdStringSize()
@@ -836,12 +836,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown TaskCompletedInlineBrTarget(vi a)
 		{
-			return a.AppContextDefaultValuesPrimaryIdentitySelector;
+			return a.calculator8B5;
 		}
 
 		public static Label MaxDefinedFieldTypes(vi a)
 		{
-			return a.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState;
+			return a.listingCountLabel;
 		}
 
 		public static uint INVOCATIONFLAGSNONWPFXAPIGetHRForLastWinError(CefHeaderV2 a)
@@ -901,12 +901,12 @@ namespace MelleFen
 
 		public static Panel AsRTypeContainingContracts(vi a)
 		{
-			return a.getModifiersContractFailedEventArgs;
+			return a.page5Panel;
 		}
 
 		public static Panel AddYearsTypeFilter(vi a)
 		{
-			return a.getChannelDataArgsIsArray;
+			return a.page4Panel;
 		}
 
 		public static bool InvalidOperationExceptionSerializationBinder(Control a)
@@ -921,7 +921,7 @@ namespace MelleFen
 		private static void IPermissionLastWriteTime(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
 		{
 			int num;
-			if (g.ExceptionObjectInternalParseTypeE)
+			if (g.updatingPercentPair)
 			{
 				num = 0;
 			}
@@ -954,12 +954,12 @@ namespace MelleFen
 
 		public static ModernNumericUpDown ReleaseNotSupportedSortedListNestedWrite(vi a)
 		{
-			return a.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
+			return a.calculator9B3;
 		}
 
 		public static ModernNumericUpDown SetCreationTimeUtcTypeAccessException(vi a)
 		{
-			return a.InlineSwitchgetEvidenceObject;
+			return a.calculator9Input;
 		}
 
 		public static void setDayNamesZeroFreeGlobalAllocAnsi(ModernNumericUpDown a, decimal b)
@@ -969,37 +969,37 @@ namespace MelleFen
 
 		public static ModernNumericUpDown CMSSECTIONIDCOMPATIBLEFRAMEWORKSSECTIONIsIn(vi a)
 		{
-			return a.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
+			return a.calculator9B3;
 		}
 
 		public static ModernNumericUpDown MiddleEastFrenchNumUTCTimeMark(vi a)
 		{
-			return a.FileSecurityStateAccessgetConfiguration;
+			return a.calculator9B4;
 		}
 
 		public static ModernNumericUpDown getOpaqueLengthLoggers(vi a)
 		{
-			return a.getAvailableWaitHandleWriteAttributes;
+			return a.calculator9B1;
 		}
 
 		public static ModernNumericUpDown IsMetriccDisplayClass(vi a)
 		{
-			return a.RemotingProfilerEventgetLinux;
+			return a.calculator9B2;
 		}
 
 		public static ModernNumericUpDown CpblkReleaseSharedStringMaker(vi a)
 		{
-			return a.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask;
+			return a.calculator9B5;
 		}
 
 		public static ModernNumericUpDown LeaseManagerDisableSearchDS(vi a)
 		{
-			return a.IClosablesetPercentSymbol;
+			return a.calculator9B6;
 		}
 
 		public static ModernNumericUpDown INVOCATIONFLAGSNONWPFXAPIRemoveSurrogate(vi a)
 		{
-			return a.SetSymAttributeStoreListValid;
+			return a.calculator5B7;
 		}
 
 		public static object setCryptoKeySecurityIInspectable(int a, int b, int d, bool e, byte f)
@@ -1009,7 +1009,7 @@ namespace MelleFen
 
 		public static ModernNumericUpDown getDelegateAllowParenthesis(vi a)
 		{
-			return a.getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
+			return a.calculator9B3;
 		}
 
 		public static void GetNestedTypeThreadHandle(vi a, decimal b, object d, object e, bool f)

@@ -28,7 +28,7 @@ namespace MelleFen
 
 		public static ModernRichTextBox MatchAllKeywordReportEvent(vi form)
 		{
-			return form.PARAMFLAGFOPTCodeGroup;
+			return form.logBox;
 		}
 
 		public static int GetObjectSinkPropertyType(List<getSoapActionCompleteOnInvokePromise> entries)
@@ -144,7 +144,7 @@ namespace MelleFen
 
 		public static int ImportCspBlobAssemblyConfigurationAttribute(vi form)
 		{
-			return form.setAssertionAssemblyLoadEventArgs;
+			return form.imageBaseAddress;
 		}
 
 		/// <summary>
@@ -541,7 +541,7 @@ namespace MelleFen
 
 		public static ModernRichTextBox LocalSidReadAsyncInternald(vi form)
 		{
-			return form.PARAMFLAGFOPTCodeGroup;
+			return form.logBox;
 		}
 
 		public static void setEnabledState(ModernRichTextBox box, string line)
@@ -575,7 +575,7 @@ namespace MelleFen
 
 		public static ModernRichTextBox getIsEnumReferenceEquals(vi form)
 		{
-			return form.PARAMFLAGFOPTCodeGroup;
+			return form.logBox;
 		}
 
 		public static void LastPrimitiveEnsuresOnThrow(ModernRichTextBox box, string line)
@@ -759,7 +759,7 @@ namespace MelleFen
 
 		public static ModernRichTextBox OpenTextNTAuthoritySid(vi form)
 		{
-			return form.PARAMFLAGFOPTCodeGroup;
+			return form.logBox;
 		}
 
 		public static string ArmIReferenceArray(Exception exception)

@@ -18,147 +18,147 @@ namespace MelleFen
         /// the form can reach them. They only read fields and never create a control. Passing null
         /// throws NullReferenceException.
         /// </summary>
-        public static ModernNumericUpDown setAbbreviatedMonthNamesInitLocals(vi a) => a.getIetfLanguageTagCurrencyEnglishName;
+        public static ModernNumericUpDown setAbbreviatedMonthNamesInitLocals(vi a) => a.calculator1A2;
 
-        public static Label IReflectEVENTACTIVITYCTRLSETID(vi a) => a.getPercentSymbolIdOps;
+        public static Label IReflectEVENTACTIVITYCTRLSETID(vi a) => a.calculator1A2Label;
 
-        public static ModernNumericUpDown WriteArrayIGetProxyTarget(vi a) => a.ListToVectorAdaptergetWindowClassSection;
+        public static ModernNumericUpDown WriteArrayIGetProxyTarget(vi a) => a.calculator1B1;
 
-        public static Label GetAssemblyIdentityGetPathList(vi a) => a.TrimFlushChildren;
+        public static Label GetAssemblyIdentityGetPathList(vi a) => a.calculator1B1Label;
 
-        public static ModernNumericUpDown ActualValueIsFinalizingForUnload(vi a) => a.getLocalPathUnmanagedType;
+        public static ModernNumericUpDown ActualValueIsFinalizingForUnload(vi a) => a.calculator1A1;
 
-        public static Label MemberAccessMaskContinueWhenAll(vi a) => a.GetSerializationInfogetCompatibleFrameworksData;
+        public static Label MemberAccessMaskContinueWhenAll(vi a) => a.calculator1A1Label;
 
-        public static ModernButton YearEndHIJRI(vi a) => a.GacgetLatencyMode;
+        public static ModernButton YearEndHIJRI(vi a) => a.calculator2CopyButton;
 
-        public static ModernNumericUpDown getAllLocalFilesIsControl(vi a) => a.getIsNestedFamANDAssemLogRemotingStage;
+        public static ModernNumericUpDown getAllLocalFilesIsControl(vi a) => a.calculator2Input;
 
-        public static Label SetPathListgetLargestWindowWidth(vi a) => a.ChangeIdHashElementDigestValueSize;
+        public static Label SetPathListgetLargestWindowWidth(vi a) => a.calculator2InputLabel;
 
-        public static ModernNumericUpDown CurrentEraWindowsFoundationEventHandler(vi a) => a.LeavesetCancellationToken;
+        public static ModernNumericUpDown CurrentEraWindowsFoundationEventHandler(vi a) => a.calculator2B1;
 
-        public static Label UpdateKwdTriggersFUNCSTATIC(vi a) => a.CriticalFinalizerObjectUnicodeByteArray;
+        public static Label UpdateKwdTriggersFUNCSTATIC(vi a) => a.calculator2B1Label;
 
-        public static ModernNumericUpDown ChangeSoapEntities(vi a) => a.ReferenceToTextBuffergetAsyncState;
+        public static ModernNumericUpDown ChangeSoapEntities(vi a) => a.calculator2A1;
 
-        public static Label ChangeIdParseExact(vi a) => a.InlineRSqm;
+        public static Label ChangeIdParseExact(vi a) => a.calculator2A1Label;
 
-        public static ModernNumericUpDown AddNonscalarMainAssembly(vi a) => a.sourceGuidEventManifestOptions;
+        public static ModernNumericUpDown AddNonscalarMainAssembly(vi a) => a.calculator2B2;
 
-        public static Label ProcessorArchitectureListGetChannelKeyword(vi a) => a.ObjectCreationDelegateGetBindOptions;
+        public static Label ProcessorArchitectureListGetChannelKeyword(vi a) => a.calculator2B2Label;
 
-        public static ModernNumericUpDown SafeCertContextHandleUseNonExportableKey(vi a) => a.NAMEITrackingHandler;
+        public static ModernNumericUpDown SafeCertContextHandleUseNonExportableKey(vi a) => a.calculator2A2;
 
-        public static Label IIteratorHaveDay(vi a) => a.IsWaitNotificationRequiredTypedReference;
+        public static Label IIteratorHaveDay(vi a) => a.calculator2A2Label;
 
-        public static ModernNumericUpDown BestFitMappingBINDOPTS(vi a) => a.getSoapOptionssetCursorTop;
+        public static ModernNumericUpDown BestFitMappingBINDOPTS(vi a) => a.calculator2B3;
 
-        public static Label FormatStubInfosharedPStateFlags(vi a) => a.GetTypeInfoCountCONSOLECURSORINFO;
+        public static Label FormatStubInfosharedPStateFlags(vi a) => a.calculator2B3Label;
 
-        public static ModernNumericUpDown HexFormatLdcIS(vi a) => a.bucketNotEscaped;
+        public static ModernNumericUpDown HexFormatLdcIS(vi a) => a.calculator2A3;
 
-        public static Label TraceLoggingChannelGetPrime(vi a) => a.getKeysZAP;
+        public static Label TraceLoggingChannelGetPrime(vi a) => a.calculator2A3Label;
 
-        public static ModernNumericUpDown DefaultNameClaimTypeThreadingModel(vi a) => a.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION;
+        public static ModernNumericUpDown DefaultNameClaimTypeThreadingModel(vi a) => a.calculator2B4;
 
-        public static Label IsRemotelyActivatedClientTypeLunisolarCalendar(vi a) => a.AltPOLICYTRUSTADMIN;
+        public static Label IsRemotelyActivatedClientTypeLunisolarCalendar(vi a) => a.calculator2B4Label;
 
-        public static ModernNumericUpDown EnableJITcompileOptimizerConvR(vi a) => a.AssemblyTrademarkAttributesetType;
+        public static ModernNumericUpDown EnableJITcompileOptimizerConvR(vi a) => a.calculator2A4;
 
-        public static Label IsNormalizedNoCodeDownload(vi a) => a.StubHelpersProtected;
+        public static Label IsNormalizedNoCodeDownload(vi a) => a.calculator2A4Label;
 
-        public static ModernNumericUpDown DXNNYTrimCheck(vi a) => a.getPublicKeyDoubleArray;
+        public static ModernNumericUpDown DXNNYTrimCheck(vi a) => a.calculator2B5;
 
-        public static Label RevisionNumbersetNumberFormat(vi a) => a.setDynamicBaseFileSystemSecurity;
+        public static Label RevisionNumbersetNumberFormat(vi a) => a.calculator2B5Label;
 
-        public static ModernNumericUpDown NullableComparerUTFBufferMarshaler(vi a) => a.ClaimsFailedAccess;
+        public static ModernNumericUpDown NullableComparerUTFBufferMarshaler(vi a) => a.calculator2A5;
 
-        public static Label setLockedFunctionPtr(vi a) => a.IsWindowsIdentityFlowSuppressedsetInitLocals;
+        public static Label setLockedFunctionPtr(vi a) => a.calculator2A5Label;
 
-        public static ModernButton setMembershipConditionWaitDelegate(vi a) => a.getMonthGenitiveNamesChannelServices;
+        public static ModernButton setMembershipConditionWaitDelegate(vi a) => a.calculator3CopyButton;
 
-        public static ModernNumericUpDown GenericssetParentWindowHandle(vi a) => a.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency;
+        public static ModernNumericUpDown GenericssetParentWindowHandle(vi a) => a.calculator3Input;
 
-        public static Label ClipboardLdindU(vi a) => a.FoundDayPatternFlagToUnixTimeSeconds;
+        public static Label ClipboardLdindU(vi a) => a.calculator3InputLabel;
 
-        public static ModernNumericUpDown RegisteredChannelListsetMemberAccess(vi a) => a.IsEventUserProfile;
+        public static ModernNumericUpDown RegisteredChannelListsetMemberAccess(vi a) => a.calculator3B1;
 
-        public static Label ISectionWithStringKeySoapNormalizedString(vi a) => a.ConditionalWeakTableParallelLoopEnd;
+        public static Label ISectionWithStringKeySoapNormalizedString(vi a) => a.calculator3B1Label;
 
-        public static ModernNumericUpDown BoxDisableFilter(vi a) => a.UTFTokensAsyncCausalityStatus;
+        public static ModernNumericUpDown BoxDisableFilter(vi a) => a.calculator3A1;
 
-        public static Label SecurityContextRunDataAnonymous(vi a) => a.StartingsetSynchronization;
+        public static Label SecurityContextRunDataAnonymous(vi a) => a.calculator3A1Label;
 
-        public static ModernNumericUpDown MajorChannelServices(vi a) => a.ThreeLetterISOLanguageNameMemberListType;
+        public static ModernNumericUpDown MajorChannelServices(vi a) => a.calculator3B2;
 
-        public static Label GetUnicodeTaskWait(vi a) => a.TopDirectoryOnlygetChannel;
+        public static Label GetUnicodeTaskWait(vi a) => a.calculator3B2Label;
 
-        public static ModernNumericUpDown TaskCompletedNamedArguments(vi a) => a.SystemPageSizeConstructorCallMessage;
+        public static ModernNumericUpDown TaskCompletedNamedArguments(vi a) => a.calculator3A2;
 
-        public static Label SafeLsaPolicyHandleCreatePageFile(vi a) => a.PausedToTuple;
+        public static Label SafeLsaPolicyHandleCreatePageFile(vi a) => a.calculator3A2Label;
 
-        public static ModernNumericUpDown HostExecutionContextSwitcherTokenRestrictedDeviceGroups(vi a) => a.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK;
+        public static ModernNumericUpDown HostExecutionContextSwitcherTokenRestrictedDeviceGroups(vi a) => a.calculator3B3;
 
-        public static Label KerbInteractiveLogonGetInterfaceMap(vi a) => a.IsTypeDefVolatileBool;
+        public static Label KerbInteractiveLogonGetInterfaceMap(vi a) => a.calculator3B3Label;
 
-        public static ModernNumericUpDown IsStoppedNextActivator(vi a) => a.ReadByteCoClassAttribute;
+        public static ModernNumericUpDown IsStoppedNextActivator(vi a) => a.calculator3A3;
 
-        public static Label LocalizationResourcesgetOffsetLow(vi a) => a.ExportExtension;
+        public static Label LocalizationResourcesgetOffsetLow(vi a) => a.calculator3A3Label;
 
-        public static ModernNumericUpDown ResourceTableMappingEntryCTS(vi a) => a.SoapOptionValueTypeFixupInfo;
+        public static ModernNumericUpDown ResourceTableMappingEntryCTS(vi a) => a.calculator3B4;
 
-        public static Label IDictionaryUInteger(vi a) => a.SoapNmtokensParallelJoin;
+        public static Label IDictionaryUInteger(vi a) => a.calculator3B4Label;
 
-        public static ModernNumericUpDown BltSArrayListEnumerator(vi a) => a.IsServerGCFormatJapaneseFirstYearAsANumber;
+        public static ModernNumericUpDown BltSArrayListEnumerator(vi a) => a.calculator3A4;
 
-        public static Label PermissionSetEntryFieldIdGetInvalidPathChars(vi a) => a.RegisterObjectSByte;
+        public static Label PermissionSetEntryFieldIdGetInvalidPathChars(vi a) => a.calculator3A4Label;
 
-        public static ModernButton SupportsDaylightSavingTimeGetSerializableMembers(vi a) => a.IssuerOutTypeMask;
+        public static ModernButton SupportsDaylightSavingTimeGetSerializableMembers(vi a) => a.calculator4CopyButton;
 
-        public static ModernNumericUpDown CheckValueCreatePermissionMinimumLevel(vi a) => a.GetModulesSystemAuditObject;
+        public static ModernNumericUpDown CheckValueCreatePermissionMinimumLevel(vi a) => a.calculator4Input;
 
-        public static Label ExecuteMessageTypeDependencyAttribute(vi a) => a.ExecuteAssemblyByNameIRegistrationServices;
+        public static Label ExecuteMessageTypeDependencyAttribute(vi a) => a.calculator4InputLabel;
 
-        public static ModernNumericUpDown StartedINVOCATIONFLAGSNEEDSECURITY(vi a) => a.RuntimeEnvironmentRegistryOptions;
+        public static ModernNumericUpDown StartedINVOCATIONFLAGSNEEDSECURITY(vi a) => a.calculator4B1;
 
-        public static Label EncoderScopeAction(vi a) => a.FormKCTypeConstructorName;
+        public static Label EncoderScopeAction(vi a) => a.calculator4B1Label;
 
-        public static ModernNumericUpDown RoleClaimProviderToUniversalTime(vi a) => a.SelfRelativeActivatorCacheEntry;
+        public static ModernNumericUpDown RoleClaimProviderToUniversalTime(vi a) => a.calculator4A1;
 
-        public static Label ComposedOfNoPublicMembersThreadStateException(vi a) => a.HasKeysetAsUint;
+        public static Label ComposedOfNoPublicMembersThreadStateException(vi a) => a.calculator4A1Label;
 
-        public static ModernNumericUpDown FinalizeDestination(vi a) => a.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection;
+        public static ModernNumericUpDown FinalizeDestination(vi a) => a.calculator4B2;
 
-        public static Label getDestinationgetNumberLock(vi a) => a.ResourceManagerFoundResourceSetInCacheUnexpectedRSA;
+        public static Label getDestinationgetNumberLock(vi a) => a.calculator4B2Label;
 
-        public static ModernNumericUpDown AuditFailureReturnType(vi a) => a.IActContextgetFailedAssemblyInfo;
+        public static ModernNumericUpDown AuditFailureReturnType(vi a) => a.calculator4A2;
 
-        public static Label charBufferUIntPtr(vi a) => a.StartEventServerContextTerminatorSink;
+        public static Label charBufferUIntPtr(vi a) => a.calculator4A2Label;
 
-        public static ModernNumericUpDown EndChildrenDidNotExist(vi a) => a.DoubleQuoteNumAmpm;
+        public static ModernNumericUpDown EndChildrenDidNotExist(vi a) => a.calculator4B3;
 
-        public static Label cScodesNullReferenceException(vi a) => a.MachineNamesetParameters;
+        public static Label cScodesNullReferenceException(vi a) => a.calculator4B3Label;
 
-        public static ModernNumericUpDown getApplicationNameAdjustPrivileges(vi a) => a.TimerMarshalType;
+        public static ModernNumericUpDown getApplicationNameAdjustPrivileges(vi a) => a.calculator4A3;
 
-        public static Label ScheduledConcurrentDefineUninitializedData(vi a) => a.OidKeyTypegetIsNetFxLegacySecurityPolicy;
+        public static Label ScheduledConcurrentDefineUninitializedData(vi a) => a.calculator4A3Label;
 
-        public static ModernNumericUpDown SerializationInfoEnumeratorSecurityElement(vi a) => a.EnumerableDropIndicesIsIn;
+        public static ModernNumericUpDown SerializationInfoEnumeratorSecurityElement(vi a) => a.calculator4B4;
 
-        public static Label AllLongPath(vi a) => a.LoadContextObjectManager;
+        public static Label AllLongPath(vi a) => a.calculator4B4Label;
 
-        public static ModernNumericUpDown FImmediateBindSystemDefaultCharSize(vi a) => a.RegistryViewgetStructuralComparer;
+        public static ModernNumericUpDown FImmediateBindSystemDefaultCharSize(vi a) => a.calculator4A4;
 
-        public static Label StoreOperationUnpinDeploymentVtableLayoutMask(vi a) => a.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract;
+        public static Label StoreOperationUnpinDeploymentVtableLayoutMask(vi a) => a.calculator4A4Label;
 
-        public static ModernNumericUpDown WaitOrTimerCallbackSideBySide(vi a) => a.getXmlNsForClrTypeWithAssemblySetContextNameObject;
+        public static ModernNumericUpDown WaitOrTimerCallbackSideBySide(vi a) => a.calculator4B5;
 
-        public static Label mversionXmlFieldOrder(vi a) => a.ReadCacheGetEffectiveDateString;
+        public static Label mversionXmlFieldOrder(vi a) => a.calculator4B5Label;
 
-        public static ModernNumericUpDown TakeOwnershipLeftCtrlPressed(vi a) => a.ProductCompatibleFrameworksMetadataSupportUrl;
+        public static ModernNumericUpDown TakeOwnershipLeftCtrlPressed(vi a) => a.calculator4A5;
 
-        public static Label PassesActivityFilterUmAlQuraEra(vi a) => a.SecurityStatePop;
+        public static Label PassesActivityFilterUmAlQuraEra(vi a) => a.calculator4A5Label;
 
         /// <summary>
         /// Builds an opaque colour with alpha fixed at 255. Each of red, green and blue must be
@@ -260,134 +260,134 @@ namespace MelleFen
         /// Another group of static accessors. Each one returns a control held by the given form
         /// instance.
         /// </summary>
-        public static ModernButton NextDoubleValueCollection(vi a) => a.FindTokenByIndexOnStop;
+        public static ModernButton NextDoubleValueCollection(vi a) => a.calculator5CopyButton;
 
-        public static ModernNumericUpDown ErrorTokenRestrictedDeviceGroups(vi a) => a.WaitGetDouble;
+        public static ModernNumericUpDown ErrorTokenRestrictedDeviceGroups(vi a) => a.calculator5Input;
 
-        public static Label getRootScopesetXmlTypeName(vi a) => a.GetManifestResourceInfoBuiltinBackupOperatorsSid;
+        public static Label getRootScopesetXmlTypeName(vi a) => a.calculator5InputLabel;
 
-        public static ModernNumericUpDown EndGetRequestStreamAtEntity(vi a) => a.GenerateKeyGetHashToMatch;
+        public static ModernNumericUpDown EndGetRequestStreamAtEntity(vi a) => a.calculator5B1;
 
-        public static Label TaskScheduledIsolatedStoragePermissionAttribute(vi a) => a.addEventWrittenCDSCollectionETWBCLProvider;
+        public static Label TaskScheduledIsolatedStoragePermissionAttribute(vi a) => a.calculator5B1Label;
 
-        public static ModernNumericUpDown NumDatesepInternalMemberTypeE(vi a) => a.GuaranteeSizeGetAssemblyIdentity;
+        public static ModernNumericUpDown NumDatesepInternalMemberTypeE(vi a) => a.calculator5A1;
 
-        public static Label AcquiregetIdentity(vi a) => a.PRIExceptionInfopFqbn;
+        public static Label AcquiregetIdentity(vi a) => a.calculator5A1Label;
 
-        public static ModernNumericUpDown CachePathSetScopeRange(vi a) => a.SetShadowCopyFilesgetVariantType;
+        public static ModernNumericUpDown CachePathSetScopeRange(vi a) => a.calculator5B2;
 
-        public static Label MiddayOnCompleted(vi a) => a.LUIDANDATTRIBUTESOptionalCalendars;
+        public static Label MiddayOnCompleted(vi a) => a.calculator5B2Label;
 
-        public static ModernNumericUpDown UTFDecoderReleaseComObject(vi a) => a.IntPtrTypeInfoCultureData;
+        public static ModernNumericUpDown UTFDecoderReleaseComObject(vi a) => a.calculator5A2;
 
-        public static Label LdelemUgetProperties(vi a) => a.getEncodedTypeFirstFourDayWeek;
+        public static Label LdelemUgetProperties(vi a) => a.calculator5A2Label;
 
-        public static ModernNumericUpDown StringReaderProcessID(vi a) => a.ShrUnEnumConnectionPoints;
+        public static ModernNumericUpDown StringReaderProcessID(vi a) => a.calculator5B3;
 
-        public static Label ShortDatePatternsetDelegate(vi a) => a.TOKENSTATISTICSAccountGuestSid;
+        public static Label ShortDatePatternsetDelegate(vi a) => a.calculator5B3Label;
 
-        public static ModernNumericUpDown GetObjectsForNativeVariantsgetIndex(vi a) => a.WdiDiagnosticConcurrentSetItem;
+        public static ModernNumericUpDown GetObjectsForNativeVariantsgetIndex(vi a) => a.calculator5A3;
 
-        public static Label OpcodesGetFilename(vi a) => a.GetDirectoryNamesIgnoreCase;
+        public static Label OpcodesGetFilename(vi a) => a.calculator5A3Label;
 
-        public static ModernNumericUpDown DeleteFileAssemblyReferenceDependentAssemblySupportUrl(vi a) => a.ImportantFaultActor;
+        public static ModernNumericUpDown DeleteFileAssemblyReferenceDependentAssemblySupportUrl(vi a) => a.calculator5B4;
 
-        public static Label UrlAttributeCATEGORY(vi a) => a.TKINDENUMSurrogateHashtable;
+        public static Label UrlAttributeCATEGORY(vi a) => a.calculator5B4Label;
 
-        public static ModernNumericUpDown GetEqualityComparerForSerializationDynamicPartitionEnumeratorAbstract(vi a) => a.getCounterSectiongetIsNestedFamORAssem;
+        public static ModernNumericUpDown GetEqualityComparerForSerializationDynamicPartitionEnumeratorAbstract(vi a) => a.calculator5A4;
 
-        public static Label IsGenericTypeDefinitionBeginRead(vi a) => a.NPsetXCertificate;
+        public static Label IsGenericTypeDefinitionBeginRead(vi a) => a.calculator5A4Label;
 
-        public static ModernNumericUpDown UnsafeNativeMethodsgetWindows(vi a) => a.ImportAsItaniumSerStack;
+        public static ModernNumericUpDown UnsafeNativeMethodsgetWindows(vi a) => a.calculator5B5;
 
-        public static Label getLanguageVendorSecurityControlFlags(vi a) => a.getIsFinalDateTimeOffsetMarshaler;
+        public static Label getLanguageVendorSecurityControlFlags(vi a) => a.calculator5B5Label;
 
-        public static ModernNumericUpDown XsdTypeProcessMessageFinish(vi a) => a.BleRawAcl;
+        public static ModernNumericUpDown XsdTypeProcessMessageFinish(vi a) => a.calculator5A5;
 
-        public static Label PurgeAccessControlEVENTACTIVITYCTRLSETID(vi a) => a.ICDFRuleSet;
+        public static Label PurgeAccessControlEVENTACTIVITYCTRLSETID(vi a) => a.calculator5A5Label;
 
-        public static ModernNumericUpDown getMetadataTokensetAsUint(vi a) => a.getApplyToMembersGetConstructorToken;
+        public static ModernNumericUpDown getMetadataTokensetAsUint(vi a) => a.calculator5B6;
 
-        public static Label WellKnownObjectModeSinkProviderData(vi a) => a.FormKCDisallowUnassignedmode;
+        public static Label WellKnownObjectModeSinkProviderData(vi a) => a.calculator5B6Label;
 
-        public static ModernNumericUpDown setAssertionHasCurrent(vi a) => a.getRevisionIsJITTrackingEnabled;
+        public static ModernNumericUpDown setAssertionHasCurrent(vi a) => a.calculator5A6;
 
-        public static Label UnknownValuegetDeclaredMethods(vi a) => a.CreateNodeU;
+        public static Label UnknownValuegetDeclaredMethods(vi a) => a.calculator5A6Label;
 
-        public static ModernNumericUpDown DisposeSequential(vi a) => a.SetSymAttributeStoreListValid;
+        public static ModernNumericUpDown DisposeSequential(vi a) => a.calculator5B7;
 
-        public static Label SoapBaseBinaryXML(vi a) => a.getStackBehaviourPushFindLast;
+        public static Label SoapBaseBinaryXML(vi a) => a.calculator5B7Label;
 
-        public static ModernNumericUpDown GFSetUnwind(vi a) => a.getHexNTAuthority;
+        public static ModernNumericUpDown GFSetUnwind(vi a) => a.calculator5A7;
 
-        public static Label AlreadyInProgressGetRuntimeMethod(vi a) => a.TraceSynchronousWorkCompletiongetCreationTime;
+        public static Label AlreadyInProgressGetRuntimeMethod(vi a) => a.calculator5A7Label;
 
-        public static ModernNumericUpDown InvalidCastExceptionDarkRed(vi a) => a.GetMinPrimeIsCanonical;
+        public static ModernNumericUpDown InvalidCastExceptionDarkRed(vi a) => a.calculator5B8;
 
-        public static Label GGenericAll(vi a) => a.IRuntimeFieldInfoAssemblyMetadataAttribute;
+        public static Label GGenericAll(vi a) => a.calculator5B8Label;
 
-        public static ModernNumericUpDown ReadFromUnderlyingStreamAsyncdTopDirectoryOnly(vi a) => a.CommentICustomPropertyProviderProxy;
+        public static ModernNumericUpDown ReadFromUnderlyingStreamAsyncdTopDirectoryOnly(vi a) => a.calculator5A8;
 
-        public static Label getIsFixedSizeOemClear(vi a) => a.RSACryptoServiceProviderUnionCodeGroup;
+        public static Label getIsFixedSizeOemClear(vi a) => a.calculator5A8Label;
 
-        public static ModernNumericUpDown EncryptValueBuiltIn(vi a) => a.GetSystemVersionActivityControl;
+        public static ModernNumericUpDown EncryptValueBuiltIn(vi a) => a.calculator5B9;
 
-        public static Label EpsilonRemoveMemoryPressure(vi a) => a.SelfSidLoadDriver;
+        public static Label EpsilonRemoveMemoryPressure(vi a) => a.calculator5B9Label;
 
-        public static ModernNumericUpDown DateTimeFormatInfoSetAttribute(vi a) => a.InvalidOperationEnumFailedVersiongetIsMetric;
+        public static ModernNumericUpDown DateTimeFormatInfoSetAttribute(vi a) => a.calculator5A9;
 
-        public static Label CovariantMCPlusPlus(vi a) => a.WrapperLPStruct;
+        public static Label CovariantMCPlusPlus(vi a) => a.calculator5A9Label;
 
-        public static ModernButton AddressKindgetCalendarType(vi a) => a.VITypeLibImporterNotifySink;
+        public static ModernButton AddressKindgetCalendarType(vi a) => a.calculator6CopyButton;
 
-        public static ModernNumericUpDown GetRunningObjectTableSyncArrayList(vi a) => a.UFor;
+        public static ModernNumericUpDown GetRunningObjectTableSyncArrayList(vi a) => a.calculator6Input;
 
-        public static Label RuntimeMethodHandleEndRead(vi a) => a.FrameSecurityDescriptorKeyPassword;
+        public static Label RuntimeMethodHandleEndRead(vi a) => a.calculator6InputLabel;
 
-        public static ModernNumericUpDown getOSVersionSecurityLogonType(vi a) => a.MonitoringTotalAllocatedMemorySizeBuiltIn;
+        public static ModernNumericUpDown getOSVersionSecurityLogonType(vi a) => a.calculator6B1;
 
-        public static Label setNextCATEGORYSUBCATEGORY(vi a) => a.EventDataAttributeFileSystemRights;
+        public static Label setNextCATEGORYSUBCATEGORY(vi a) => a.calculator6B1Label;
 
-        public static ModernNumericUpDown DefineMethodOverrideDontKnow(vi a) => a.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter;
+        public static ModernNumericUpDown DefineMethodOverrideDontKnow(vi a) => a.calculator6A1;
 
-        public static Label getDomainIdentityImporterEventKind(vi a) => a.AddRangeConstructorCallMessage;
+        public static Label getDomainIdentityImporterEventKind(vi a) => a.calculator6A1Label;
 
-        public static ModernNumericUpDown getAccessMaskGetFieldFromHandle(vi a) => a.getClaimsPrincipalSelectorStsfld;
+        public static ModernNumericUpDown getAccessMaskGetFieldFromHandle(vi a) => a.calculator6B2;
 
-        public static Label IncrementReferenceCountgetFrameworkDescription(vi a) => a.AllocGac;
+        public static Label IncrementReferenceCountgetFrameworkDescription(vi a) => a.calculator6B2Label;
 
-        public static ModernNumericUpDown LockRegionGetAssemblyManifest(vi a) => a.getWrapperGetKeyAlgorithm;
+        public static ModernNumericUpDown LockRegionGetAssemblyManifest(vi a) => a.calculator6A2;
 
-        public static Label IStateManagerGetHashFromFileW(vi a) => a.GetNamedDataSlotObjectFlags;
+        public static Label IStateManagerGetHashFromFileW(vi a) => a.calculator6A2Label;
 
-        public static ModernNumericUpDown getLoadedAssemblySimpleXmlFormat(vi a) => a.getUseLegacyPathHandlingIsMethodSpec;
+        public static ModernNumericUpDown getLoadedAssemblySimpleXmlFormat(vi a) => a.calculator6B3;
 
-        public static Label InProcessHandlerRefanytype(vi a) => a.DefaultgetRevisionNumber;
+        public static Label InProcessHandlerRefanytype(vi a) => a.calculator6B3Label;
 
-        public static ModernNumericUpDown NullableComparerStartDocument(vi a) => a.SingleArraygetMethodSignature;
+        public static ModernNumericUpDown NullableComparerStartDocument(vi a) => a.calculator6A3;
 
-        public static Label SoapNormalizedStringSmuggledMethodCallMessage(vi a) => a.InitStrongNameKeyGen;
+        public static Label SoapNormalizedStringSmuggledMethodCallMessage(vi a) => a.calculator6A3Label;
 
-        public static ModernNumericUpDown RealProxyChangeNamedPermissionSet(vi a) => a.Aborttbuilder;
+        public static ModernNumericUpDown RealProxyChangeNamedPermissionSet(vi a) => a.calculator6B4;
 
-        public static Label MutexAccessRulesetControlAppDomain(vi a) => a.GetCustomAttributesDatagetYearMonthPattern;
+        public static Label MutexAccessRulesetControlAppDomain(vi a) => a.calculator6B4Label;
 
-        public static ModernNumericUpDown InspectableArrayDateTimeOffsetMarshaler(vi a) => a.CharSetGetNamespaces;
+        public static ModernNumericUpDown InspectableArrayDateTimeOffsetMarshaler(vi a) => a.calculator6A4;
 
-        public static Label MarkLabelSharedLong(vi a) => a.FileSystemEnumerableIteratorGetUserStoreForSite;
+        public static Label MarkLabelSharedLong(vi a) => a.calculator6A4Label;
 
-        public static ModernNumericUpDown GetUnicodeDigitValues(vi a) => a.IRestrictedErrorInfoTypeLibrary;
+        public static ModernNumericUpDown GetUnicodeDigitValues(vi a) => a.calculator6B5;
 
-        public static Label LimitCountStoreAndDispatch(vi a) => a.KeyChargetEntryPoint;
+        public static Label LimitCountStoreAndDispatch(vi a) => a.calculator6B5Label;
 
-        public static ModernNumericUpDown GetGetMethodImport(vi a) => a.DynamicILInfoTrimFreeSizeOK;
+        public static ModernNumericUpDown GetGetMethodImport(vi a) => a.calculator6A5;
 
-        public static Label TypedValueIDispatchImplAttribute(vi a) => a.SendCommandgetIsLayoutSequential;
+        public static Label TypedValueIDispatchImplAttribute(vi a) => a.calculator6A5Label;
 
         /// <summary>
         /// Accessors for the one-dimensional calibration table controls.
         /// </summary>
-        public static Modern1DMap KERBSULOGONCheckId(vi a) => a.DispIdAttributeVolatile;
+        public static Modern1DMap KERBSULOGONCheckId(vi a) => a.presetTable1;
 
         /// <summary>
         /// Adds the control to the given collection. If the control already belongs to another
@@ -396,30 +396,30 @@ namespace MelleFen
         /// </summary>
         public static void AddXmlAttributePutDispProperty(Control.ControlCollection a, Control b) => a.Add(b);
 
-        public static Label ReadTimeoutParallelLoopResult(vi a) => a.OpcodesConcurrentSetItem;
+        public static Label ReadTimeoutParallelLoopResult(vi a) => a.presetTable1Label;
 
-        public static Modern1DMap getRequiredContractStoreBounded(vi a) => a.getOSDescriptionSystemEnvironment;
+        public static Modern1DMap getRequiredContractStoreBounded(vi a) => a.presetTable2;
 
-        public static Label MessageSurrogateFilterAllowHexSpecifier(vi a) => a.setWindowWidthToken;
+        public static Label MessageSurrogateFilterAllowHexSpecifier(vi a) => a.presetTable2Label;
 
-        public static Modern1DMap AccountKrbtgtSidIsNumericScalar(vi a) => a.EventChannelTypesetAsyncResult;
+        public static Modern1DMap AccountKrbtgtSidIsNumericScalar(vi a) => a.presetTable3;
 
-        public static Label getSystemDirectoryTaskStarted(vi a) => a.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED;
+        public static Label getSystemDirectoryTaskStarted(vi a) => a.presetTable3Label;
 
-        public static Modern1DMap getServicePackMinorArgNonZeroLowerBound(vi a) => a.BeginWritegetChannelData;
+        public static Modern1DMap getServicePackMinorArgNonZeroLowerBound(vi a) => a.presetTable4;
 
-        public static Label GetFieldDefPropsTryCode(vi a) => a.SetObservedControlThread;
+        public static Label GetFieldDefPropsTryCode(vi a) => a.presetTable4Label;
 
-        public static Modern1DMap GetIntArrayICryptoTransform(vi a) => a.SoapFieldAttributeCausalityRelation;
+        public static Modern1DMap GetIntArrayICryptoTransform(vi a) => a.presetTable5;
 
-        public static Label bodyWithStateAndIndexMaxCharCount(vi a) => a.CrossAppDomainCompatibleFrameworksMetadataEntry;
+        public static Label bodyWithStateAndIndexMaxCharCount(vi a) => a.presetTable5Label;
 
-        public static Label ReceiveHandledProcessID(vi a) => a.getHasVarArgsIsNewContextOK;
+        public static Label ReceiveHandledProcessID(vi a) => a.presetValue1Label;
 
         /// <summary>
         /// Accessors for the V2 numeric inputs, which have their own set of helpers further down.
         /// </summary>
-        public static ModernNumericUpDownV2 ReadOnlyArrayListSecurityControlFlags(vi a) => a.GetArrayRankPayload;
+        public static ModernNumericUpDownV2 ReadOnlyArrayListSecurityControlFlags(vi a) => a.presetValue1;
 
         /// <summary>
         /// Same rule as the other add helper: adding a control that already has a parent moves it
@@ -427,26 +427,26 @@ namespace MelleFen
         /// </summary>
         public static void EventCommandInternalEncoderBestFitFallbackBuffer(Control.ControlCollection a, Control b) => a.Add(b);
 
-        public static Label ResourceTypeIdIntSizeIEnumString(vi a) => a.NumberListCodesgetTwoDigitYearMax;
+        public static Label ResourceTypeIdIntSizeIEnumString(vi a) => a.presetValue2Label;
 
-        public static ModernNumericUpDownV2 GetCallingAssemblyCollectFromClientContext(vi a) => a.OffsetHighgetTypeToken;
+        public static ModernNumericUpDownV2 GetCallingAssemblyCollectFromClientContext(vi a) => a.presetValue2;
 
-        public static Label DayNamesOffset(vi a) => a.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider;
+        public static Label DayNamesOffset(vi a) => a.presetValue3Label;
 
-        public static ModernNumericUpDownV2 setExceptionTypeIsNormalized(vi a) => a.DiscretionaryAclPresentValueSize;
+        public static ModernNumericUpDownV2 setExceptionTypeIsNormalized(vi a) => a.presetValue3;
 
-        public static Label TreatControlCAsInputGetTempFileName(vi a) => a.TypeLimitingDeserializationBindergetSupportUrl;
+        public static Label TreatControlCAsInputGetTempFileName(vi a) => a.presetValue4Label;
 
-        public static ModernNumericUpDownV2 StringFormatMaskgetDemandedResources(vi a) => a.BasicSetAuditRuleProtection;
+        public static ModernNumericUpDownV2 StringFormatMaskgetDemandedResources(vi a) => a.presetValue4;
 
-        public static Label VarTokenLinkedToken(vi a) => a.RunSynchronouslyWriteLineAsync;
+        public static Label VarTokenLinkedToken(vi a) => a.presetValue5Label;
 
-        public static ModernNumericUpDownV2 FromCanceledEventChannelAttribute(vi a) => a.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV;
+        public static ModernNumericUpDownV2 FromCanceledEventChannelAttribute(vi a) => a.presetValue5;
 
         /// <summary>
         /// Returns the drop-down list held by the given form.
         /// </summary>
-        public static ModernComboBox NetworkObjectWithMap(vi a) => a.IIDICMSTokenBasedSetEnumerator;
+        public static ModernComboBox NetworkObjectWithMap(vi a) => a.presetComboBox;
 
         /// <summary>
         /// Same as the other colour builder, with the same 0–255 range on each channel. The colour
@@ -638,20 +638,20 @@ namespace MelleFen
         /// </summary>
         public static void getNegativeInfinitySymbolCallConvCdecl(ModernNumericUpDownV2 a, decimal b) => a.Value = b;
 
-        public static ModernNumericUpDown RemoveOnLogMessageXmlElementName(vi a) => a.CLRIReferenceArrayImplFormatterAssemblyStyle;
+        public static ModernNumericUpDown RemoveOnLogMessageXmlElementName(vi a) => a.calculator7Input;
 
-        public static ModernNumericUpDown CreateCodeGroupINVOKEPROPERTYGET(vi a) => a.DXNNgetAMDesignator;
+        public static ModernNumericUpDown CreateCodeGroupINVOKEPROPERTYGET(vi a) => a.calculator7B1;
 
         public static Color getOSDescriptionSyncArrayList() => Color.Red;
 
-        public static ModernNumericUpDown setPriorityCreateFallbackBuffer(vi a) => a.getIsInterfacesetMayLeakOnAbort;
+        public static ModernNumericUpDown setPriorityCreateFallbackBuffer(vi a) => a.calculator7A1;
 
-        public static ModernNumericUpDown LastIndexOfAnyPlay(vi a) => a.TypesAlwaysITypeLibImporterNotifySink;
+        public static ModernNumericUpDown LastIndexOfAnyPlay(vi a) => a.calculator7B2;
 
-        public static ModernComboBox DeriveBytesThrowOnUnmappableCharUseAssem(vi a) => a.PadRightAddMemoryPressure;
+        public static ModernComboBox DeriveBytesThrowOnUnmappableCharUseAssem(vi a) => a.calculator7ModeComboBox;
 
-        public static ModernNumericUpDown CMSENTRYPOINTFLAGCharSize(vi a) => a.MuiResourceMapResourceTypeIdStringt;
+        public static ModernNumericUpDown CMSENTRYPOINTFLAGCharSize(vi a) => a.calculator7A2;
 
-        public static ModernButton ActivationContextComEventsMethod(vi a) => a.PrintScreenFailIgnore;
+        public static ModernButton ActivationContextComEventsMethod(vi a) => a.calculator7CopyButton;
     }
 }

@@ -29,7 +29,7 @@ namespace MelleFen
             LinkCalculators();
             // The designer selects the first preset before it subscribes the handler, so the
             // preset is shown here.
-            PresetComboBox_SelectedIndexChanged(IIDICMSTokenBasedSetEnumerator, EventArgs.Empty);
+            PresetComboBox_SelectedIndexChanged(presetComboBox, EventArgs.Empty);
         }
 
         private static IntPtr[] AccessEntriesForceLibrarySemantics;
@@ -110,24 +110,24 @@ namespace MelleFen
         private static nint[] setPrivateBinPathProbegetIsRelativeFileUrl;
         private static nint[] tbuilderConstructorReturnMessage;
 
-        private bool SoapDateSiteMembershipCondition;
-        private bool getHandlerLengthCurrentAppDomain;
-        private bool addContractFailedDS;
-        private bool MngdHiddenLengthArrayMarshalerActivityFilter;
-        private bool DoNotVerifyDeniedPermissions;
-        private bool StoreSubcategoryEnumerationWindowsRuntime;
-        private bool ExceptionObjectInternalParseTypeE;
+        private bool updatingProductPair;
+        private bool updatingDifferencePair;
+        private bool updatingSumPair;
+        private bool updatingOtherPair1;
+        private bool updatingOtherPair2;
+        private bool updatingQuotientPair;
+        private bool updatingPercentPair;
 
-        private int ArgRankMultiDimNotSupportedGetStringComparer;
-        private string ExportCspBlobPoprefpopipopref = "Log";
-        private int IsArraysetConfigurationFile;
-        private string LoaderOptimizationAttributeGetInterface;
-        private decimal[] ObjectSecurityEnhancedKey;
-        private bool ResourceManagerReleasingResourcessetCertificate;
-        private string TitleFinalize;
-        private string getRestrictedMemberAccessWhenAny = "Listing";
-        private int setAssertionAssemblyLoadEventArgs = 0x10000;
-        private MRMWrapperDictionaryBeginWrite setPartialTrustVisibilityLevelComponentGuaranteesAttribute;
+        private int listedValueCount;
+        private string logFilePrefix = "Log";
+        private int unusedNumber;
+        private string strategyOutputFolder;
+        private decimal[] unusedDecimals;
+        private bool unusedFlag;
+        private string unusedText;
+        private string listingFilePrefix = "Listing";
+        private int imageBaseAddress = 0x10000;
+        private MRMWrapperDictionaryBeginWrite strategyDatabase;
 
         private static class CompactOnceRemoveSurrogate
         {

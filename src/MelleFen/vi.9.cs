@@ -13,7 +13,7 @@ namespace MelleFen
         /// </summary>
         private void ITypeLibImporterNotifySinkgetExclude(string text)
         {
-            PARAMFLAGFOPTCodeGroup.WriteLine(text);
+            logBox.WriteLine(text);
         }
 
         private void offsetRefresh()
@@ -23,42 +23,42 @@ namespace MelleFen
 
         private void Page1Button_Click(object sender, EventArgs e)
         {
-            BidiCategoryStringHandleOnStack.Visible = false;
-            IsHeldIMuiResourceTypeIdStringEntry.Visible = true;
-            VBByValStrMarshalersetFirstDayOfWeek.Visible = false;
-            VBByValStrMarshalerTRACEQUERYINFOCLASS.Visible = false;
-            getModifiersContractFailedEventArgs.Visible = false;
-            getChannelDataArgsIsArray.Visible = false;
+            fileJobsGroupBox.Visible = false;
+            page1Panel.Visible = true;
+            page2Panel.Visible = false;
+            page3Panel.Visible = false;
+            page5Panel.Visible = false;
+            page4Panel.Visible = false;
         }
 
         private void Page2Button_Click(object sender, EventArgs e)
         {
-            BidiCategoryStringHandleOnStack.Visible = false;
-            VBByValStrMarshalersetFirstDayOfWeek.Visible = true;
-            IsHeldIMuiResourceTypeIdStringEntry.Visible = false;
-            getChannelDataArgsIsArray.Visible = false;
-            VBByValStrMarshalerTRACEQUERYINFOCLASS.Visible = false;
-            getModifiersContractFailedEventArgs.Visible = false;
+            fileJobsGroupBox.Visible = false;
+            page2Panel.Visible = true;
+            page1Panel.Visible = false;
+            page4Panel.Visible = false;
+            page3Panel.Visible = false;
+            page5Panel.Visible = false;
         }
 
         private void Page3Button_Click(object sender, EventArgs e)
         {
-            BidiCategoryStringHandleOnStack.Visible = false;
-            VBByValStrMarshalerTRACEQUERYINFOCLASS.Visible = true;
-            VBByValStrMarshalersetFirstDayOfWeek.Visible = false;
-            getChannelDataArgsIsArray.Visible = false;
-            getModifiersContractFailedEventArgs.Visible = false;
-            IsHeldIMuiResourceTypeIdStringEntry.Visible = false;
+            fileJobsGroupBox.Visible = false;
+            page3Panel.Visible = true;
+            page2Panel.Visible = false;
+            page4Panel.Visible = false;
+            page5Panel.Visible = false;
+            page1Panel.Visible = false;
         }
 
         private void Page4Button_Click(object sender, EventArgs e)
         {
-            BidiCategoryStringHandleOnStack.Visible = false;
-            getChannelDataArgsIsArray.Visible = true;
-            IsHeldIMuiResourceTypeIdStringEntry.Visible = false;
-            VBByValStrMarshalersetFirstDayOfWeek.Visible = false;
-            getModifiersContractFailedEventArgs.Visible = false;
-            VBByValStrMarshalerTRACEQUERYINFOCLASS.Visible = false;
+            fileJobsGroupBox.Visible = false;
+            page4Panel.Visible = true;
+            page1Panel.Visible = false;
+            page2Panel.Visible = false;
+            page5Panel.Visible = false;
+            page3Panel.Visible = false;
         }
 
         /// <summary>
@@ -66,12 +66,12 @@ namespace MelleFen
         /// </summary>
         private void Page5Button_Click(object sender, EventArgs e)
         {
-            getModifiersContractFailedEventArgs.Visible = true;
-            getChannelDataArgsIsArray.Visible = false;
-            VBByValStrMarshalersetFirstDayOfWeek.Visible = false;
-            VBByValStrMarshalerTRACEQUERYINFOCLASS.Visible = false;
-            IsHeldIMuiResourceTypeIdStringEntry.Visible = false;
-            BidiCategoryStringHandleOnStack.Visible = true;
+            page5Panel.Visible = true;
+            page4Panel.Visible = false;
+            page2Panel.Visible = false;
+            page3Panel.Visible = false;
+            page1Panel.Visible = false;
+            fileJobsGroupBox.Visible = true;
         }
 
         private void MinimizeButton_Click(object sender, EventArgs e)

@@ -24,213 +24,213 @@ namespace MelleFen
 
         private void InitializeComponent()
         {
-            this.getIetfLanguageTagCurrencyEnglishName = new ModernNumericUpDown();
-            this.getPercentSymbolIdOps = new System.Windows.Forms.Label();
-            this.ListToVectorAdaptergetWindowClassSection = new ModernNumericUpDown();
-            this.TrimFlushChildren = new System.Windows.Forms.Label();
-            this.getLocalPathUnmanagedType = new ModernNumericUpDown();
-            this.GetSerializationInfogetCompatibleFrameworksData = new System.Windows.Forms.Label();
-            this.GacgetLatencyMode = new ModernButton();
-            this.getIsNestedFamANDAssemLogRemotingStage = new ModernNumericUpDown();
-            this.ChangeIdHashElementDigestValueSize = new System.Windows.Forms.Label();
-            this.LeavesetCancellationToken = new ModernNumericUpDown();
-            this.CriticalFinalizerObjectUnicodeByteArray = new System.Windows.Forms.Label();
-            this.ReferenceToTextBuffergetAsyncState = new ModernNumericUpDown();
-            this.InlineRSqm = new System.Windows.Forms.Label();
-            this.sourceGuidEventManifestOptions = new ModernNumericUpDown();
-            this.ObjectCreationDelegateGetBindOptions = new System.Windows.Forms.Label();
-            this.NAMEITrackingHandler = new ModernNumericUpDown();
-            this.IsWaitNotificationRequiredTypedReference = new System.Windows.Forms.Label();
-            this.getSoapOptionssetCursorTop = new ModernNumericUpDown();
-            this.GetTypeInfoCountCONSOLECURSORINFO = new System.Windows.Forms.Label();
-            this.bucketNotEscaped = new ModernNumericUpDown();
-            this.getKeysZAP = new System.Windows.Forms.Label();
-            this.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION = new ModernNumericUpDown();
-            this.AltPOLICYTRUSTADMIN = new System.Windows.Forms.Label();
-            this.AssemblyTrademarkAttributesetType = new ModernNumericUpDown();
-            this.StubHelpersProtected = new System.Windows.Forms.Label();
-            this.getPublicKeyDoubleArray = new ModernNumericUpDown();
-            this.setDynamicBaseFileSystemSecurity = new System.Windows.Forms.Label();
-            this.ClaimsFailedAccess = new ModernNumericUpDown();
-            this.IsWindowsIdentityFlowSuppressedsetInitLocals = new System.Windows.Forms.Label();
-            this.getMonthGenitiveNamesChannelServices = new ModernButton();
-            this.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency = new ModernNumericUpDown();
-            this.FoundDayPatternFlagToUnixTimeSeconds = new System.Windows.Forms.Label();
-            this.IsEventUserProfile = new ModernNumericUpDown();
-            this.ConditionalWeakTableParallelLoopEnd = new System.Windows.Forms.Label();
-            this.UTFTokensAsyncCausalityStatus = new ModernNumericUpDown();
-            this.StartingsetSynchronization = new System.Windows.Forms.Label();
-            this.ThreeLetterISOLanguageNameMemberListType = new ModernNumericUpDown();
-            this.TopDirectoryOnlygetChannel = new System.Windows.Forms.Label();
-            this.SystemPageSizeConstructorCallMessage = new ModernNumericUpDown();
-            this.PausedToTuple = new System.Windows.Forms.Label();
-            this.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK = new ModernNumericUpDown();
-            this.IsTypeDefVolatileBool = new System.Windows.Forms.Label();
-            this.ReadByteCoClassAttribute = new ModernNumericUpDown();
-            this.ExportExtension = new System.Windows.Forms.Label();
-            this.SoapOptionValueTypeFixupInfo = new ModernNumericUpDown();
-            this.SoapNmtokensParallelJoin = new System.Windows.Forms.Label();
-            this.IsServerGCFormatJapaneseFirstYearAsANumber = new ModernNumericUpDown();
-            this.RegisterObjectSByte = new System.Windows.Forms.Label();
-            this.IssuerOutTypeMask = new ModernButton();
-            this.GetModulesSystemAuditObject = new ModernNumericUpDown();
-            this.ExecuteAssemblyByNameIRegistrationServices = new System.Windows.Forms.Label();
-            this.RuntimeEnvironmentRegistryOptions = new ModernNumericUpDown();
-            this.FormKCTypeConstructorName = new System.Windows.Forms.Label();
-            this.SelfRelativeActivatorCacheEntry = new ModernNumericUpDown();
-            this.HasKeysetAsUint = new System.Windows.Forms.Label();
-            this.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection = new ModernNumericUpDown();
-            this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA = new System.Windows.Forms.Label();
-            this.IActContextgetFailedAssemblyInfo = new ModernNumericUpDown();
-            this.StartEventServerContextTerminatorSink = new System.Windows.Forms.Label();
-            this.DoubleQuoteNumAmpm = new ModernNumericUpDown();
-            this.MachineNamesetParameters = new System.Windows.Forms.Label();
-            this.TimerMarshalType = new ModernNumericUpDown();
-            this.OidKeyTypegetIsNetFxLegacySecurityPolicy = new System.Windows.Forms.Label();
-            this.EnumerableDropIndicesIsIn = new ModernNumericUpDown();
-            this.LoadContextObjectManager = new System.Windows.Forms.Label();
-            this.RegistryViewgetStructuralComparer = new ModernNumericUpDown();
-            this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract = new System.Windows.Forms.Label();
-            this.getXmlNsForClrTypeWithAssemblySetContextNameObject = new ModernNumericUpDown();
-            this.ReadCacheGetEffectiveDateString = new System.Windows.Forms.Label();
-            this.ProductCompatibleFrameworksMetadataSupportUrl = new ModernNumericUpDown();
-            this.SecurityStatePop = new System.Windows.Forms.Label();
-            this.FindTokenByIndexOnStop = new ModernButton();
-            this.WaitGetDouble = new ModernNumericUpDown();
-            this.GetManifestResourceInfoBuiltinBackupOperatorsSid = new System.Windows.Forms.Label();
-            this.GenerateKeyGetHashToMatch = new ModernNumericUpDown();
-            this.addEventWrittenCDSCollectionETWBCLProvider = new System.Windows.Forms.Label();
-            this.GuaranteeSizeGetAssemblyIdentity = new ModernNumericUpDown();
-            this.PRIExceptionInfopFqbn = new System.Windows.Forms.Label();
-            this.SetShadowCopyFilesgetVariantType = new ModernNumericUpDown();
-            this.LUIDANDATTRIBUTESOptionalCalendars = new System.Windows.Forms.Label();
-            this.IntPtrTypeInfoCultureData = new ModernNumericUpDown();
-            this.getEncodedTypeFirstFourDayWeek = new System.Windows.Forms.Label();
-            this.ShrUnEnumConnectionPoints = new ModernNumericUpDown();
-            this.TOKENSTATISTICSAccountGuestSid = new System.Windows.Forms.Label();
-            this.WdiDiagnosticConcurrentSetItem = new ModernNumericUpDown();
-            this.GetDirectoryNamesIgnoreCase = new System.Windows.Forms.Label();
-            this.ImportantFaultActor = new ModernNumericUpDown();
-            this.TKINDENUMSurrogateHashtable = new System.Windows.Forms.Label();
-            this.getCounterSectiongetIsNestedFamORAssem = new ModernNumericUpDown();
-            this.NPsetXCertificate = new System.Windows.Forms.Label();
-            this.ImportAsItaniumSerStack = new ModernNumericUpDown();
-            this.getIsFinalDateTimeOffsetMarshaler = new System.Windows.Forms.Label();
-            this.BleRawAcl = new ModernNumericUpDown();
-            this.ICDFRuleSet = new System.Windows.Forms.Label();
-            this.getApplyToMembersGetConstructorToken = new ModernNumericUpDown();
-            this.FormKCDisallowUnassignedmode = new System.Windows.Forms.Label();
-            this.getRevisionIsJITTrackingEnabled = new ModernNumericUpDown();
-            this.CreateNodeU = new System.Windows.Forms.Label();
-            this.SetSymAttributeStoreListValid = new ModernNumericUpDown();
-            this.getStackBehaviourPushFindLast = new System.Windows.Forms.Label();
-            this.getHexNTAuthority = new ModernNumericUpDown();
-            this.TraceSynchronousWorkCompletiongetCreationTime = new System.Windows.Forms.Label();
-            this.GetMinPrimeIsCanonical = new ModernNumericUpDown();
-            this.IRuntimeFieldInfoAssemblyMetadataAttribute = new System.Windows.Forms.Label();
-            this.CommentICustomPropertyProviderProxy = new ModernNumericUpDown();
-            this.RSACryptoServiceProviderUnionCodeGroup = new System.Windows.Forms.Label();
-            this.GetSystemVersionActivityControl = new ModernNumericUpDown();
-            this.SelfSidLoadDriver = new System.Windows.Forms.Label();
-            this.InvalidOperationEnumFailedVersiongetIsMetric = new ModernNumericUpDown();
-            this.WrapperLPStruct = new System.Windows.Forms.Label();
-            this.VITypeLibImporterNotifySink = new ModernButton();
-            this.UFor = new ModernNumericUpDown();
-            this.FrameSecurityDescriptorKeyPassword = new System.Windows.Forms.Label();
-            this.MonitoringTotalAllocatedMemorySizeBuiltIn = new ModernNumericUpDown();
-            this.EventDataAttributeFileSystemRights = new System.Windows.Forms.Label();
-            this.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter = new ModernNumericUpDown();
-            this.AddRangeConstructorCallMessage = new System.Windows.Forms.Label();
-            this.getClaimsPrincipalSelectorStsfld = new ModernNumericUpDown();
-            this.AllocGac = new System.Windows.Forms.Label();
-            this.getWrapperGetKeyAlgorithm = new ModernNumericUpDown();
-            this.GetNamedDataSlotObjectFlags = new System.Windows.Forms.Label();
-            this.getUseLegacyPathHandlingIsMethodSpec = new ModernNumericUpDown();
-            this.DefaultgetRevisionNumber = new System.Windows.Forms.Label();
-            this.SingleArraygetMethodSignature = new ModernNumericUpDown();
-            this.InitStrongNameKeyGen = new System.Windows.Forms.Label();
-            this.Aborttbuilder = new ModernNumericUpDown();
-            this.GetCustomAttributesDatagetYearMonthPattern = new System.Windows.Forms.Label();
-            this.CharSetGetNamespaces = new ModernNumericUpDown();
-            this.FileSystemEnumerableIteratorGetUserStoreForSite = new System.Windows.Forms.Label();
-            this.IRestrictedErrorInfoTypeLibrary = new ModernNumericUpDown();
-            this.KeyChargetEntryPoint = new System.Windows.Forms.Label();
-            this.DynamicILInfoTrimFreeSizeOK = new ModernNumericUpDown();
-            this.SendCommandgetIsLayoutSequential = new System.Windows.Forms.Label();
-            this.DispIdAttributeVolatile = new Modern1DMap();
-            this.OpcodesConcurrentSetItem = new System.Windows.Forms.Label();
-            this.getOSDescriptionSystemEnvironment = new Modern1DMap();
-            this.setWindowWidthToken = new System.Windows.Forms.Label();
-            this.EventChannelTypesetAsyncResult = new Modern1DMap();
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED = new System.Windows.Forms.Label();
-            this.BeginWritegetChannelData = new Modern1DMap();
-            this.SetObservedControlThread = new System.Windows.Forms.Label();
-            this.SoapFieldAttributeCausalityRelation = new Modern1DMap();
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry = new System.Windows.Forms.Label();
-            this.getHasVarArgsIsNewContextOK = new System.Windows.Forms.Label();
-            this.GetArrayRankPayload = new ModernNumericUpDownV2();
-            this.NumberListCodesgetTwoDigitYearMax = new System.Windows.Forms.Label();
-            this.OffsetHighgetTypeToken = new ModernNumericUpDownV2();
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider = new System.Windows.Forms.Label();
-            this.DiscretionaryAclPresentValueSize = new ModernNumericUpDownV2();
-            this.TypeLimitingDeserializationBindergetSupportUrl = new System.Windows.Forms.Label();
-            this.BasicSetAuditRuleProtection = new ModernNumericUpDownV2();
-            this.RunSynchronouslyWriteLineAsync = new System.Windows.Forms.Label();
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV = new ModernNumericUpDownV2();
-            this.IIDICMSTokenBasedSetEnumerator = new ModernComboBox();
-            this.CLRIReferenceArrayImplFormatterAssemblyStyle = new ModernNumericUpDown();
-            this.DXNNgetAMDesignator = new ModernNumericUpDown();
-            this.getIsInterfacesetMayLeakOnAbort = new ModernNumericUpDown();
-            this.TypesAlwaysITypeLibImporterNotifySink = new ModernNumericUpDown();
-            this.PadRightAddMemoryPressure = new ModernComboBox();
-            this.MuiResourceMapResourceTypeIdStringt = new ModernNumericUpDown();
-            this.PrintScreenFailIgnore = new ModernButton();
-            this.PerfContextssetSoapOptions = new System.Windows.Forms.Label();
-            this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState = new System.Windows.Forms.Label();
-            this.setCurrencyDecimalDigitsEventWaitHandleAccessRule = new System.Windows.Forms.Label();
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration = new ModernComboBox();
-            this.getErrorReportUrlgetIsRetval = new ModernComboBox();
-            this.BidiCategoryStringHandleOnStack = new ModernGroupBox();
-            this.CreateRangesdLoggingLevels = new ModernGroupBox();
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm = new ModernGroupBox();
-            this.EventIdGetNextChar = new ModernGroupBox();
-            this.OtherNumberAceEnumerator = new ModernGroupBox();
-            this.ReturnValuePolicyLevelType = new ModernGroupBox();
-            this.SetTraitsLockType = new ModernGroupBox();
-            this.opGreaterThanWindowsAccountName = new ModernGroupBox();
-            this.AppContextDefaultValuesPrimaryIdentitySelector = new ModernNumericUpDown();
-            this.AsCyCustAttr = new ModernNumericUpDown();
-            this.CONSOLESCREENBUFFERINFOendAction = new ModernNumericUpDown();
-            this.DeclaredConstructorsgetStartOffset = new ModernNumericUpDown();
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue = new ModernNumericUpDown();
-            this.FileIOPermissionNoDefineVersionResource = new ModernNumericUpDown();
-            this.FileSecurityStateAccessgetConfiguration = new ModernNumericUpDown();
-            this.FullTrustZoneMyComputergetBestFitMapping = new ModernNumericUpDown();
-            this.GetTypeHandlesetRootCodeGroup = new ModernNumericUpDown();
-            this.HasPropertiesgetTitle = new ModernNumericUpDown();
-            this.HashElementsaddCancelKeyPress = new ModernNumericUpDown();
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient = new ModernNumericUpDown();
-            this.IClosablesetPercentSymbol = new ModernNumericUpDown();
-            this.InlineSwitchgetEvidenceObject = new ModernNumericUpDown();
-            this.NativeRVAsetDynamicBase = new ModernNumericUpDown();
-            this.ParameterAttributesSEPMinuteSuff = new ModernNumericUpDown();
-            this.RemotingProfilerEventgetLinux = new ModernNumericUpDown();
-            this.SEHExceptionGetNamespace = new ModernNumericUpDown();
-            this.SetterCreationTimeUtc = new ModernNumericUpDown();
-            this.StrongNameKeyGenGetDateTime = new ModernNumericUpDown();
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask = new ModernNumericUpDown();
-            this.WorldAuthorityAsDispatch = new ModernNumericUpDown();
-            this.getAvailableWaitHandleWriteAttributes = new ModernNumericUpDown();
-            this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust = new ModernNumericUpDown();
-            this.getLogicalCallContextInterfaceImpl = new ModernNumericUpDown();
-            this.setCurrencyNegativePatternGetUnderlyingObject = new ModernNumericUpDown();
-            this.PARAMFLAGFOPTCodeGroup = new ModernRichTextBox();
-            this.setFormatFileGroup = new ModernRichTextBox();
-            this.IsHeldIMuiResourceTypeIdStringEntry = new System.Windows.Forms.Panel();
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS = new System.Windows.Forms.Panel();
-            this.VBByValStrMarshalersetFirstDayOfWeek = new System.Windows.Forms.Panel();
-            this.getChannelDataArgsIsArray = new System.Windows.Forms.Panel();
-            this.getModifiersContractFailedEventArgs = new System.Windows.Forms.Panel();
+            this.calculator1A2 = new ModernNumericUpDown();
+            this.calculator1A2Label = new System.Windows.Forms.Label();
+            this.calculator1B1 = new ModernNumericUpDown();
+            this.calculator1B1Label = new System.Windows.Forms.Label();
+            this.calculator1A1 = new ModernNumericUpDown();
+            this.calculator1A1Label = new System.Windows.Forms.Label();
+            this.calculator2CopyButton = new ModernButton();
+            this.calculator2Input = new ModernNumericUpDown();
+            this.calculator2InputLabel = new System.Windows.Forms.Label();
+            this.calculator2B1 = new ModernNumericUpDown();
+            this.calculator2B1Label = new System.Windows.Forms.Label();
+            this.calculator2A1 = new ModernNumericUpDown();
+            this.calculator2A1Label = new System.Windows.Forms.Label();
+            this.calculator2B2 = new ModernNumericUpDown();
+            this.calculator2B2Label = new System.Windows.Forms.Label();
+            this.calculator2A2 = new ModernNumericUpDown();
+            this.calculator2A2Label = new System.Windows.Forms.Label();
+            this.calculator2B3 = new ModernNumericUpDown();
+            this.calculator2B3Label = new System.Windows.Forms.Label();
+            this.calculator2A3 = new ModernNumericUpDown();
+            this.calculator2A3Label = new System.Windows.Forms.Label();
+            this.calculator2B4 = new ModernNumericUpDown();
+            this.calculator2B4Label = new System.Windows.Forms.Label();
+            this.calculator2A4 = new ModernNumericUpDown();
+            this.calculator2A4Label = new System.Windows.Forms.Label();
+            this.calculator2B5 = new ModernNumericUpDown();
+            this.calculator2B5Label = new System.Windows.Forms.Label();
+            this.calculator2A5 = new ModernNumericUpDown();
+            this.calculator2A5Label = new System.Windows.Forms.Label();
+            this.calculator3CopyButton = new ModernButton();
+            this.calculator3Input = new ModernNumericUpDown();
+            this.calculator3InputLabel = new System.Windows.Forms.Label();
+            this.calculator3B1 = new ModernNumericUpDown();
+            this.calculator3B1Label = new System.Windows.Forms.Label();
+            this.calculator3A1 = new ModernNumericUpDown();
+            this.calculator3A1Label = new System.Windows.Forms.Label();
+            this.calculator3B2 = new ModernNumericUpDown();
+            this.calculator3B2Label = new System.Windows.Forms.Label();
+            this.calculator3A2 = new ModernNumericUpDown();
+            this.calculator3A2Label = new System.Windows.Forms.Label();
+            this.calculator3B3 = new ModernNumericUpDown();
+            this.calculator3B3Label = new System.Windows.Forms.Label();
+            this.calculator3A3 = new ModernNumericUpDown();
+            this.calculator3A3Label = new System.Windows.Forms.Label();
+            this.calculator3B4 = new ModernNumericUpDown();
+            this.calculator3B4Label = new System.Windows.Forms.Label();
+            this.calculator3A4 = new ModernNumericUpDown();
+            this.calculator3A4Label = new System.Windows.Forms.Label();
+            this.calculator4CopyButton = new ModernButton();
+            this.calculator4Input = new ModernNumericUpDown();
+            this.calculator4InputLabel = new System.Windows.Forms.Label();
+            this.calculator4B1 = new ModernNumericUpDown();
+            this.calculator4B1Label = new System.Windows.Forms.Label();
+            this.calculator4A1 = new ModernNumericUpDown();
+            this.calculator4A1Label = new System.Windows.Forms.Label();
+            this.calculator4B2 = new ModernNumericUpDown();
+            this.calculator4B2Label = new System.Windows.Forms.Label();
+            this.calculator4A2 = new ModernNumericUpDown();
+            this.calculator4A2Label = new System.Windows.Forms.Label();
+            this.calculator4B3 = new ModernNumericUpDown();
+            this.calculator4B3Label = new System.Windows.Forms.Label();
+            this.calculator4A3 = new ModernNumericUpDown();
+            this.calculator4A3Label = new System.Windows.Forms.Label();
+            this.calculator4B4 = new ModernNumericUpDown();
+            this.calculator4B4Label = new System.Windows.Forms.Label();
+            this.calculator4A4 = new ModernNumericUpDown();
+            this.calculator4A4Label = new System.Windows.Forms.Label();
+            this.calculator4B5 = new ModernNumericUpDown();
+            this.calculator4B5Label = new System.Windows.Forms.Label();
+            this.calculator4A5 = new ModernNumericUpDown();
+            this.calculator4A5Label = new System.Windows.Forms.Label();
+            this.calculator5CopyButton = new ModernButton();
+            this.calculator5Input = new ModernNumericUpDown();
+            this.calculator5InputLabel = new System.Windows.Forms.Label();
+            this.calculator5B1 = new ModernNumericUpDown();
+            this.calculator5B1Label = new System.Windows.Forms.Label();
+            this.calculator5A1 = new ModernNumericUpDown();
+            this.calculator5A1Label = new System.Windows.Forms.Label();
+            this.calculator5B2 = new ModernNumericUpDown();
+            this.calculator5B2Label = new System.Windows.Forms.Label();
+            this.calculator5A2 = new ModernNumericUpDown();
+            this.calculator5A2Label = new System.Windows.Forms.Label();
+            this.calculator5B3 = new ModernNumericUpDown();
+            this.calculator5B3Label = new System.Windows.Forms.Label();
+            this.calculator5A3 = new ModernNumericUpDown();
+            this.calculator5A3Label = new System.Windows.Forms.Label();
+            this.calculator5B4 = new ModernNumericUpDown();
+            this.calculator5B4Label = new System.Windows.Forms.Label();
+            this.calculator5A4 = new ModernNumericUpDown();
+            this.calculator5A4Label = new System.Windows.Forms.Label();
+            this.calculator5B5 = new ModernNumericUpDown();
+            this.calculator5B5Label = new System.Windows.Forms.Label();
+            this.calculator5A5 = new ModernNumericUpDown();
+            this.calculator5A5Label = new System.Windows.Forms.Label();
+            this.calculator5B6 = new ModernNumericUpDown();
+            this.calculator5B6Label = new System.Windows.Forms.Label();
+            this.calculator5A6 = new ModernNumericUpDown();
+            this.calculator5A6Label = new System.Windows.Forms.Label();
+            this.calculator5B7 = new ModernNumericUpDown();
+            this.calculator5B7Label = new System.Windows.Forms.Label();
+            this.calculator5A7 = new ModernNumericUpDown();
+            this.calculator5A7Label = new System.Windows.Forms.Label();
+            this.calculator5B8 = new ModernNumericUpDown();
+            this.calculator5B8Label = new System.Windows.Forms.Label();
+            this.calculator5A8 = new ModernNumericUpDown();
+            this.calculator5A8Label = new System.Windows.Forms.Label();
+            this.calculator5B9 = new ModernNumericUpDown();
+            this.calculator5B9Label = new System.Windows.Forms.Label();
+            this.calculator5A9 = new ModernNumericUpDown();
+            this.calculator5A9Label = new System.Windows.Forms.Label();
+            this.calculator6CopyButton = new ModernButton();
+            this.calculator6Input = new ModernNumericUpDown();
+            this.calculator6InputLabel = new System.Windows.Forms.Label();
+            this.calculator6B1 = new ModernNumericUpDown();
+            this.calculator6B1Label = new System.Windows.Forms.Label();
+            this.calculator6A1 = new ModernNumericUpDown();
+            this.calculator6A1Label = new System.Windows.Forms.Label();
+            this.calculator6B2 = new ModernNumericUpDown();
+            this.calculator6B2Label = new System.Windows.Forms.Label();
+            this.calculator6A2 = new ModernNumericUpDown();
+            this.calculator6A2Label = new System.Windows.Forms.Label();
+            this.calculator6B3 = new ModernNumericUpDown();
+            this.calculator6B3Label = new System.Windows.Forms.Label();
+            this.calculator6A3 = new ModernNumericUpDown();
+            this.calculator6A3Label = new System.Windows.Forms.Label();
+            this.calculator6B4 = new ModernNumericUpDown();
+            this.calculator6B4Label = new System.Windows.Forms.Label();
+            this.calculator6A4 = new ModernNumericUpDown();
+            this.calculator6A4Label = new System.Windows.Forms.Label();
+            this.calculator6B5 = new ModernNumericUpDown();
+            this.calculator6B5Label = new System.Windows.Forms.Label();
+            this.calculator6A5 = new ModernNumericUpDown();
+            this.calculator6A5Label = new System.Windows.Forms.Label();
+            this.presetTable1 = new Modern1DMap();
+            this.presetTable1Label = new System.Windows.Forms.Label();
+            this.presetTable2 = new Modern1DMap();
+            this.presetTable2Label = new System.Windows.Forms.Label();
+            this.presetTable3 = new Modern1DMap();
+            this.presetTable3Label = new System.Windows.Forms.Label();
+            this.presetTable4 = new Modern1DMap();
+            this.presetTable4Label = new System.Windows.Forms.Label();
+            this.presetTable5 = new Modern1DMap();
+            this.presetTable5Label = new System.Windows.Forms.Label();
+            this.presetValue1Label = new System.Windows.Forms.Label();
+            this.presetValue1 = new ModernNumericUpDownV2();
+            this.presetValue2Label = new System.Windows.Forms.Label();
+            this.presetValue2 = new ModernNumericUpDownV2();
+            this.presetValue3Label = new System.Windows.Forms.Label();
+            this.presetValue3 = new ModernNumericUpDownV2();
+            this.presetValue4Label = new System.Windows.Forms.Label();
+            this.presetValue4 = new ModernNumericUpDownV2();
+            this.presetValue5Label = new System.Windows.Forms.Label();
+            this.presetValue5 = new ModernNumericUpDownV2();
+            this.presetComboBox = new ModernComboBox();
+            this.calculator7Input = new ModernNumericUpDown();
+            this.calculator7B1 = new ModernNumericUpDown();
+            this.calculator7A1 = new ModernNumericUpDown();
+            this.calculator7B2 = new ModernNumericUpDown();
+            this.calculator7ModeComboBox = new ModernComboBox();
+            this.calculator7A2 = new ModernNumericUpDown();
+            this.calculator7CopyButton = new ModernButton();
+            this.titleLabel = new System.Windows.Forms.Label();
+            this.listingCountLabel = new System.Windows.Forms.Label();
+            this.strategiesLabel = new System.Windows.Forms.Label();
+            this.calculator9ModeComboBox = new ModernComboBox();
+            this.strategyComboBox = new ModernComboBox();
+            this.fileJobsGroupBox = new ModernGroupBox();
+            this.calculator1GroupBox = new ModernGroupBox();
+            this.calculator2GroupBox = new ModernGroupBox();
+            this.calculator3GroupBox = new ModernGroupBox();
+            this.calculator4GroupBox = new ModernGroupBox();
+            this.calculator5GroupBox = new ModernGroupBox();
+            this.calculator6GroupBox = new ModernGroupBox();
+            this.calculator7GroupBox = new ModernGroupBox();
+            this.calculator8B5 = new ModernNumericUpDown();
+            this.calculator8A4 = new ModernNumericUpDown();
+            this.calculator1B2 = new ModernNumericUpDown();
+            this.calculator8Input = new ModernNumericUpDown();
+            this.calculator9A2 = new ModernNumericUpDown();
+            this.calculator8A1 = new ModernNumericUpDown();
+            this.calculator9B4 = new ModernNumericUpDown();
+            this.calculator8B7 = new ModernNumericUpDown();
+            this.calculator8B1 = new ModernNumericUpDown();
+            this.calculator8A7 = new ModernNumericUpDown();
+            this.calculator8A2 = new ModernNumericUpDown();
+            this.calculator8A5 = new ModernNumericUpDown();
+            this.calculator9B6 = new ModernNumericUpDown();
+            this.calculator9Input = new ModernNumericUpDown();
+            this.calculator8B4 = new ModernNumericUpDown();
+            this.calculator9A3 = new ModernNumericUpDown();
+            this.calculator9B2 = new ModernNumericUpDown();
+            this.calculator8A3 = new ModernNumericUpDown();
+            this.calculator8B3 = new ModernNumericUpDown();
+            this.calculator8B6 = new ModernNumericUpDown();
+            this.calculator9B5 = new ModernNumericUpDown();
+            this.calculator9A1 = new ModernNumericUpDown();
+            this.calculator9B1 = new ModernNumericUpDown();
+            this.calculator9B3 = new ModernNumericUpDown();
+            this.calculator8B2 = new ModernNumericUpDown();
+            this.calculator8A6 = new ModernNumericUpDown();
+            this.logBox = new ModernRichTextBox();
+            this.listingBox = new ModernRichTextBox();
+            this.page1Panel = new System.Windows.Forms.Panel();
+            this.page3Panel = new System.Windows.Forms.Panel();
+            this.page2Panel = new System.Windows.Forms.Panel();
+            this.page4Panel = new System.Windows.Forms.Panel();
+            this.page5Panel = new System.Windows.Forms.Panel();
             this.page1Button = new ModernButton();
             this.page2Button = new ModernButton();
             this.page3Button = new ModernButton();
@@ -284,32 +284,32 @@ namespace MelleFen
             this.applyAllStrategiesButton = new ModernButton();
             this.listingLabel = new System.Windows.Forms.Label();
             this.logLabel = new System.Windows.Forms.Label();
-            this.IsHeldIMuiResourceTypeIdStringEntry.SuspendLayout();
-            this.VBByValStrMarshalersetFirstDayOfWeek.SuspendLayout();
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.SuspendLayout();
-            this.getChannelDataArgsIsArray.SuspendLayout();
-            this.getModifiersContractFailedEventArgs.SuspendLayout();
-            this.CreateRangesdLoggingLevels.SuspendLayout();
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.SuspendLayout();
-            this.EventIdGetNextChar.SuspendLayout();
-            this.OtherNumberAceEnumerator.SuspendLayout();
-            this.ReturnValuePolicyLevelType.SuspendLayout();
-            this.SetTraitsLockType.SuspendLayout();
-            this.opGreaterThanWindowsAccountName.SuspendLayout();
+            this.page1Panel.SuspendLayout();
+            this.page2Panel.SuspendLayout();
+            this.page3Panel.SuspendLayout();
+            this.page4Panel.SuspendLayout();
+            this.page5Panel.SuspendLayout();
+            this.calculator1GroupBox.SuspendLayout();
+            this.calculator2GroupBox.SuspendLayout();
+            this.calculator3GroupBox.SuspendLayout();
+            this.calculator4GroupBox.SuspendLayout();
+            this.calculator5GroupBox.SuspendLayout();
+            this.calculator6GroupBox.SuspendLayout();
+            this.calculator7GroupBox.SuspendLayout();
             this.calculator8GroupBox.SuspendLayout();
             this.calculator9GroupBox.SuspendLayout();
-            this.BidiCategoryStringHandleOnStack.SuspendLayout();
+            this.fileJobsGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // PerfContextssetSoapOptions
+            // titleLabel
             // 
-            this.PerfContextssetSoapOptions.Font = new System.Drawing.Font("Segoe UI", 11F);
-            this.PerfContextssetSoapOptions.Location = new System.Drawing.Point(14, 9);
-            this.PerfContextssetSoapOptions.Name = "PerfContextssetSoapOptions";
-            this.PerfContextssetSoapOptions.Size = new System.Drawing.Size(150, 26);
-            this.PerfContextssetSoapOptions.TabIndex = 0;
-            this.PerfContextssetSoapOptions.Text = "MelleFen";
-            this.PerfContextssetSoapOptions.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.titleLabel.Font = new System.Drawing.Font("Segoe UI", 11F);
+            this.titleLabel.Location = new System.Drawing.Point(14, 9);
+            this.titleLabel.Name = "titleLabel";
+            this.titleLabel.Size = new System.Drawing.Size(150, 26);
+            this.titleLabel.TabIndex = 0;
+            this.titleLabel.Text = "MelleFen";
+            this.titleLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // page1Button
             // 
@@ -375,74 +375,74 @@ namespace MelleFen
             this.closeButton.Text = "X";
             this.closeButton.Click += new System.EventHandler(this.CloseButton_Click);
             // 
-            // IsHeldIMuiResourceTypeIdStringEntry
+            // page1Panel
             // 
-            this.IsHeldIMuiResourceTypeIdStringEntry.Controls.Add(this.CreateRangesdLoggingLevels);
-            this.IsHeldIMuiResourceTypeIdStringEntry.Controls.Add(this.DictionaryEnumeratorByKeysCorrectionAlgorithm);
-            this.IsHeldIMuiResourceTypeIdStringEntry.Controls.Add(this.EventIdGetNextChar);
-            this.IsHeldIMuiResourceTypeIdStringEntry.Controls.Add(this.OtherNumberAceEnumerator);
-            this.IsHeldIMuiResourceTypeIdStringEntry.Location = new System.Drawing.Point(10, 44);
-            this.IsHeldIMuiResourceTypeIdStringEntry.Name = "IsHeldIMuiResourceTypeIdStringEntry";
-            this.IsHeldIMuiResourceTypeIdStringEntry.Size = new System.Drawing.Size(1220, 706);
-            this.IsHeldIMuiResourceTypeIdStringEntry.TabIndex = 8;
+            this.page1Panel.Controls.Add(this.calculator1GroupBox);
+            this.page1Panel.Controls.Add(this.calculator2GroupBox);
+            this.page1Panel.Controls.Add(this.calculator3GroupBox);
+            this.page1Panel.Controls.Add(this.calculator4GroupBox);
+            this.page1Panel.Location = new System.Drawing.Point(10, 44);
+            this.page1Panel.Name = "page1Panel";
+            this.page1Panel.Size = new System.Drawing.Size(1220, 706);
+            this.page1Panel.TabIndex = 8;
             // 
-            // CreateRangesdLoggingLevels
+            // calculator1GroupBox
             // 
-            this.CreateRangesdLoggingLevels.Controls.Add(this.ListToVectorAdaptergetWindowClassSection);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.TrimFlushChildren);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.getLocalPathUnmanagedType);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.GetSerializationInfogetCompatibleFrameworksData);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.CONSOLESCREENBUFFERINFOendAction);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.calculator1B2Label);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.getIetfLanguageTagCurrencyEnglishName);
-            this.CreateRangesdLoggingLevels.Controls.Add(this.getPercentSymbolIdOps);
-            this.CreateRangesdLoggingLevels.Location = new System.Drawing.Point(4, 4);
-            this.CreateRangesdLoggingLevels.Name = "CreateRangesdLoggingLevels";
-            this.CreateRangesdLoggingLevels.Size = new System.Drawing.Size(302, 100);
-            this.CreateRangesdLoggingLevels.TabIndex = 0;
-            this.CreateRangesdLoggingLevels.Text = "Calculator 1";
+            this.calculator1GroupBox.Controls.Add(this.calculator1B1);
+            this.calculator1GroupBox.Controls.Add(this.calculator1B1Label);
+            this.calculator1GroupBox.Controls.Add(this.calculator1A1);
+            this.calculator1GroupBox.Controls.Add(this.calculator1A1Label);
+            this.calculator1GroupBox.Controls.Add(this.calculator1B2);
+            this.calculator1GroupBox.Controls.Add(this.calculator1B2Label);
+            this.calculator1GroupBox.Controls.Add(this.calculator1A2);
+            this.calculator1GroupBox.Controls.Add(this.calculator1A2Label);
+            this.calculator1GroupBox.Location = new System.Drawing.Point(4, 4);
+            this.calculator1GroupBox.Name = "calculator1GroupBox";
+            this.calculator1GroupBox.Size = new System.Drawing.Size(302, 100);
+            this.calculator1GroupBox.TabIndex = 0;
+            this.calculator1GroupBox.Text = "Calculator 1";
             // 
-            // ListToVectorAdaptergetWindowClassSection
+            // calculator1B1
             // 
-            this.ListToVectorAdaptergetWindowClassSection.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ListToVectorAdaptergetWindowClassSection.Location = new System.Drawing.Point(194, 30);
-            this.ListToVectorAdaptergetWindowClassSection.Name = "ListToVectorAdaptergetWindowClassSection";
-            this.ListToVectorAdaptergetWindowClassSection.Size = new System.Drawing.Size(100, 26);
-            this.ListToVectorAdaptergetWindowClassSection.TabIndex = 0;
+            this.calculator1B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator1B1.Location = new System.Drawing.Point(194, 30);
+            this.calculator1B1.Name = "calculator1B1";
+            this.calculator1B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator1B1.TabIndex = 0;
             // 
-            // TrimFlushChildren
+            // calculator1B1Label
             // 
-            this.TrimFlushChildren.Location = new System.Drawing.Point(156, 30);
-            this.TrimFlushChildren.Name = "TrimFlushChildren";
-            this.TrimFlushChildren.Size = new System.Drawing.Size(36, 26);
-            this.TrimFlushChildren.TabIndex = 1;
-            this.TrimFlushChildren.Text = "B1";
-            this.TrimFlushChildren.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.calculator1B1Label.Location = new System.Drawing.Point(156, 30);
+            this.calculator1B1Label.Name = "calculator1B1Label";
+            this.calculator1B1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator1B1Label.TabIndex = 1;
+            this.calculator1B1Label.Text = "B1";
+            this.calculator1B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getLocalPathUnmanagedType
+            // calculator1A1
             // 
-            this.getLocalPathUnmanagedType.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getLocalPathUnmanagedType.Location = new System.Drawing.Point(46, 30);
-            this.getLocalPathUnmanagedType.Name = "getLocalPathUnmanagedType";
-            this.getLocalPathUnmanagedType.Size = new System.Drawing.Size(100, 26);
-            this.getLocalPathUnmanagedType.TabIndex = 2;
+            this.calculator1A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator1A1.Location = new System.Drawing.Point(46, 30);
+            this.calculator1A1.Name = "calculator1A1";
+            this.calculator1A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator1A1.TabIndex = 2;
             // 
-            // GetSerializationInfogetCompatibleFrameworksData
+            // calculator1A1Label
             // 
-            this.GetSerializationInfogetCompatibleFrameworksData.Location = new System.Drawing.Point(8, 30);
-            this.GetSerializationInfogetCompatibleFrameworksData.Name = "GetSerializationInfogetCompatibleFrameworksData";
-            this.GetSerializationInfogetCompatibleFrameworksData.Size = new System.Drawing.Size(36, 26);
-            this.GetSerializationInfogetCompatibleFrameworksData.TabIndex = 3;
-            this.GetSerializationInfogetCompatibleFrameworksData.Text = "A1";
-            this.GetSerializationInfogetCompatibleFrameworksData.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.calculator1A1Label.Location = new System.Drawing.Point(8, 30);
+            this.calculator1A1Label.Name = "calculator1A1Label";
+            this.calculator1A1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator1A1Label.TabIndex = 3;
+            this.calculator1A1Label.Text = "A1";
+            this.calculator1A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // CONSOLESCREENBUFFERINFOendAction
+            // calculator1B2
             // 
-            this.CONSOLESCREENBUFFERINFOendAction.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.CONSOLESCREENBUFFERINFOendAction.Location = new System.Drawing.Point(194, 62);
-            this.CONSOLESCREENBUFFERINFOendAction.Name = "CONSOLESCREENBUFFERINFOendAction";
-            this.CONSOLESCREENBUFFERINFOendAction.Size = new System.Drawing.Size(100, 26);
-            this.CONSOLESCREENBUFFERINFOendAction.TabIndex = 4;
+            this.calculator1B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator1B2.Location = new System.Drawing.Point(194, 62);
+            this.calculator1B2.Name = "calculator1B2";
+            this.calculator1B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator1B2.TabIndex = 4;
             // 
             // calculator1B2Label
             // 
@@ -453,1306 +453,1306 @@ namespace MelleFen
             this.calculator1B2Label.Text = "B2";
             this.calculator1B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getIetfLanguageTagCurrencyEnglishName
-            // 
-            this.getIetfLanguageTagCurrencyEnglishName.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getIetfLanguageTagCurrencyEnglishName.Location = new System.Drawing.Point(46, 62);
-            this.getIetfLanguageTagCurrencyEnglishName.Name = "getIetfLanguageTagCurrencyEnglishName";
-            this.getIetfLanguageTagCurrencyEnglishName.Size = new System.Drawing.Size(100, 26);
-            this.getIetfLanguageTagCurrencyEnglishName.TabIndex = 6;
-            // 
-            // getPercentSymbolIdOps
-            // 
-            this.getPercentSymbolIdOps.Location = new System.Drawing.Point(8, 62);
-            this.getPercentSymbolIdOps.Name = "getPercentSymbolIdOps";
-            this.getPercentSymbolIdOps.Size = new System.Drawing.Size(36, 26);
-            this.getPercentSymbolIdOps.TabIndex = 7;
-            this.getPercentSymbolIdOps.Text = "A2";
-            this.getPercentSymbolIdOps.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // DictionaryEnumeratorByKeysCorrectionAlgorithm
-            // 
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.getIsNestedFamANDAssemLogRemotingStage);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.ChangeIdHashElementDigestValueSize);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.LeavesetCancellationToken);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.CriticalFinalizerObjectUnicodeByteArray);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.ReferenceToTextBuffergetAsyncState);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.InlineRSqm);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.sourceGuidEventManifestOptions);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.ObjectCreationDelegateGetBindOptions);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.NAMEITrackingHandler);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.IsWaitNotificationRequiredTypedReference);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.getSoapOptionssetCursorTop);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.GetTypeInfoCountCONSOLECURSORINFO);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.bucketNotEscaped);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.getKeysZAP);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.AltPOLICYTRUSTADMIN);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.AssemblyTrademarkAttributesetType);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.StubHelpersProtected);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.getPublicKeyDoubleArray);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.setDynamicBaseFileSystemSecurity);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.ClaimsFailedAccess);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.IsWindowsIdentityFlowSuppressedsetInitLocals);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Controls.Add(this.GacgetLatencyMode);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Location = new System.Drawing.Point(308, 4);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Name = "DictionaryEnumeratorByKeysCorrectionAlgorithm";
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Size = new System.Drawing.Size(302, 264);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.TabIndex = 1;
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.Text = "Calculator 2";
-            // 
-            // getIsNestedFamANDAssemLogRemotingStage
-            // 
-            this.getIsNestedFamANDAssemLogRemotingStage.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getIsNestedFamANDAssemLogRemotingStage.Location = new System.Drawing.Point(46, 30);
-            this.getIsNestedFamANDAssemLogRemotingStage.Name = "getIsNestedFamANDAssemLogRemotingStage";
-            this.getIsNestedFamANDAssemLogRemotingStage.Size = new System.Drawing.Size(100, 26);
-            this.getIsNestedFamANDAssemLogRemotingStage.TabIndex = 0;
-            // 
-            // ChangeIdHashElementDigestValueSize
-            // 
-            this.ChangeIdHashElementDigestValueSize.Location = new System.Drawing.Point(8, 30);
-            this.ChangeIdHashElementDigestValueSize.Name = "ChangeIdHashElementDigestValueSize";
-            this.ChangeIdHashElementDigestValueSize.Size = new System.Drawing.Size(36, 26);
-            this.ChangeIdHashElementDigestValueSize.TabIndex = 1;
-            this.ChangeIdHashElementDigestValueSize.Text = "Input";
-            this.ChangeIdHashElementDigestValueSize.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // LeavesetCancellationToken
-            // 
-            this.LeavesetCancellationToken.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.LeavesetCancellationToken.Location = new System.Drawing.Point(194, 62);
-            this.LeavesetCancellationToken.Name = "LeavesetCancellationToken";
-            this.LeavesetCancellationToken.Size = new System.Drawing.Size(100, 26);
-            this.LeavesetCancellationToken.TabIndex = 2;
-            // 
-            // CriticalFinalizerObjectUnicodeByteArray
-            // 
-            this.CriticalFinalizerObjectUnicodeByteArray.Location = new System.Drawing.Point(156, 62);
-            this.CriticalFinalizerObjectUnicodeByteArray.Name = "CriticalFinalizerObjectUnicodeByteArray";
-            this.CriticalFinalizerObjectUnicodeByteArray.Size = new System.Drawing.Size(36, 26);
-            this.CriticalFinalizerObjectUnicodeByteArray.TabIndex = 3;
-            this.CriticalFinalizerObjectUnicodeByteArray.Text = "B1";
-            this.CriticalFinalizerObjectUnicodeByteArray.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ReferenceToTextBuffergetAsyncState
-            // 
-            this.ReferenceToTextBuffergetAsyncState.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ReferenceToTextBuffergetAsyncState.Location = new System.Drawing.Point(46, 62);
-            this.ReferenceToTextBuffergetAsyncState.Name = "ReferenceToTextBuffergetAsyncState";
-            this.ReferenceToTextBuffergetAsyncState.Size = new System.Drawing.Size(100, 26);
-            this.ReferenceToTextBuffergetAsyncState.TabIndex = 4;
-            // 
-            // InlineRSqm
-            // 
-            this.InlineRSqm.Location = new System.Drawing.Point(8, 62);
-            this.InlineRSqm.Name = "InlineRSqm";
-            this.InlineRSqm.Size = new System.Drawing.Size(36, 26);
-            this.InlineRSqm.TabIndex = 5;
-            this.InlineRSqm.Text = "A1";
-            this.InlineRSqm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // sourceGuidEventManifestOptions
-            // 
-            this.sourceGuidEventManifestOptions.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.sourceGuidEventManifestOptions.Location = new System.Drawing.Point(194, 94);
-            this.sourceGuidEventManifestOptions.Name = "sourceGuidEventManifestOptions";
-            this.sourceGuidEventManifestOptions.Size = new System.Drawing.Size(100, 26);
-            this.sourceGuidEventManifestOptions.TabIndex = 6;
-            // 
-            // ObjectCreationDelegateGetBindOptions
-            // 
-            this.ObjectCreationDelegateGetBindOptions.Location = new System.Drawing.Point(156, 94);
-            this.ObjectCreationDelegateGetBindOptions.Name = "ObjectCreationDelegateGetBindOptions";
-            this.ObjectCreationDelegateGetBindOptions.Size = new System.Drawing.Size(36, 26);
-            this.ObjectCreationDelegateGetBindOptions.TabIndex = 7;
-            this.ObjectCreationDelegateGetBindOptions.Text = "B2";
-            this.ObjectCreationDelegateGetBindOptions.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // NAMEITrackingHandler
-            // 
-            this.NAMEITrackingHandler.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.NAMEITrackingHandler.Location = new System.Drawing.Point(46, 94);
-            this.NAMEITrackingHandler.Name = "NAMEITrackingHandler";
-            this.NAMEITrackingHandler.Size = new System.Drawing.Size(100, 26);
-            this.NAMEITrackingHandler.TabIndex = 8;
-            // 
-            // IsWaitNotificationRequiredTypedReference
-            // 
-            this.IsWaitNotificationRequiredTypedReference.Location = new System.Drawing.Point(8, 94);
-            this.IsWaitNotificationRequiredTypedReference.Name = "IsWaitNotificationRequiredTypedReference";
-            this.IsWaitNotificationRequiredTypedReference.Size = new System.Drawing.Size(36, 26);
-            this.IsWaitNotificationRequiredTypedReference.TabIndex = 9;
-            this.IsWaitNotificationRequiredTypedReference.Text = "A2";
-            this.IsWaitNotificationRequiredTypedReference.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getSoapOptionssetCursorTop
-            // 
-            this.getSoapOptionssetCursorTop.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getSoapOptionssetCursorTop.Location = new System.Drawing.Point(194, 126);
-            this.getSoapOptionssetCursorTop.Name = "getSoapOptionssetCursorTop";
-            this.getSoapOptionssetCursorTop.Size = new System.Drawing.Size(100, 26);
-            this.getSoapOptionssetCursorTop.TabIndex = 10;
-            // 
-            // GetTypeInfoCountCONSOLECURSORINFO
-            // 
-            this.GetTypeInfoCountCONSOLECURSORINFO.Location = new System.Drawing.Point(156, 126);
-            this.GetTypeInfoCountCONSOLECURSORINFO.Name = "GetTypeInfoCountCONSOLECURSORINFO";
-            this.GetTypeInfoCountCONSOLECURSORINFO.Size = new System.Drawing.Size(36, 26);
-            this.GetTypeInfoCountCONSOLECURSORINFO.TabIndex = 11;
-            this.GetTypeInfoCountCONSOLECURSORINFO.Text = "B3";
-            this.GetTypeInfoCountCONSOLECURSORINFO.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // bucketNotEscaped
-            // 
-            this.bucketNotEscaped.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.bucketNotEscaped.Location = new System.Drawing.Point(46, 126);
-            this.bucketNotEscaped.Name = "bucketNotEscaped";
-            this.bucketNotEscaped.Size = new System.Drawing.Size(100, 26);
-            this.bucketNotEscaped.TabIndex = 12;
-            // 
-            // getKeysZAP
-            // 
-            this.getKeysZAP.Location = new System.Drawing.Point(8, 126);
-            this.getKeysZAP.Name = "getKeysZAP";
-            this.getKeysZAP.Size = new System.Drawing.Size(36, 26);
-            this.getKeysZAP.TabIndex = 13;
-            this.getKeysZAP.Text = "A3";
-            this.getKeysZAP.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION
-            // 
-            this.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION.Location = new System.Drawing.Point(194, 158);
-            this.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION.Name = "ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION";
-            this.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION.Size = new System.Drawing.Size(100, 26);
-            this.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION.TabIndex = 14;
-            // 
-            // AltPOLICYTRUSTADMIN
-            // 
-            this.AltPOLICYTRUSTADMIN.Location = new System.Drawing.Point(156, 158);
-            this.AltPOLICYTRUSTADMIN.Name = "AltPOLICYTRUSTADMIN";
-            this.AltPOLICYTRUSTADMIN.Size = new System.Drawing.Size(36, 26);
-            this.AltPOLICYTRUSTADMIN.TabIndex = 15;
-            this.AltPOLICYTRUSTADMIN.Text = "B4";
-            this.AltPOLICYTRUSTADMIN.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // AssemblyTrademarkAttributesetType
-            // 
-            this.AssemblyTrademarkAttributesetType.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.AssemblyTrademarkAttributesetType.Location = new System.Drawing.Point(46, 158);
-            this.AssemblyTrademarkAttributesetType.Name = "AssemblyTrademarkAttributesetType";
-            this.AssemblyTrademarkAttributesetType.Size = new System.Drawing.Size(100, 26);
-            this.AssemblyTrademarkAttributesetType.TabIndex = 16;
-            // 
-            // StubHelpersProtected
-            // 
-            this.StubHelpersProtected.Location = new System.Drawing.Point(8, 158);
-            this.StubHelpersProtected.Name = "StubHelpersProtected";
-            this.StubHelpersProtected.Size = new System.Drawing.Size(36, 26);
-            this.StubHelpersProtected.TabIndex = 17;
-            this.StubHelpersProtected.Text = "A4";
-            this.StubHelpersProtected.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getPublicKeyDoubleArray
-            // 
-            this.getPublicKeyDoubleArray.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getPublicKeyDoubleArray.Location = new System.Drawing.Point(194, 190);
-            this.getPublicKeyDoubleArray.Name = "getPublicKeyDoubleArray";
-            this.getPublicKeyDoubleArray.Size = new System.Drawing.Size(100, 26);
-            this.getPublicKeyDoubleArray.TabIndex = 18;
-            // 
-            // setDynamicBaseFileSystemSecurity
-            // 
-            this.setDynamicBaseFileSystemSecurity.Location = new System.Drawing.Point(156, 190);
-            this.setDynamicBaseFileSystemSecurity.Name = "setDynamicBaseFileSystemSecurity";
-            this.setDynamicBaseFileSystemSecurity.Size = new System.Drawing.Size(36, 26);
-            this.setDynamicBaseFileSystemSecurity.TabIndex = 19;
-            this.setDynamicBaseFileSystemSecurity.Text = "B5";
-            this.setDynamicBaseFileSystemSecurity.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ClaimsFailedAccess
-            // 
-            this.ClaimsFailedAccess.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ClaimsFailedAccess.Location = new System.Drawing.Point(46, 190);
-            this.ClaimsFailedAccess.Name = "ClaimsFailedAccess";
-            this.ClaimsFailedAccess.Size = new System.Drawing.Size(100, 26);
-            this.ClaimsFailedAccess.TabIndex = 20;
-            // 
-            // IsWindowsIdentityFlowSuppressedsetInitLocals
-            // 
-            this.IsWindowsIdentityFlowSuppressedsetInitLocals.Location = new System.Drawing.Point(8, 190);
-            this.IsWindowsIdentityFlowSuppressedsetInitLocals.Name = "IsWindowsIdentityFlowSuppressedsetInitLocals";
-            this.IsWindowsIdentityFlowSuppressedsetInitLocals.Size = new System.Drawing.Size(36, 26);
-            this.IsWindowsIdentityFlowSuppressedsetInitLocals.TabIndex = 21;
-            this.IsWindowsIdentityFlowSuppressedsetInitLocals.Text = "A5";
-            this.IsWindowsIdentityFlowSuppressedsetInitLocals.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // GacgetLatencyMode
-            // 
-            this.GacgetLatencyMode.Location = new System.Drawing.Point(8, 224);
-            this.GacgetLatencyMode.Name = "GacgetLatencyMode";
-            this.GacgetLatencyMode.Size = new System.Drawing.Size(286, 30);
-            this.GacgetLatencyMode.TabIndex = 22;
-            this.GacgetLatencyMode.Text = "Copy input to all rows";
-            // 
-            // EventIdGetNextChar
-            // 
-            this.EventIdGetNextChar.Controls.Add(this.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency);
-            this.EventIdGetNextChar.Controls.Add(this.FoundDayPatternFlagToUnixTimeSeconds);
-            this.EventIdGetNextChar.Controls.Add(this.IsEventUserProfile);
-            this.EventIdGetNextChar.Controls.Add(this.ConditionalWeakTableParallelLoopEnd);
-            this.EventIdGetNextChar.Controls.Add(this.UTFTokensAsyncCausalityStatus);
-            this.EventIdGetNextChar.Controls.Add(this.StartingsetSynchronization);
-            this.EventIdGetNextChar.Controls.Add(this.ThreeLetterISOLanguageNameMemberListType);
-            this.EventIdGetNextChar.Controls.Add(this.TopDirectoryOnlygetChannel);
-            this.EventIdGetNextChar.Controls.Add(this.SystemPageSizeConstructorCallMessage);
-            this.EventIdGetNextChar.Controls.Add(this.PausedToTuple);
-            this.EventIdGetNextChar.Controls.Add(this.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK);
-            this.EventIdGetNextChar.Controls.Add(this.IsTypeDefVolatileBool);
-            this.EventIdGetNextChar.Controls.Add(this.ReadByteCoClassAttribute);
-            this.EventIdGetNextChar.Controls.Add(this.ExportExtension);
-            this.EventIdGetNextChar.Controls.Add(this.SoapOptionValueTypeFixupInfo);
-            this.EventIdGetNextChar.Controls.Add(this.SoapNmtokensParallelJoin);
-            this.EventIdGetNextChar.Controls.Add(this.IsServerGCFormatJapaneseFirstYearAsANumber);
-            this.EventIdGetNextChar.Controls.Add(this.RegisterObjectSByte);
-            this.EventIdGetNextChar.Controls.Add(this.getMonthGenitiveNamesChannelServices);
-            this.EventIdGetNextChar.Location = new System.Drawing.Point(612, 4);
-            this.EventIdGetNextChar.Name = "EventIdGetNextChar";
-            this.EventIdGetNextChar.Size = new System.Drawing.Size(302, 232);
-            this.EventIdGetNextChar.TabIndex = 2;
-            this.EventIdGetNextChar.Text = "Calculator 3";
-            // 
-            // CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency
-            // 
-            this.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency.Location = new System.Drawing.Point(46, 30);
-            this.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency.Name = "CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency";
-            this.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency.Size = new System.Drawing.Size(100, 26);
-            this.CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency.TabIndex = 0;
-            // 
-            // FoundDayPatternFlagToUnixTimeSeconds
-            // 
-            this.FoundDayPatternFlagToUnixTimeSeconds.Location = new System.Drawing.Point(8, 30);
-            this.FoundDayPatternFlagToUnixTimeSeconds.Name = "FoundDayPatternFlagToUnixTimeSeconds";
-            this.FoundDayPatternFlagToUnixTimeSeconds.Size = new System.Drawing.Size(36, 26);
-            this.FoundDayPatternFlagToUnixTimeSeconds.TabIndex = 1;
-            this.FoundDayPatternFlagToUnixTimeSeconds.Text = "Input";
-            this.FoundDayPatternFlagToUnixTimeSeconds.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // IsEventUserProfile
-            // 
-            this.IsEventUserProfile.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IsEventUserProfile.Location = new System.Drawing.Point(194, 62);
-            this.IsEventUserProfile.Name = "IsEventUserProfile";
-            this.IsEventUserProfile.Size = new System.Drawing.Size(100, 26);
-            this.IsEventUserProfile.TabIndex = 2;
-            // 
-            // ConditionalWeakTableParallelLoopEnd
-            // 
-            this.ConditionalWeakTableParallelLoopEnd.Location = new System.Drawing.Point(156, 62);
-            this.ConditionalWeakTableParallelLoopEnd.Name = "ConditionalWeakTableParallelLoopEnd";
-            this.ConditionalWeakTableParallelLoopEnd.Size = new System.Drawing.Size(36, 26);
-            this.ConditionalWeakTableParallelLoopEnd.TabIndex = 3;
-            this.ConditionalWeakTableParallelLoopEnd.Text = "B1";
-            this.ConditionalWeakTableParallelLoopEnd.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // UTFTokensAsyncCausalityStatus
-            // 
-            this.UTFTokensAsyncCausalityStatus.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.UTFTokensAsyncCausalityStatus.Location = new System.Drawing.Point(46, 62);
-            this.UTFTokensAsyncCausalityStatus.Name = "UTFTokensAsyncCausalityStatus";
-            this.UTFTokensAsyncCausalityStatus.Size = new System.Drawing.Size(100, 26);
-            this.UTFTokensAsyncCausalityStatus.TabIndex = 4;
-            // 
-            // StartingsetSynchronization
-            // 
-            this.StartingsetSynchronization.Location = new System.Drawing.Point(8, 62);
-            this.StartingsetSynchronization.Name = "StartingsetSynchronization";
-            this.StartingsetSynchronization.Size = new System.Drawing.Size(36, 26);
-            this.StartingsetSynchronization.TabIndex = 5;
-            this.StartingsetSynchronization.Text = "A1";
-            this.StartingsetSynchronization.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ThreeLetterISOLanguageNameMemberListType
-            // 
-            this.ThreeLetterISOLanguageNameMemberListType.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ThreeLetterISOLanguageNameMemberListType.Location = new System.Drawing.Point(194, 94);
-            this.ThreeLetterISOLanguageNameMemberListType.Name = "ThreeLetterISOLanguageNameMemberListType";
-            this.ThreeLetterISOLanguageNameMemberListType.Size = new System.Drawing.Size(100, 26);
-            this.ThreeLetterISOLanguageNameMemberListType.TabIndex = 6;
-            // 
-            // TopDirectoryOnlygetChannel
-            // 
-            this.TopDirectoryOnlygetChannel.Location = new System.Drawing.Point(156, 94);
-            this.TopDirectoryOnlygetChannel.Name = "TopDirectoryOnlygetChannel";
-            this.TopDirectoryOnlygetChannel.Size = new System.Drawing.Size(36, 26);
-            this.TopDirectoryOnlygetChannel.TabIndex = 7;
-            this.TopDirectoryOnlygetChannel.Text = "B2";
-            this.TopDirectoryOnlygetChannel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // SystemPageSizeConstructorCallMessage
-            // 
-            this.SystemPageSizeConstructorCallMessage.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SystemPageSizeConstructorCallMessage.Location = new System.Drawing.Point(46, 94);
-            this.SystemPageSizeConstructorCallMessage.Name = "SystemPageSizeConstructorCallMessage";
-            this.SystemPageSizeConstructorCallMessage.Size = new System.Drawing.Size(100, 26);
-            this.SystemPageSizeConstructorCallMessage.TabIndex = 8;
-            // 
-            // PausedToTuple
-            // 
-            this.PausedToTuple.Location = new System.Drawing.Point(8, 94);
-            this.PausedToTuple.Name = "PausedToTuple";
-            this.PausedToTuple.Size = new System.Drawing.Size(36, 26);
-            this.PausedToTuple.TabIndex = 9;
-            this.PausedToTuple.Text = "A2";
-            this.PausedToTuple.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK
-            // 
-            this.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK.Location = new System.Drawing.Point(194, 126);
-            this.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK.Name = "ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK";
-            this.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK.Size = new System.Drawing.Size(100, 26);
-            this.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK.TabIndex = 10;
-            // 
-            // IsTypeDefVolatileBool
-            // 
-            this.IsTypeDefVolatileBool.Location = new System.Drawing.Point(156, 126);
-            this.IsTypeDefVolatileBool.Name = "IsTypeDefVolatileBool";
-            this.IsTypeDefVolatileBool.Size = new System.Drawing.Size(36, 26);
-            this.IsTypeDefVolatileBool.TabIndex = 11;
-            this.IsTypeDefVolatileBool.Text = "B3";
-            this.IsTypeDefVolatileBool.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ReadByteCoClassAttribute
-            // 
-            this.ReadByteCoClassAttribute.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ReadByteCoClassAttribute.Location = new System.Drawing.Point(46, 126);
-            this.ReadByteCoClassAttribute.Name = "ReadByteCoClassAttribute";
-            this.ReadByteCoClassAttribute.Size = new System.Drawing.Size(100, 26);
-            this.ReadByteCoClassAttribute.TabIndex = 12;
-            // 
-            // ExportExtension
-            // 
-            this.ExportExtension.Location = new System.Drawing.Point(8, 126);
-            this.ExportExtension.Name = "ExportExtension";
-            this.ExportExtension.Size = new System.Drawing.Size(36, 26);
-            this.ExportExtension.TabIndex = 13;
-            this.ExportExtension.Text = "A3";
-            this.ExportExtension.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // SoapOptionValueTypeFixupInfo
-            // 
-            this.SoapOptionValueTypeFixupInfo.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SoapOptionValueTypeFixupInfo.Location = new System.Drawing.Point(194, 158);
-            this.SoapOptionValueTypeFixupInfo.Name = "SoapOptionValueTypeFixupInfo";
-            this.SoapOptionValueTypeFixupInfo.Size = new System.Drawing.Size(100, 26);
-            this.SoapOptionValueTypeFixupInfo.TabIndex = 14;
-            // 
-            // SoapNmtokensParallelJoin
-            // 
-            this.SoapNmtokensParallelJoin.Location = new System.Drawing.Point(156, 158);
-            this.SoapNmtokensParallelJoin.Name = "SoapNmtokensParallelJoin";
-            this.SoapNmtokensParallelJoin.Size = new System.Drawing.Size(36, 26);
-            this.SoapNmtokensParallelJoin.TabIndex = 15;
-            this.SoapNmtokensParallelJoin.Text = "B4";
-            this.SoapNmtokensParallelJoin.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // IsServerGCFormatJapaneseFirstYearAsANumber
-            // 
-            this.IsServerGCFormatJapaneseFirstYearAsANumber.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IsServerGCFormatJapaneseFirstYearAsANumber.Location = new System.Drawing.Point(46, 158);
-            this.IsServerGCFormatJapaneseFirstYearAsANumber.Name = "IsServerGCFormatJapaneseFirstYearAsANumber";
-            this.IsServerGCFormatJapaneseFirstYearAsANumber.Size = new System.Drawing.Size(100, 26);
-            this.IsServerGCFormatJapaneseFirstYearAsANumber.TabIndex = 16;
-            // 
-            // RegisterObjectSByte
-            // 
-            this.RegisterObjectSByte.Location = new System.Drawing.Point(8, 158);
-            this.RegisterObjectSByte.Name = "RegisterObjectSByte";
-            this.RegisterObjectSByte.Size = new System.Drawing.Size(36, 26);
-            this.RegisterObjectSByte.TabIndex = 17;
-            this.RegisterObjectSByte.Text = "A4";
-            this.RegisterObjectSByte.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getMonthGenitiveNamesChannelServices
-            // 
-            this.getMonthGenitiveNamesChannelServices.Location = new System.Drawing.Point(8, 192);
-            this.getMonthGenitiveNamesChannelServices.Name = "getMonthGenitiveNamesChannelServices";
-            this.getMonthGenitiveNamesChannelServices.Size = new System.Drawing.Size(286, 30);
-            this.getMonthGenitiveNamesChannelServices.TabIndex = 18;
-            this.getMonthGenitiveNamesChannelServices.Text = "Copy input to all rows";
-            // 
-            // OtherNumberAceEnumerator
-            // 
-            this.OtherNumberAceEnumerator.Controls.Add(this.GetModulesSystemAuditObject);
-            this.OtherNumberAceEnumerator.Controls.Add(this.ExecuteAssemblyByNameIRegistrationServices);
-            this.OtherNumberAceEnumerator.Controls.Add(this.RuntimeEnvironmentRegistryOptions);
-            this.OtherNumberAceEnumerator.Controls.Add(this.FormKCTypeConstructorName);
-            this.OtherNumberAceEnumerator.Controls.Add(this.SelfRelativeActivatorCacheEntry);
-            this.OtherNumberAceEnumerator.Controls.Add(this.HasKeysetAsUint);
-            this.OtherNumberAceEnumerator.Controls.Add(this.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection);
-            this.OtherNumberAceEnumerator.Controls.Add(this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA);
-            this.OtherNumberAceEnumerator.Controls.Add(this.IActContextgetFailedAssemblyInfo);
-            this.OtherNumberAceEnumerator.Controls.Add(this.StartEventServerContextTerminatorSink);
-            this.OtherNumberAceEnumerator.Controls.Add(this.DoubleQuoteNumAmpm);
-            this.OtherNumberAceEnumerator.Controls.Add(this.MachineNamesetParameters);
-            this.OtherNumberAceEnumerator.Controls.Add(this.TimerMarshalType);
-            this.OtherNumberAceEnumerator.Controls.Add(this.OidKeyTypegetIsNetFxLegacySecurityPolicy);
-            this.OtherNumberAceEnumerator.Controls.Add(this.EnumerableDropIndicesIsIn);
-            this.OtherNumberAceEnumerator.Controls.Add(this.LoadContextObjectManager);
-            this.OtherNumberAceEnumerator.Controls.Add(this.RegistryViewgetStructuralComparer);
-            this.OtherNumberAceEnumerator.Controls.Add(this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract);
-            this.OtherNumberAceEnumerator.Controls.Add(this.getXmlNsForClrTypeWithAssemblySetContextNameObject);
-            this.OtherNumberAceEnumerator.Controls.Add(this.ReadCacheGetEffectiveDateString);
-            this.OtherNumberAceEnumerator.Controls.Add(this.ProductCompatibleFrameworksMetadataSupportUrl);
-            this.OtherNumberAceEnumerator.Controls.Add(this.SecurityStatePop);
-            this.OtherNumberAceEnumerator.Controls.Add(this.IssuerOutTypeMask);
-            this.OtherNumberAceEnumerator.Location = new System.Drawing.Point(916, 4);
-            this.OtherNumberAceEnumerator.Name = "OtherNumberAceEnumerator";
-            this.OtherNumberAceEnumerator.Size = new System.Drawing.Size(302, 264);
-            this.OtherNumberAceEnumerator.TabIndex = 3;
-            this.OtherNumberAceEnumerator.Text = "Calculator 4";
-            // 
-            // GetModulesSystemAuditObject
-            // 
-            this.GetModulesSystemAuditObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.GetModulesSystemAuditObject.Location = new System.Drawing.Point(46, 30);
-            this.GetModulesSystemAuditObject.Name = "GetModulesSystemAuditObject";
-            this.GetModulesSystemAuditObject.Size = new System.Drawing.Size(100, 26);
-            this.GetModulesSystemAuditObject.TabIndex = 0;
-            // 
-            // ExecuteAssemblyByNameIRegistrationServices
-            // 
-            this.ExecuteAssemblyByNameIRegistrationServices.Location = new System.Drawing.Point(8, 30);
-            this.ExecuteAssemblyByNameIRegistrationServices.Name = "ExecuteAssemblyByNameIRegistrationServices";
-            this.ExecuteAssemblyByNameIRegistrationServices.Size = new System.Drawing.Size(36, 26);
-            this.ExecuteAssemblyByNameIRegistrationServices.TabIndex = 1;
-            this.ExecuteAssemblyByNameIRegistrationServices.Text = "Input";
-            this.ExecuteAssemblyByNameIRegistrationServices.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // RuntimeEnvironmentRegistryOptions
-            // 
-            this.RuntimeEnvironmentRegistryOptions.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.RuntimeEnvironmentRegistryOptions.Location = new System.Drawing.Point(194, 62);
-            this.RuntimeEnvironmentRegistryOptions.Name = "RuntimeEnvironmentRegistryOptions";
-            this.RuntimeEnvironmentRegistryOptions.Size = new System.Drawing.Size(100, 26);
-            this.RuntimeEnvironmentRegistryOptions.TabIndex = 2;
-            // 
-            // FormKCTypeConstructorName
-            // 
-            this.FormKCTypeConstructorName.Location = new System.Drawing.Point(156, 62);
-            this.FormKCTypeConstructorName.Name = "FormKCTypeConstructorName";
-            this.FormKCTypeConstructorName.Size = new System.Drawing.Size(36, 26);
-            this.FormKCTypeConstructorName.TabIndex = 3;
-            this.FormKCTypeConstructorName.Text = "B1";
-            this.FormKCTypeConstructorName.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // SelfRelativeActivatorCacheEntry
-            // 
-            this.SelfRelativeActivatorCacheEntry.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SelfRelativeActivatorCacheEntry.Location = new System.Drawing.Point(46, 62);
-            this.SelfRelativeActivatorCacheEntry.Name = "SelfRelativeActivatorCacheEntry";
-            this.SelfRelativeActivatorCacheEntry.Size = new System.Drawing.Size(100, 26);
-            this.SelfRelativeActivatorCacheEntry.TabIndex = 4;
-            // 
-            // HasKeysetAsUint
-            // 
-            this.HasKeysetAsUint.Location = new System.Drawing.Point(8, 62);
-            this.HasKeysetAsUint.Name = "HasKeysetAsUint";
-            this.HasKeysetAsUint.Size = new System.Drawing.Size(36, 26);
-            this.HasKeysetAsUint.TabIndex = 5;
-            this.HasKeysetAsUint.Text = "A1";
-            this.HasKeysetAsUint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection
-            // 
-            this.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection.Location = new System.Drawing.Point(194, 94);
-            this.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection.Name = "CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection";
-            this.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection.Size = new System.Drawing.Size(100, 26);
-            this.CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection.TabIndex = 6;
-            // 
-            // ResourceManagerFoundResourceSetInCacheUnexpectedRSA
-            // 
-            this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA.Location = new System.Drawing.Point(156, 94);
-            this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA.Name = "ResourceManagerFoundResourceSetInCacheUnexpectedRSA";
-            this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA.Size = new System.Drawing.Size(36, 26);
-            this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA.TabIndex = 7;
-            this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA.Text = "B2";
-            this.ResourceManagerFoundResourceSetInCacheUnexpectedRSA.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // IActContextgetFailedAssemblyInfo
-            // 
-            this.IActContextgetFailedAssemblyInfo.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IActContextgetFailedAssemblyInfo.Location = new System.Drawing.Point(46, 94);
-            this.IActContextgetFailedAssemblyInfo.Name = "IActContextgetFailedAssemblyInfo";
-            this.IActContextgetFailedAssemblyInfo.Size = new System.Drawing.Size(100, 26);
-            this.IActContextgetFailedAssemblyInfo.TabIndex = 8;
-            // 
-            // StartEventServerContextTerminatorSink
-            // 
-            this.StartEventServerContextTerminatorSink.Location = new System.Drawing.Point(8, 94);
-            this.StartEventServerContextTerminatorSink.Name = "StartEventServerContextTerminatorSink";
-            this.StartEventServerContextTerminatorSink.Size = new System.Drawing.Size(36, 26);
-            this.StartEventServerContextTerminatorSink.TabIndex = 9;
-            this.StartEventServerContextTerminatorSink.Text = "A2";
-            this.StartEventServerContextTerminatorSink.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // DoubleQuoteNumAmpm
-            // 
-            this.DoubleQuoteNumAmpm.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DoubleQuoteNumAmpm.Location = new System.Drawing.Point(194, 126);
-            this.DoubleQuoteNumAmpm.Name = "DoubleQuoteNumAmpm";
-            this.DoubleQuoteNumAmpm.Size = new System.Drawing.Size(100, 26);
-            this.DoubleQuoteNumAmpm.TabIndex = 10;
-            // 
-            // MachineNamesetParameters
-            // 
-            this.MachineNamesetParameters.Location = new System.Drawing.Point(156, 126);
-            this.MachineNamesetParameters.Name = "MachineNamesetParameters";
-            this.MachineNamesetParameters.Size = new System.Drawing.Size(36, 26);
-            this.MachineNamesetParameters.TabIndex = 11;
-            this.MachineNamesetParameters.Text = "B3";
-            this.MachineNamesetParameters.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // TimerMarshalType
-            // 
-            this.TimerMarshalType.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.TimerMarshalType.Location = new System.Drawing.Point(46, 126);
-            this.TimerMarshalType.Name = "TimerMarshalType";
-            this.TimerMarshalType.Size = new System.Drawing.Size(100, 26);
-            this.TimerMarshalType.TabIndex = 12;
-            // 
-            // OidKeyTypegetIsNetFxLegacySecurityPolicy
-            // 
-            this.OidKeyTypegetIsNetFxLegacySecurityPolicy.Location = new System.Drawing.Point(8, 126);
-            this.OidKeyTypegetIsNetFxLegacySecurityPolicy.Name = "OidKeyTypegetIsNetFxLegacySecurityPolicy";
-            this.OidKeyTypegetIsNetFxLegacySecurityPolicy.Size = new System.Drawing.Size(36, 26);
-            this.OidKeyTypegetIsNetFxLegacySecurityPolicy.TabIndex = 13;
-            this.OidKeyTypegetIsNetFxLegacySecurityPolicy.Text = "A3";
-            this.OidKeyTypegetIsNetFxLegacySecurityPolicy.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // EnumerableDropIndicesIsIn
-            // 
-            this.EnumerableDropIndicesIsIn.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.EnumerableDropIndicesIsIn.Location = new System.Drawing.Point(194, 158);
-            this.EnumerableDropIndicesIsIn.Name = "EnumerableDropIndicesIsIn";
-            this.EnumerableDropIndicesIsIn.Size = new System.Drawing.Size(100, 26);
-            this.EnumerableDropIndicesIsIn.TabIndex = 14;
-            // 
-            // LoadContextObjectManager
-            // 
-            this.LoadContextObjectManager.Location = new System.Drawing.Point(156, 158);
-            this.LoadContextObjectManager.Name = "LoadContextObjectManager";
-            this.LoadContextObjectManager.Size = new System.Drawing.Size(36, 26);
-            this.LoadContextObjectManager.TabIndex = 15;
-            this.LoadContextObjectManager.Text = "B4";
-            this.LoadContextObjectManager.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // RegistryViewgetStructuralComparer
-            // 
-            this.RegistryViewgetStructuralComparer.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.RegistryViewgetStructuralComparer.Location = new System.Drawing.Point(46, 158);
-            this.RegistryViewgetStructuralComparer.Name = "RegistryViewgetStructuralComparer";
-            this.RegistryViewgetStructuralComparer.Size = new System.Drawing.Size(100, 26);
-            this.RegistryViewgetStructuralComparer.TabIndex = 16;
-            // 
-            // getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract
-            // 
-            this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract.Location = new System.Drawing.Point(8, 158);
-            this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract.Name = "getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract";
-            this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract.Size = new System.Drawing.Size(36, 26);
-            this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract.TabIndex = 17;
-            this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract.Text = "A4";
-            this.getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getXmlNsForClrTypeWithAssemblySetContextNameObject
-            // 
-            this.getXmlNsForClrTypeWithAssemblySetContextNameObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getXmlNsForClrTypeWithAssemblySetContextNameObject.Location = new System.Drawing.Point(194, 190);
-            this.getXmlNsForClrTypeWithAssemblySetContextNameObject.Name = "getXmlNsForClrTypeWithAssemblySetContextNameObject";
-            this.getXmlNsForClrTypeWithAssemblySetContextNameObject.Size = new System.Drawing.Size(100, 26);
-            this.getXmlNsForClrTypeWithAssemblySetContextNameObject.TabIndex = 18;
-            // 
-            // ReadCacheGetEffectiveDateString
-            // 
-            this.ReadCacheGetEffectiveDateString.Location = new System.Drawing.Point(156, 190);
-            this.ReadCacheGetEffectiveDateString.Name = "ReadCacheGetEffectiveDateString";
-            this.ReadCacheGetEffectiveDateString.Size = new System.Drawing.Size(36, 26);
-            this.ReadCacheGetEffectiveDateString.TabIndex = 19;
-            this.ReadCacheGetEffectiveDateString.Text = "B5";
-            this.ReadCacheGetEffectiveDateString.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ProductCompatibleFrameworksMetadataSupportUrl
-            // 
-            this.ProductCompatibleFrameworksMetadataSupportUrl.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ProductCompatibleFrameworksMetadataSupportUrl.Location = new System.Drawing.Point(46, 190);
-            this.ProductCompatibleFrameworksMetadataSupportUrl.Name = "ProductCompatibleFrameworksMetadataSupportUrl";
-            this.ProductCompatibleFrameworksMetadataSupportUrl.Size = new System.Drawing.Size(100, 26);
-            this.ProductCompatibleFrameworksMetadataSupportUrl.TabIndex = 20;
-            // 
-            // SecurityStatePop
-            // 
-            this.SecurityStatePop.Location = new System.Drawing.Point(8, 190);
-            this.SecurityStatePop.Name = "SecurityStatePop";
-            this.SecurityStatePop.Size = new System.Drawing.Size(36, 26);
-            this.SecurityStatePop.TabIndex = 21;
-            this.SecurityStatePop.Text = "A5";
-            this.SecurityStatePop.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // IssuerOutTypeMask
-            // 
-            this.IssuerOutTypeMask.Location = new System.Drawing.Point(8, 224);
-            this.IssuerOutTypeMask.Name = "IssuerOutTypeMask";
-            this.IssuerOutTypeMask.Size = new System.Drawing.Size(286, 30);
-            this.IssuerOutTypeMask.TabIndex = 22;
-            this.IssuerOutTypeMask.Text = "Copy input to all rows";
-            // 
-            // VBByValStrMarshalersetFirstDayOfWeek
-            // 
-            this.VBByValStrMarshalersetFirstDayOfWeek.Controls.Add(this.ReturnValuePolicyLevelType);
-            this.VBByValStrMarshalersetFirstDayOfWeek.Controls.Add(this.SetTraitsLockType);
-            this.VBByValStrMarshalersetFirstDayOfWeek.Controls.Add(this.opGreaterThanWindowsAccountName);
-            this.VBByValStrMarshalersetFirstDayOfWeek.Location = new System.Drawing.Point(10, 44);
-            this.VBByValStrMarshalersetFirstDayOfWeek.Name = "VBByValStrMarshalersetFirstDayOfWeek";
-            this.VBByValStrMarshalersetFirstDayOfWeek.Size = new System.Drawing.Size(1220, 706);
-            this.VBByValStrMarshalersetFirstDayOfWeek.TabIndex = 9;
-            this.VBByValStrMarshalersetFirstDayOfWeek.Visible = false;
-            // 
-            // ReturnValuePolicyLevelType
-            // 
-            this.ReturnValuePolicyLevelType.Controls.Add(this.WaitGetDouble);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.GetManifestResourceInfoBuiltinBackupOperatorsSid);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.GenerateKeyGetHashToMatch);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.addEventWrittenCDSCollectionETWBCLProvider);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.GuaranteeSizeGetAssemblyIdentity);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.PRIExceptionInfopFqbn);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.SetShadowCopyFilesgetVariantType);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.LUIDANDATTRIBUTESOptionalCalendars);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.IntPtrTypeInfoCultureData);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.getEncodedTypeFirstFourDayWeek);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.ShrUnEnumConnectionPoints);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.TOKENSTATISTICSAccountGuestSid);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.WdiDiagnosticConcurrentSetItem);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.GetDirectoryNamesIgnoreCase);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.ImportantFaultActor);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.TKINDENUMSurrogateHashtable);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.getCounterSectiongetIsNestedFamORAssem);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.NPsetXCertificate);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.ImportAsItaniumSerStack);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.getIsFinalDateTimeOffsetMarshaler);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.BleRawAcl);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.ICDFRuleSet);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.getApplyToMembersGetConstructorToken);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.FormKCDisallowUnassignedmode);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.getRevisionIsJITTrackingEnabled);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.CreateNodeU);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.SetSymAttributeStoreListValid);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.getStackBehaviourPushFindLast);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.getHexNTAuthority);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.TraceSynchronousWorkCompletiongetCreationTime);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.GetMinPrimeIsCanonical);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.IRuntimeFieldInfoAssemblyMetadataAttribute);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.CommentICustomPropertyProviderProxy);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.RSACryptoServiceProviderUnionCodeGroup);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.GetSystemVersionActivityControl);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.SelfSidLoadDriver);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.InvalidOperationEnumFailedVersiongetIsMetric);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.WrapperLPStruct);
-            this.ReturnValuePolicyLevelType.Controls.Add(this.FindTokenByIndexOnStop);
-            this.ReturnValuePolicyLevelType.Location = new System.Drawing.Point(4, 4);
-            this.ReturnValuePolicyLevelType.Name = "ReturnValuePolicyLevelType";
-            this.ReturnValuePolicyLevelType.Size = new System.Drawing.Size(302, 392);
-            this.ReturnValuePolicyLevelType.TabIndex = 0;
-            this.ReturnValuePolicyLevelType.Text = "Calculator 5";
-            // 
-            // WaitGetDouble
-            // 
-            this.WaitGetDouble.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.WaitGetDouble.Location = new System.Drawing.Point(46, 30);
-            this.WaitGetDouble.Name = "WaitGetDouble";
-            this.WaitGetDouble.Size = new System.Drawing.Size(100, 26);
-            this.WaitGetDouble.TabIndex = 0;
-            // 
-            // GetManifestResourceInfoBuiltinBackupOperatorsSid
-            // 
-            this.GetManifestResourceInfoBuiltinBackupOperatorsSid.Location = new System.Drawing.Point(8, 30);
-            this.GetManifestResourceInfoBuiltinBackupOperatorsSid.Name = "GetManifestResourceInfoBuiltinBackupOperatorsSid";
-            this.GetManifestResourceInfoBuiltinBackupOperatorsSid.Size = new System.Drawing.Size(36, 26);
-            this.GetManifestResourceInfoBuiltinBackupOperatorsSid.TabIndex = 1;
-            this.GetManifestResourceInfoBuiltinBackupOperatorsSid.Text = "Input";
-            this.GetManifestResourceInfoBuiltinBackupOperatorsSid.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // GenerateKeyGetHashToMatch
-            // 
-            this.GenerateKeyGetHashToMatch.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.GenerateKeyGetHashToMatch.Location = new System.Drawing.Point(194, 62);
-            this.GenerateKeyGetHashToMatch.Name = "GenerateKeyGetHashToMatch";
-            this.GenerateKeyGetHashToMatch.Size = new System.Drawing.Size(100, 26);
-            this.GenerateKeyGetHashToMatch.TabIndex = 2;
-            // 
-            // addEventWrittenCDSCollectionETWBCLProvider
-            // 
-            this.addEventWrittenCDSCollectionETWBCLProvider.Location = new System.Drawing.Point(156, 62);
-            this.addEventWrittenCDSCollectionETWBCLProvider.Name = "addEventWrittenCDSCollectionETWBCLProvider";
-            this.addEventWrittenCDSCollectionETWBCLProvider.Size = new System.Drawing.Size(36, 26);
-            this.addEventWrittenCDSCollectionETWBCLProvider.TabIndex = 3;
-            this.addEventWrittenCDSCollectionETWBCLProvider.Text = "B1";
-            this.addEventWrittenCDSCollectionETWBCLProvider.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // GuaranteeSizeGetAssemblyIdentity
-            // 
-            this.GuaranteeSizeGetAssemblyIdentity.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.GuaranteeSizeGetAssemblyIdentity.Location = new System.Drawing.Point(46, 62);
-            this.GuaranteeSizeGetAssemblyIdentity.Name = "GuaranteeSizeGetAssemblyIdentity";
-            this.GuaranteeSizeGetAssemblyIdentity.Size = new System.Drawing.Size(100, 26);
-            this.GuaranteeSizeGetAssemblyIdentity.TabIndex = 4;
-            // 
-            // PRIExceptionInfopFqbn
-            // 
-            this.PRIExceptionInfopFqbn.Location = new System.Drawing.Point(8, 62);
-            this.PRIExceptionInfopFqbn.Name = "PRIExceptionInfopFqbn";
-            this.PRIExceptionInfopFqbn.Size = new System.Drawing.Size(36, 26);
-            this.PRIExceptionInfopFqbn.TabIndex = 5;
-            this.PRIExceptionInfopFqbn.Text = "A1";
-            this.PRIExceptionInfopFqbn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // SetShadowCopyFilesgetVariantType
-            // 
-            this.SetShadowCopyFilesgetVariantType.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SetShadowCopyFilesgetVariantType.Location = new System.Drawing.Point(194, 94);
-            this.SetShadowCopyFilesgetVariantType.Name = "SetShadowCopyFilesgetVariantType";
-            this.SetShadowCopyFilesgetVariantType.Size = new System.Drawing.Size(100, 26);
-            this.SetShadowCopyFilesgetVariantType.TabIndex = 6;
-            // 
-            // LUIDANDATTRIBUTESOptionalCalendars
-            // 
-            this.LUIDANDATTRIBUTESOptionalCalendars.Location = new System.Drawing.Point(156, 94);
-            this.LUIDANDATTRIBUTESOptionalCalendars.Name = "LUIDANDATTRIBUTESOptionalCalendars";
-            this.LUIDANDATTRIBUTESOptionalCalendars.Size = new System.Drawing.Size(36, 26);
-            this.LUIDANDATTRIBUTESOptionalCalendars.TabIndex = 7;
-            this.LUIDANDATTRIBUTESOptionalCalendars.Text = "B2";
-            this.LUIDANDATTRIBUTESOptionalCalendars.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // IntPtrTypeInfoCultureData
-            // 
-            this.IntPtrTypeInfoCultureData.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IntPtrTypeInfoCultureData.Location = new System.Drawing.Point(46, 94);
-            this.IntPtrTypeInfoCultureData.Name = "IntPtrTypeInfoCultureData";
-            this.IntPtrTypeInfoCultureData.Size = new System.Drawing.Size(100, 26);
-            this.IntPtrTypeInfoCultureData.TabIndex = 8;
-            // 
-            // getEncodedTypeFirstFourDayWeek
-            // 
-            this.getEncodedTypeFirstFourDayWeek.Location = new System.Drawing.Point(8, 94);
-            this.getEncodedTypeFirstFourDayWeek.Name = "getEncodedTypeFirstFourDayWeek";
-            this.getEncodedTypeFirstFourDayWeek.Size = new System.Drawing.Size(36, 26);
-            this.getEncodedTypeFirstFourDayWeek.TabIndex = 9;
-            this.getEncodedTypeFirstFourDayWeek.Text = "A2";
-            this.getEncodedTypeFirstFourDayWeek.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ShrUnEnumConnectionPoints
-            // 
-            this.ShrUnEnumConnectionPoints.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ShrUnEnumConnectionPoints.Location = new System.Drawing.Point(194, 126);
-            this.ShrUnEnumConnectionPoints.Name = "ShrUnEnumConnectionPoints";
-            this.ShrUnEnumConnectionPoints.Size = new System.Drawing.Size(100, 26);
-            this.ShrUnEnumConnectionPoints.TabIndex = 10;
-            // 
-            // TOKENSTATISTICSAccountGuestSid
-            // 
-            this.TOKENSTATISTICSAccountGuestSid.Location = new System.Drawing.Point(156, 126);
-            this.TOKENSTATISTICSAccountGuestSid.Name = "TOKENSTATISTICSAccountGuestSid";
-            this.TOKENSTATISTICSAccountGuestSid.Size = new System.Drawing.Size(36, 26);
-            this.TOKENSTATISTICSAccountGuestSid.TabIndex = 11;
-            this.TOKENSTATISTICSAccountGuestSid.Text = "B3";
-            this.TOKENSTATISTICSAccountGuestSid.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // WdiDiagnosticConcurrentSetItem
-            // 
-            this.WdiDiagnosticConcurrentSetItem.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.WdiDiagnosticConcurrentSetItem.Location = new System.Drawing.Point(46, 126);
-            this.WdiDiagnosticConcurrentSetItem.Name = "WdiDiagnosticConcurrentSetItem";
-            this.WdiDiagnosticConcurrentSetItem.Size = new System.Drawing.Size(100, 26);
-            this.WdiDiagnosticConcurrentSetItem.TabIndex = 12;
-            // 
-            // GetDirectoryNamesIgnoreCase
-            // 
-            this.GetDirectoryNamesIgnoreCase.Location = new System.Drawing.Point(8, 126);
-            this.GetDirectoryNamesIgnoreCase.Name = "GetDirectoryNamesIgnoreCase";
-            this.GetDirectoryNamesIgnoreCase.Size = new System.Drawing.Size(36, 26);
-            this.GetDirectoryNamesIgnoreCase.TabIndex = 13;
-            this.GetDirectoryNamesIgnoreCase.Text = "A3";
-            this.GetDirectoryNamesIgnoreCase.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ImportantFaultActor
-            // 
-            this.ImportantFaultActor.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ImportantFaultActor.Location = new System.Drawing.Point(194, 158);
-            this.ImportantFaultActor.Name = "ImportantFaultActor";
-            this.ImportantFaultActor.Size = new System.Drawing.Size(100, 26);
-            this.ImportantFaultActor.TabIndex = 14;
-            // 
-            // TKINDENUMSurrogateHashtable
-            // 
-            this.TKINDENUMSurrogateHashtable.Location = new System.Drawing.Point(156, 158);
-            this.TKINDENUMSurrogateHashtable.Name = "TKINDENUMSurrogateHashtable";
-            this.TKINDENUMSurrogateHashtable.Size = new System.Drawing.Size(36, 26);
-            this.TKINDENUMSurrogateHashtable.TabIndex = 15;
-            this.TKINDENUMSurrogateHashtable.Text = "B4";
-            this.TKINDENUMSurrogateHashtable.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getCounterSectiongetIsNestedFamORAssem
-            // 
-            this.getCounterSectiongetIsNestedFamORAssem.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getCounterSectiongetIsNestedFamORAssem.Location = new System.Drawing.Point(46, 158);
-            this.getCounterSectiongetIsNestedFamORAssem.Name = "getCounterSectiongetIsNestedFamORAssem";
-            this.getCounterSectiongetIsNestedFamORAssem.Size = new System.Drawing.Size(100, 26);
-            this.getCounterSectiongetIsNestedFamORAssem.TabIndex = 16;
-            // 
-            // NPsetXCertificate
-            // 
-            this.NPsetXCertificate.Location = new System.Drawing.Point(8, 158);
-            this.NPsetXCertificate.Name = "NPsetXCertificate";
-            this.NPsetXCertificate.Size = new System.Drawing.Size(36, 26);
-            this.NPsetXCertificate.TabIndex = 17;
-            this.NPsetXCertificate.Text = "A4";
-            this.NPsetXCertificate.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // ImportAsItaniumSerStack
-            // 
-            this.ImportAsItaniumSerStack.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ImportAsItaniumSerStack.Location = new System.Drawing.Point(194, 190);
-            this.ImportAsItaniumSerStack.Name = "ImportAsItaniumSerStack";
-            this.ImportAsItaniumSerStack.Size = new System.Drawing.Size(100, 26);
-            this.ImportAsItaniumSerStack.TabIndex = 18;
-            // 
-            // getIsFinalDateTimeOffsetMarshaler
-            // 
-            this.getIsFinalDateTimeOffsetMarshaler.Location = new System.Drawing.Point(156, 190);
-            this.getIsFinalDateTimeOffsetMarshaler.Name = "getIsFinalDateTimeOffsetMarshaler";
-            this.getIsFinalDateTimeOffsetMarshaler.Size = new System.Drawing.Size(36, 26);
-            this.getIsFinalDateTimeOffsetMarshaler.TabIndex = 19;
-            this.getIsFinalDateTimeOffsetMarshaler.Text = "B5";
-            this.getIsFinalDateTimeOffsetMarshaler.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // BleRawAcl
-            // 
-            this.BleRawAcl.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.BleRawAcl.Location = new System.Drawing.Point(46, 190);
-            this.BleRawAcl.Name = "BleRawAcl";
-            this.BleRawAcl.Size = new System.Drawing.Size(100, 26);
-            this.BleRawAcl.TabIndex = 20;
-            // 
-            // ICDFRuleSet
-            // 
-            this.ICDFRuleSet.Location = new System.Drawing.Point(8, 190);
-            this.ICDFRuleSet.Name = "ICDFRuleSet";
-            this.ICDFRuleSet.Size = new System.Drawing.Size(36, 26);
-            this.ICDFRuleSet.TabIndex = 21;
-            this.ICDFRuleSet.Text = "A5";
-            this.ICDFRuleSet.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getApplyToMembersGetConstructorToken
-            // 
-            this.getApplyToMembersGetConstructorToken.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getApplyToMembersGetConstructorToken.Location = new System.Drawing.Point(194, 222);
-            this.getApplyToMembersGetConstructorToken.Name = "getApplyToMembersGetConstructorToken";
-            this.getApplyToMembersGetConstructorToken.Size = new System.Drawing.Size(100, 26);
-            this.getApplyToMembersGetConstructorToken.TabIndex = 22;
-            // 
-            // FormKCDisallowUnassignedmode
-            // 
-            this.FormKCDisallowUnassignedmode.Location = new System.Drawing.Point(156, 222);
-            this.FormKCDisallowUnassignedmode.Name = "FormKCDisallowUnassignedmode";
-            this.FormKCDisallowUnassignedmode.Size = new System.Drawing.Size(36, 26);
-            this.FormKCDisallowUnassignedmode.TabIndex = 23;
-            this.FormKCDisallowUnassignedmode.Text = "B6";
-            this.FormKCDisallowUnassignedmode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getRevisionIsJITTrackingEnabled
-            // 
-            this.getRevisionIsJITTrackingEnabled.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getRevisionIsJITTrackingEnabled.Location = new System.Drawing.Point(46, 222);
-            this.getRevisionIsJITTrackingEnabled.Name = "getRevisionIsJITTrackingEnabled";
-            this.getRevisionIsJITTrackingEnabled.Size = new System.Drawing.Size(100, 26);
-            this.getRevisionIsJITTrackingEnabled.TabIndex = 24;
-            // 
-            // CreateNodeU
-            // 
-            this.CreateNodeU.Location = new System.Drawing.Point(8, 222);
-            this.CreateNodeU.Name = "CreateNodeU";
-            this.CreateNodeU.Size = new System.Drawing.Size(36, 26);
-            this.CreateNodeU.TabIndex = 25;
-            this.CreateNodeU.Text = "A6";
-            this.CreateNodeU.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // SetSymAttributeStoreListValid
-            // 
-            this.SetSymAttributeStoreListValid.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SetSymAttributeStoreListValid.Location = new System.Drawing.Point(194, 254);
-            this.SetSymAttributeStoreListValid.Name = "SetSymAttributeStoreListValid";
-            this.SetSymAttributeStoreListValid.Size = new System.Drawing.Size(100, 26);
-            this.SetSymAttributeStoreListValid.TabIndex = 26;
-            // 
-            // getStackBehaviourPushFindLast
-            // 
-            this.getStackBehaviourPushFindLast.Location = new System.Drawing.Point(156, 254);
-            this.getStackBehaviourPushFindLast.Name = "getStackBehaviourPushFindLast";
-            this.getStackBehaviourPushFindLast.Size = new System.Drawing.Size(36, 26);
-            this.getStackBehaviourPushFindLast.TabIndex = 27;
-            this.getStackBehaviourPushFindLast.Text = "B7";
-            this.getStackBehaviourPushFindLast.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getHexNTAuthority
-            // 
-            this.getHexNTAuthority.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getHexNTAuthority.Location = new System.Drawing.Point(46, 254);
-            this.getHexNTAuthority.Name = "getHexNTAuthority";
-            this.getHexNTAuthority.Size = new System.Drawing.Size(100, 26);
-            this.getHexNTAuthority.TabIndex = 28;
-            // 
-            // TraceSynchronousWorkCompletiongetCreationTime
-            // 
-            this.TraceSynchronousWorkCompletiongetCreationTime.Location = new System.Drawing.Point(8, 254);
-            this.TraceSynchronousWorkCompletiongetCreationTime.Name = "TraceSynchronousWorkCompletiongetCreationTime";
-            this.TraceSynchronousWorkCompletiongetCreationTime.Size = new System.Drawing.Size(36, 26);
-            this.TraceSynchronousWorkCompletiongetCreationTime.TabIndex = 29;
-            this.TraceSynchronousWorkCompletiongetCreationTime.Text = "A7";
-            this.TraceSynchronousWorkCompletiongetCreationTime.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // GetMinPrimeIsCanonical
-            // 
-            this.GetMinPrimeIsCanonical.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.GetMinPrimeIsCanonical.Location = new System.Drawing.Point(194, 286);
-            this.GetMinPrimeIsCanonical.Name = "GetMinPrimeIsCanonical";
-            this.GetMinPrimeIsCanonical.Size = new System.Drawing.Size(100, 26);
-            this.GetMinPrimeIsCanonical.TabIndex = 30;
-            // 
-            // IRuntimeFieldInfoAssemblyMetadataAttribute
-            // 
-            this.IRuntimeFieldInfoAssemblyMetadataAttribute.Location = new System.Drawing.Point(156, 286);
-            this.IRuntimeFieldInfoAssemblyMetadataAttribute.Name = "IRuntimeFieldInfoAssemblyMetadataAttribute";
-            this.IRuntimeFieldInfoAssemblyMetadataAttribute.Size = new System.Drawing.Size(36, 26);
-            this.IRuntimeFieldInfoAssemblyMetadataAttribute.TabIndex = 31;
-            this.IRuntimeFieldInfoAssemblyMetadataAttribute.Text = "B8";
-            this.IRuntimeFieldInfoAssemblyMetadataAttribute.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // CommentICustomPropertyProviderProxy
-            // 
-            this.CommentICustomPropertyProviderProxy.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.CommentICustomPropertyProviderProxy.Location = new System.Drawing.Point(46, 286);
-            this.CommentICustomPropertyProviderProxy.Name = "CommentICustomPropertyProviderProxy";
-            this.CommentICustomPropertyProviderProxy.Size = new System.Drawing.Size(100, 26);
-            this.CommentICustomPropertyProviderProxy.TabIndex = 32;
-            // 
-            // RSACryptoServiceProviderUnionCodeGroup
-            // 
-            this.RSACryptoServiceProviderUnionCodeGroup.Location = new System.Drawing.Point(8, 286);
-            this.RSACryptoServiceProviderUnionCodeGroup.Name = "RSACryptoServiceProviderUnionCodeGroup";
-            this.RSACryptoServiceProviderUnionCodeGroup.Size = new System.Drawing.Size(36, 26);
-            this.RSACryptoServiceProviderUnionCodeGroup.TabIndex = 33;
-            this.RSACryptoServiceProviderUnionCodeGroup.Text = "A8";
-            this.RSACryptoServiceProviderUnionCodeGroup.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // GetSystemVersionActivityControl
-            // 
-            this.GetSystemVersionActivityControl.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.GetSystemVersionActivityControl.Location = new System.Drawing.Point(194, 318);
-            this.GetSystemVersionActivityControl.Name = "GetSystemVersionActivityControl";
-            this.GetSystemVersionActivityControl.Size = new System.Drawing.Size(100, 26);
-            this.GetSystemVersionActivityControl.TabIndex = 34;
-            // 
-            // SelfSidLoadDriver
-            // 
-            this.SelfSidLoadDriver.Location = new System.Drawing.Point(156, 318);
-            this.SelfSidLoadDriver.Name = "SelfSidLoadDriver";
-            this.SelfSidLoadDriver.Size = new System.Drawing.Size(36, 26);
-            this.SelfSidLoadDriver.TabIndex = 35;
-            this.SelfSidLoadDriver.Text = "B9";
-            this.SelfSidLoadDriver.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // InvalidOperationEnumFailedVersiongetIsMetric
-            // 
-            this.InvalidOperationEnumFailedVersiongetIsMetric.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.InvalidOperationEnumFailedVersiongetIsMetric.Location = new System.Drawing.Point(46, 318);
-            this.InvalidOperationEnumFailedVersiongetIsMetric.Name = "InvalidOperationEnumFailedVersiongetIsMetric";
-            this.InvalidOperationEnumFailedVersiongetIsMetric.Size = new System.Drawing.Size(100, 26);
-            this.InvalidOperationEnumFailedVersiongetIsMetric.TabIndex = 36;
-            // 
-            // WrapperLPStruct
-            // 
-            this.WrapperLPStruct.Location = new System.Drawing.Point(8, 318);
-            this.WrapperLPStruct.Name = "WrapperLPStruct";
-            this.WrapperLPStruct.Size = new System.Drawing.Size(36, 26);
-            this.WrapperLPStruct.TabIndex = 37;
-            this.WrapperLPStruct.Text = "A9";
-            this.WrapperLPStruct.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // FindTokenByIndexOnStop
-            // 
-            this.FindTokenByIndexOnStop.Location = new System.Drawing.Point(8, 352);
-            this.FindTokenByIndexOnStop.Name = "FindTokenByIndexOnStop";
-            this.FindTokenByIndexOnStop.Size = new System.Drawing.Size(286, 30);
-            this.FindTokenByIndexOnStop.TabIndex = 38;
-            this.FindTokenByIndexOnStop.Text = "Copy input to all rows";
-            // 
-            // SetTraitsLockType
-            // 
-            this.SetTraitsLockType.Controls.Add(this.UFor);
-            this.SetTraitsLockType.Controls.Add(this.FrameSecurityDescriptorKeyPassword);
-            this.SetTraitsLockType.Controls.Add(this.MonitoringTotalAllocatedMemorySizeBuiltIn);
-            this.SetTraitsLockType.Controls.Add(this.EventDataAttributeFileSystemRights);
-            this.SetTraitsLockType.Controls.Add(this.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter);
-            this.SetTraitsLockType.Controls.Add(this.AddRangeConstructorCallMessage);
-            this.SetTraitsLockType.Controls.Add(this.getClaimsPrincipalSelectorStsfld);
-            this.SetTraitsLockType.Controls.Add(this.AllocGac);
-            this.SetTraitsLockType.Controls.Add(this.getWrapperGetKeyAlgorithm);
-            this.SetTraitsLockType.Controls.Add(this.GetNamedDataSlotObjectFlags);
-            this.SetTraitsLockType.Controls.Add(this.getUseLegacyPathHandlingIsMethodSpec);
-            this.SetTraitsLockType.Controls.Add(this.DefaultgetRevisionNumber);
-            this.SetTraitsLockType.Controls.Add(this.SingleArraygetMethodSignature);
-            this.SetTraitsLockType.Controls.Add(this.InitStrongNameKeyGen);
-            this.SetTraitsLockType.Controls.Add(this.Aborttbuilder);
-            this.SetTraitsLockType.Controls.Add(this.GetCustomAttributesDatagetYearMonthPattern);
-            this.SetTraitsLockType.Controls.Add(this.CharSetGetNamespaces);
-            this.SetTraitsLockType.Controls.Add(this.FileSystemEnumerableIteratorGetUserStoreForSite);
-            this.SetTraitsLockType.Controls.Add(this.IRestrictedErrorInfoTypeLibrary);
-            this.SetTraitsLockType.Controls.Add(this.KeyChargetEntryPoint);
-            this.SetTraitsLockType.Controls.Add(this.DynamicILInfoTrimFreeSizeOK);
-            this.SetTraitsLockType.Controls.Add(this.SendCommandgetIsLayoutSequential);
-            this.SetTraitsLockType.Controls.Add(this.VITypeLibImporterNotifySink);
-            this.SetTraitsLockType.Location = new System.Drawing.Point(308, 4);
-            this.SetTraitsLockType.Name = "SetTraitsLockType";
-            this.SetTraitsLockType.Size = new System.Drawing.Size(302, 264);
-            this.SetTraitsLockType.TabIndex = 1;
-            this.SetTraitsLockType.Text = "Calculator 6";
-            // 
-            // UFor
-            // 
-            this.UFor.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.UFor.Location = new System.Drawing.Point(46, 30);
-            this.UFor.Name = "UFor";
-            this.UFor.Size = new System.Drawing.Size(100, 26);
-            this.UFor.TabIndex = 0;
-            // 
-            // FrameSecurityDescriptorKeyPassword
-            // 
-            this.FrameSecurityDescriptorKeyPassword.Location = new System.Drawing.Point(8, 30);
-            this.FrameSecurityDescriptorKeyPassword.Name = "FrameSecurityDescriptorKeyPassword";
-            this.FrameSecurityDescriptorKeyPassword.Size = new System.Drawing.Size(36, 26);
-            this.FrameSecurityDescriptorKeyPassword.TabIndex = 1;
-            this.FrameSecurityDescriptorKeyPassword.Text = "Input";
-            this.FrameSecurityDescriptorKeyPassword.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // MonitoringTotalAllocatedMemorySizeBuiltIn
-            // 
-            this.MonitoringTotalAllocatedMemorySizeBuiltIn.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.MonitoringTotalAllocatedMemorySizeBuiltIn.Location = new System.Drawing.Point(194, 62);
-            this.MonitoringTotalAllocatedMemorySizeBuiltIn.Name = "MonitoringTotalAllocatedMemorySizeBuiltIn";
-            this.MonitoringTotalAllocatedMemorySizeBuiltIn.Size = new System.Drawing.Size(100, 26);
-            this.MonitoringTotalAllocatedMemorySizeBuiltIn.TabIndex = 2;
-            // 
-            // EventDataAttributeFileSystemRights
-            // 
-            this.EventDataAttributeFileSystemRights.Location = new System.Drawing.Point(156, 62);
-            this.EventDataAttributeFileSystemRights.Name = "EventDataAttributeFileSystemRights";
-            this.EventDataAttributeFileSystemRights.Size = new System.Drawing.Size(36, 26);
-            this.EventDataAttributeFileSystemRights.TabIndex = 3;
-            this.EventDataAttributeFileSystemRights.Text = "B1";
-            this.EventDataAttributeFileSystemRights.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter
-            // 
-            this.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter.Location = new System.Drawing.Point(46, 62);
-            this.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter.Name = "IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter";
-            this.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter.Size = new System.Drawing.Size(100, 26);
-            this.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter.TabIndex = 4;
-            // 
-            // AddRangeConstructorCallMessage
-            // 
-            this.AddRangeConstructorCallMessage.Location = new System.Drawing.Point(8, 62);
-            this.AddRangeConstructorCallMessage.Name = "AddRangeConstructorCallMessage";
-            this.AddRangeConstructorCallMessage.Size = new System.Drawing.Size(36, 26);
-            this.AddRangeConstructorCallMessage.TabIndex = 5;
-            this.AddRangeConstructorCallMessage.Text = "A1";
-            this.AddRangeConstructorCallMessage.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getClaimsPrincipalSelectorStsfld
-            // 
-            this.getClaimsPrincipalSelectorStsfld.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getClaimsPrincipalSelectorStsfld.Location = new System.Drawing.Point(194, 94);
-            this.getClaimsPrincipalSelectorStsfld.Name = "getClaimsPrincipalSelectorStsfld";
-            this.getClaimsPrincipalSelectorStsfld.Size = new System.Drawing.Size(100, 26);
-            this.getClaimsPrincipalSelectorStsfld.TabIndex = 6;
-            // 
-            // AllocGac
-            // 
-            this.AllocGac.Location = new System.Drawing.Point(156, 94);
-            this.AllocGac.Name = "AllocGac";
-            this.AllocGac.Size = new System.Drawing.Size(36, 26);
-            this.AllocGac.TabIndex = 7;
-            this.AllocGac.Text = "B2";
-            this.AllocGac.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getWrapperGetKeyAlgorithm
-            // 
-            this.getWrapperGetKeyAlgorithm.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getWrapperGetKeyAlgorithm.Location = new System.Drawing.Point(46, 94);
-            this.getWrapperGetKeyAlgorithm.Name = "getWrapperGetKeyAlgorithm";
-            this.getWrapperGetKeyAlgorithm.Size = new System.Drawing.Size(100, 26);
-            this.getWrapperGetKeyAlgorithm.TabIndex = 8;
-            // 
-            // GetNamedDataSlotObjectFlags
-            // 
-            this.GetNamedDataSlotObjectFlags.Location = new System.Drawing.Point(8, 94);
-            this.GetNamedDataSlotObjectFlags.Name = "GetNamedDataSlotObjectFlags";
-            this.GetNamedDataSlotObjectFlags.Size = new System.Drawing.Size(36, 26);
-            this.GetNamedDataSlotObjectFlags.TabIndex = 9;
-            this.GetNamedDataSlotObjectFlags.Text = "A2";
-            this.GetNamedDataSlotObjectFlags.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // getUseLegacyPathHandlingIsMethodSpec
-            // 
-            this.getUseLegacyPathHandlingIsMethodSpec.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getUseLegacyPathHandlingIsMethodSpec.Location = new System.Drawing.Point(194, 126);
-            this.getUseLegacyPathHandlingIsMethodSpec.Name = "getUseLegacyPathHandlingIsMethodSpec";
-            this.getUseLegacyPathHandlingIsMethodSpec.Size = new System.Drawing.Size(100, 26);
-            this.getUseLegacyPathHandlingIsMethodSpec.TabIndex = 10;
-            // 
-            // DefaultgetRevisionNumber
-            // 
-            this.DefaultgetRevisionNumber.Location = new System.Drawing.Point(156, 126);
-            this.DefaultgetRevisionNumber.Name = "DefaultgetRevisionNumber";
-            this.DefaultgetRevisionNumber.Size = new System.Drawing.Size(36, 26);
-            this.DefaultgetRevisionNumber.TabIndex = 11;
-            this.DefaultgetRevisionNumber.Text = "B3";
-            this.DefaultgetRevisionNumber.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // SingleArraygetMethodSignature
-            // 
-            this.SingleArraygetMethodSignature.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SingleArraygetMethodSignature.Location = new System.Drawing.Point(46, 126);
-            this.SingleArraygetMethodSignature.Name = "SingleArraygetMethodSignature";
-            this.SingleArraygetMethodSignature.Size = new System.Drawing.Size(100, 26);
-            this.SingleArraygetMethodSignature.TabIndex = 12;
-            // 
-            // InitStrongNameKeyGen
-            // 
-            this.InitStrongNameKeyGen.Location = new System.Drawing.Point(8, 126);
-            this.InitStrongNameKeyGen.Name = "InitStrongNameKeyGen";
-            this.InitStrongNameKeyGen.Size = new System.Drawing.Size(36, 26);
-            this.InitStrongNameKeyGen.TabIndex = 13;
-            this.InitStrongNameKeyGen.Text = "A3";
-            this.InitStrongNameKeyGen.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // Aborttbuilder
-            // 
-            this.Aborttbuilder.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.Aborttbuilder.Location = new System.Drawing.Point(194, 158);
-            this.Aborttbuilder.Name = "Aborttbuilder";
-            this.Aborttbuilder.Size = new System.Drawing.Size(100, 26);
-            this.Aborttbuilder.TabIndex = 14;
-            // 
-            // GetCustomAttributesDatagetYearMonthPattern
-            // 
-            this.GetCustomAttributesDatagetYearMonthPattern.Location = new System.Drawing.Point(156, 158);
-            this.GetCustomAttributesDatagetYearMonthPattern.Name = "GetCustomAttributesDatagetYearMonthPattern";
-            this.GetCustomAttributesDatagetYearMonthPattern.Size = new System.Drawing.Size(36, 26);
-            this.GetCustomAttributesDatagetYearMonthPattern.TabIndex = 15;
-            this.GetCustomAttributesDatagetYearMonthPattern.Text = "B4";
-            this.GetCustomAttributesDatagetYearMonthPattern.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // CharSetGetNamespaces
-            // 
-            this.CharSetGetNamespaces.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.CharSetGetNamespaces.Location = new System.Drawing.Point(46, 158);
-            this.CharSetGetNamespaces.Name = "CharSetGetNamespaces";
-            this.CharSetGetNamespaces.Size = new System.Drawing.Size(100, 26);
-            this.CharSetGetNamespaces.TabIndex = 16;
-            // 
-            // FileSystemEnumerableIteratorGetUserStoreForSite
-            // 
-            this.FileSystemEnumerableIteratorGetUserStoreForSite.Location = new System.Drawing.Point(8, 158);
-            this.FileSystemEnumerableIteratorGetUserStoreForSite.Name = "FileSystemEnumerableIteratorGetUserStoreForSite";
-            this.FileSystemEnumerableIteratorGetUserStoreForSite.Size = new System.Drawing.Size(36, 26);
-            this.FileSystemEnumerableIteratorGetUserStoreForSite.TabIndex = 17;
-            this.FileSystemEnumerableIteratorGetUserStoreForSite.Text = "A4";
-            this.FileSystemEnumerableIteratorGetUserStoreForSite.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // IRestrictedErrorInfoTypeLibrary
-            // 
-            this.IRestrictedErrorInfoTypeLibrary.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IRestrictedErrorInfoTypeLibrary.Location = new System.Drawing.Point(194, 190);
-            this.IRestrictedErrorInfoTypeLibrary.Name = "IRestrictedErrorInfoTypeLibrary";
-            this.IRestrictedErrorInfoTypeLibrary.Size = new System.Drawing.Size(100, 26);
-            this.IRestrictedErrorInfoTypeLibrary.TabIndex = 18;
-            // 
-            // KeyChargetEntryPoint
-            // 
-            this.KeyChargetEntryPoint.Location = new System.Drawing.Point(156, 190);
-            this.KeyChargetEntryPoint.Name = "KeyChargetEntryPoint";
-            this.KeyChargetEntryPoint.Size = new System.Drawing.Size(36, 26);
-            this.KeyChargetEntryPoint.TabIndex = 19;
-            this.KeyChargetEntryPoint.Text = "B5";
-            this.KeyChargetEntryPoint.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // DynamicILInfoTrimFreeSizeOK
-            // 
-            this.DynamicILInfoTrimFreeSizeOK.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DynamicILInfoTrimFreeSizeOK.Location = new System.Drawing.Point(46, 190);
-            this.DynamicILInfoTrimFreeSizeOK.Name = "DynamicILInfoTrimFreeSizeOK";
-            this.DynamicILInfoTrimFreeSizeOK.Size = new System.Drawing.Size(100, 26);
-            this.DynamicILInfoTrimFreeSizeOK.TabIndex = 20;
-            // 
-            // SendCommandgetIsLayoutSequential
-            // 
-            this.SendCommandgetIsLayoutSequential.Location = new System.Drawing.Point(8, 190);
-            this.SendCommandgetIsLayoutSequential.Name = "SendCommandgetIsLayoutSequential";
-            this.SendCommandgetIsLayoutSequential.Size = new System.Drawing.Size(36, 26);
-            this.SendCommandgetIsLayoutSequential.TabIndex = 21;
-            this.SendCommandgetIsLayoutSequential.Text = "A5";
-            this.SendCommandgetIsLayoutSequential.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // VITypeLibImporterNotifySink
-            // 
-            this.VITypeLibImporterNotifySink.Location = new System.Drawing.Point(8, 224);
-            this.VITypeLibImporterNotifySink.Name = "VITypeLibImporterNotifySink";
-            this.VITypeLibImporterNotifySink.Size = new System.Drawing.Size(286, 30);
-            this.VITypeLibImporterNotifySink.TabIndex = 22;
-            this.VITypeLibImporterNotifySink.Text = "Copy input to all rows";
-            // 
-            // opGreaterThanWindowsAccountName
-            // 
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.CLRIReferenceArrayImplFormatterAssemblyStyle);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.calculator7InputLabel);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.DXNNgetAMDesignator);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.calculator7B1Label);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.getIsInterfacesetMayLeakOnAbort);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.calculator7A1Label);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.TypesAlwaysITypeLibImporterNotifySink);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.calculator7B2Label);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.MuiResourceMapResourceTypeIdStringt);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.calculator7A2Label);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.PadRightAddMemoryPressure);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.calculator7ModeLabel);
-            this.opGreaterThanWindowsAccountName.Controls.Add(this.PrintScreenFailIgnore);
-            this.opGreaterThanWindowsAccountName.Location = new System.Drawing.Point(612, 4);
-            this.opGreaterThanWindowsAccountName.Name = "opGreaterThanWindowsAccountName";
-            this.opGreaterThanWindowsAccountName.Size = new System.Drawing.Size(302, 200);
-            this.opGreaterThanWindowsAccountName.TabIndex = 2;
-            this.opGreaterThanWindowsAccountName.Text = "Calculator 7";
-            // 
-            // CLRIReferenceArrayImplFormatterAssemblyStyle
-            // 
-            this.CLRIReferenceArrayImplFormatterAssemblyStyle.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.CLRIReferenceArrayImplFormatterAssemblyStyle.Location = new System.Drawing.Point(46, 30);
-            this.CLRIReferenceArrayImplFormatterAssemblyStyle.Name = "CLRIReferenceArrayImplFormatterAssemblyStyle";
-            this.CLRIReferenceArrayImplFormatterAssemblyStyle.Size = new System.Drawing.Size(100, 26);
-            this.CLRIReferenceArrayImplFormatterAssemblyStyle.TabIndex = 0;
+            // calculator1A2
+            // 
+            this.calculator1A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator1A2.Location = new System.Drawing.Point(46, 62);
+            this.calculator1A2.Name = "calculator1A2";
+            this.calculator1A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator1A2.TabIndex = 6;
+            // 
+            // calculator1A2Label
+            // 
+            this.calculator1A2Label.Location = new System.Drawing.Point(8, 62);
+            this.calculator1A2Label.Name = "calculator1A2Label";
+            this.calculator1A2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator1A2Label.TabIndex = 7;
+            this.calculator1A2Label.Text = "A2";
+            this.calculator1A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2GroupBox
+            // 
+            this.calculator2GroupBox.Controls.Add(this.calculator2Input);
+            this.calculator2GroupBox.Controls.Add(this.calculator2InputLabel);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B1);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B1Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A1);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A1Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B2);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B2Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A2);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A2Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B3);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B3Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A3);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A3Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B4);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B4Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A4);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A4Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B5);
+            this.calculator2GroupBox.Controls.Add(this.calculator2B5Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A5);
+            this.calculator2GroupBox.Controls.Add(this.calculator2A5Label);
+            this.calculator2GroupBox.Controls.Add(this.calculator2CopyButton);
+            this.calculator2GroupBox.Location = new System.Drawing.Point(308, 4);
+            this.calculator2GroupBox.Name = "calculator2GroupBox";
+            this.calculator2GroupBox.Size = new System.Drawing.Size(302, 264);
+            this.calculator2GroupBox.TabIndex = 1;
+            this.calculator2GroupBox.Text = "Calculator 2";
+            // 
+            // calculator2Input
+            // 
+            this.calculator2Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator2Input.Name = "calculator2Input";
+            this.calculator2Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator2Input.TabIndex = 0;
+            // 
+            // calculator2InputLabel
+            // 
+            this.calculator2InputLabel.Location = new System.Drawing.Point(8, 30);
+            this.calculator2InputLabel.Name = "calculator2InputLabel";
+            this.calculator2InputLabel.Size = new System.Drawing.Size(36, 26);
+            this.calculator2InputLabel.TabIndex = 1;
+            this.calculator2InputLabel.Text = "Input";
+            this.calculator2InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2B1
+            // 
+            this.calculator2B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator2B1.Name = "calculator2B1";
+            this.calculator2B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator2B1.TabIndex = 2;
+            // 
+            // calculator2B1Label
+            // 
+            this.calculator2B1Label.Location = new System.Drawing.Point(156, 62);
+            this.calculator2B1Label.Name = "calculator2B1Label";
+            this.calculator2B1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2B1Label.TabIndex = 3;
+            this.calculator2B1Label.Text = "B1";
+            this.calculator2B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2A1
+            // 
+            this.calculator2A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator2A1.Name = "calculator2A1";
+            this.calculator2A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator2A1.TabIndex = 4;
+            // 
+            // calculator2A1Label
+            // 
+            this.calculator2A1Label.Location = new System.Drawing.Point(8, 62);
+            this.calculator2A1Label.Name = "calculator2A1Label";
+            this.calculator2A1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2A1Label.TabIndex = 5;
+            this.calculator2A1Label.Text = "A1";
+            this.calculator2A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2B2
+            // 
+            this.calculator2B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator2B2.Name = "calculator2B2";
+            this.calculator2B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator2B2.TabIndex = 6;
+            // 
+            // calculator2B2Label
+            // 
+            this.calculator2B2Label.Location = new System.Drawing.Point(156, 94);
+            this.calculator2B2Label.Name = "calculator2B2Label";
+            this.calculator2B2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2B2Label.TabIndex = 7;
+            this.calculator2B2Label.Text = "B2";
+            this.calculator2B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2A2
+            // 
+            this.calculator2A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator2A2.Name = "calculator2A2";
+            this.calculator2A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator2A2.TabIndex = 8;
+            // 
+            // calculator2A2Label
+            // 
+            this.calculator2A2Label.Location = new System.Drawing.Point(8, 94);
+            this.calculator2A2Label.Name = "calculator2A2Label";
+            this.calculator2A2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2A2Label.TabIndex = 9;
+            this.calculator2A2Label.Text = "A2";
+            this.calculator2A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2B3
+            // 
+            this.calculator2B3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2B3.Location = new System.Drawing.Point(194, 126);
+            this.calculator2B3.Name = "calculator2B3";
+            this.calculator2B3.Size = new System.Drawing.Size(100, 26);
+            this.calculator2B3.TabIndex = 10;
+            // 
+            // calculator2B3Label
+            // 
+            this.calculator2B3Label.Location = new System.Drawing.Point(156, 126);
+            this.calculator2B3Label.Name = "calculator2B3Label";
+            this.calculator2B3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2B3Label.TabIndex = 11;
+            this.calculator2B3Label.Text = "B3";
+            this.calculator2B3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2A3
+            // 
+            this.calculator2A3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2A3.Location = new System.Drawing.Point(46, 126);
+            this.calculator2A3.Name = "calculator2A3";
+            this.calculator2A3.Size = new System.Drawing.Size(100, 26);
+            this.calculator2A3.TabIndex = 12;
+            // 
+            // calculator2A3Label
+            // 
+            this.calculator2A3Label.Location = new System.Drawing.Point(8, 126);
+            this.calculator2A3Label.Name = "calculator2A3Label";
+            this.calculator2A3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2A3Label.TabIndex = 13;
+            this.calculator2A3Label.Text = "A3";
+            this.calculator2A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2B4
+            // 
+            this.calculator2B4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2B4.Location = new System.Drawing.Point(194, 158);
+            this.calculator2B4.Name = "calculator2B4";
+            this.calculator2B4.Size = new System.Drawing.Size(100, 26);
+            this.calculator2B4.TabIndex = 14;
+            // 
+            // calculator2B4Label
+            // 
+            this.calculator2B4Label.Location = new System.Drawing.Point(156, 158);
+            this.calculator2B4Label.Name = "calculator2B4Label";
+            this.calculator2B4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2B4Label.TabIndex = 15;
+            this.calculator2B4Label.Text = "B4";
+            this.calculator2B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2A4
+            // 
+            this.calculator2A4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2A4.Location = new System.Drawing.Point(46, 158);
+            this.calculator2A4.Name = "calculator2A4";
+            this.calculator2A4.Size = new System.Drawing.Size(100, 26);
+            this.calculator2A4.TabIndex = 16;
+            // 
+            // calculator2A4Label
+            // 
+            this.calculator2A4Label.Location = new System.Drawing.Point(8, 158);
+            this.calculator2A4Label.Name = "calculator2A4Label";
+            this.calculator2A4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2A4Label.TabIndex = 17;
+            this.calculator2A4Label.Text = "A4";
+            this.calculator2A4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2B5
+            // 
+            this.calculator2B5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2B5.Location = new System.Drawing.Point(194, 190);
+            this.calculator2B5.Name = "calculator2B5";
+            this.calculator2B5.Size = new System.Drawing.Size(100, 26);
+            this.calculator2B5.TabIndex = 18;
+            // 
+            // calculator2B5Label
+            // 
+            this.calculator2B5Label.Location = new System.Drawing.Point(156, 190);
+            this.calculator2B5Label.Name = "calculator2B5Label";
+            this.calculator2B5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2B5Label.TabIndex = 19;
+            this.calculator2B5Label.Text = "B5";
+            this.calculator2B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2A5
+            // 
+            this.calculator2A5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator2A5.Location = new System.Drawing.Point(46, 190);
+            this.calculator2A5.Name = "calculator2A5";
+            this.calculator2A5.Size = new System.Drawing.Size(100, 26);
+            this.calculator2A5.TabIndex = 20;
+            // 
+            // calculator2A5Label
+            // 
+            this.calculator2A5Label.Location = new System.Drawing.Point(8, 190);
+            this.calculator2A5Label.Name = "calculator2A5Label";
+            this.calculator2A5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator2A5Label.TabIndex = 21;
+            this.calculator2A5Label.Text = "A5";
+            this.calculator2A5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator2CopyButton
+            // 
+            this.calculator2CopyButton.Location = new System.Drawing.Point(8, 224);
+            this.calculator2CopyButton.Name = "calculator2CopyButton";
+            this.calculator2CopyButton.Size = new System.Drawing.Size(286, 30);
+            this.calculator2CopyButton.TabIndex = 22;
+            this.calculator2CopyButton.Text = "Copy input to all rows";
+            // 
+            // calculator3GroupBox
+            // 
+            this.calculator3GroupBox.Controls.Add(this.calculator3Input);
+            this.calculator3GroupBox.Controls.Add(this.calculator3InputLabel);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B1);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B1Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A1);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A1Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B2);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B2Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A2);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A2Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B3);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B3Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A3);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A3Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B4);
+            this.calculator3GroupBox.Controls.Add(this.calculator3B4Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A4);
+            this.calculator3GroupBox.Controls.Add(this.calculator3A4Label);
+            this.calculator3GroupBox.Controls.Add(this.calculator3CopyButton);
+            this.calculator3GroupBox.Location = new System.Drawing.Point(612, 4);
+            this.calculator3GroupBox.Name = "calculator3GroupBox";
+            this.calculator3GroupBox.Size = new System.Drawing.Size(302, 232);
+            this.calculator3GroupBox.TabIndex = 2;
+            this.calculator3GroupBox.Text = "Calculator 3";
+            // 
+            // calculator3Input
+            // 
+            this.calculator3Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator3Input.Name = "calculator3Input";
+            this.calculator3Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator3Input.TabIndex = 0;
+            // 
+            // calculator3InputLabel
+            // 
+            this.calculator3InputLabel.Location = new System.Drawing.Point(8, 30);
+            this.calculator3InputLabel.Name = "calculator3InputLabel";
+            this.calculator3InputLabel.Size = new System.Drawing.Size(36, 26);
+            this.calculator3InputLabel.TabIndex = 1;
+            this.calculator3InputLabel.Text = "Input";
+            this.calculator3InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3B1
+            // 
+            this.calculator3B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator3B1.Name = "calculator3B1";
+            this.calculator3B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator3B1.TabIndex = 2;
+            // 
+            // calculator3B1Label
+            // 
+            this.calculator3B1Label.Location = new System.Drawing.Point(156, 62);
+            this.calculator3B1Label.Name = "calculator3B1Label";
+            this.calculator3B1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3B1Label.TabIndex = 3;
+            this.calculator3B1Label.Text = "B1";
+            this.calculator3B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3A1
+            // 
+            this.calculator3A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator3A1.Name = "calculator3A1";
+            this.calculator3A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator3A1.TabIndex = 4;
+            // 
+            // calculator3A1Label
+            // 
+            this.calculator3A1Label.Location = new System.Drawing.Point(8, 62);
+            this.calculator3A1Label.Name = "calculator3A1Label";
+            this.calculator3A1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3A1Label.TabIndex = 5;
+            this.calculator3A1Label.Text = "A1";
+            this.calculator3A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3B2
+            // 
+            this.calculator3B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator3B2.Name = "calculator3B2";
+            this.calculator3B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator3B2.TabIndex = 6;
+            // 
+            // calculator3B2Label
+            // 
+            this.calculator3B2Label.Location = new System.Drawing.Point(156, 94);
+            this.calculator3B2Label.Name = "calculator3B2Label";
+            this.calculator3B2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3B2Label.TabIndex = 7;
+            this.calculator3B2Label.Text = "B2";
+            this.calculator3B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3A2
+            // 
+            this.calculator3A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator3A2.Name = "calculator3A2";
+            this.calculator3A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator3A2.TabIndex = 8;
+            // 
+            // calculator3A2Label
+            // 
+            this.calculator3A2Label.Location = new System.Drawing.Point(8, 94);
+            this.calculator3A2Label.Name = "calculator3A2Label";
+            this.calculator3A2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3A2Label.TabIndex = 9;
+            this.calculator3A2Label.Text = "A2";
+            this.calculator3A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3B3
+            // 
+            this.calculator3B3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3B3.Location = new System.Drawing.Point(194, 126);
+            this.calculator3B3.Name = "calculator3B3";
+            this.calculator3B3.Size = new System.Drawing.Size(100, 26);
+            this.calculator3B3.TabIndex = 10;
+            // 
+            // calculator3B3Label
+            // 
+            this.calculator3B3Label.Location = new System.Drawing.Point(156, 126);
+            this.calculator3B3Label.Name = "calculator3B3Label";
+            this.calculator3B3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3B3Label.TabIndex = 11;
+            this.calculator3B3Label.Text = "B3";
+            this.calculator3B3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3A3
+            // 
+            this.calculator3A3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3A3.Location = new System.Drawing.Point(46, 126);
+            this.calculator3A3.Name = "calculator3A3";
+            this.calculator3A3.Size = new System.Drawing.Size(100, 26);
+            this.calculator3A3.TabIndex = 12;
+            // 
+            // calculator3A3Label
+            // 
+            this.calculator3A3Label.Location = new System.Drawing.Point(8, 126);
+            this.calculator3A3Label.Name = "calculator3A3Label";
+            this.calculator3A3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3A3Label.TabIndex = 13;
+            this.calculator3A3Label.Text = "A3";
+            this.calculator3A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3B4
+            // 
+            this.calculator3B4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3B4.Location = new System.Drawing.Point(194, 158);
+            this.calculator3B4.Name = "calculator3B4";
+            this.calculator3B4.Size = new System.Drawing.Size(100, 26);
+            this.calculator3B4.TabIndex = 14;
+            // 
+            // calculator3B4Label
+            // 
+            this.calculator3B4Label.Location = new System.Drawing.Point(156, 158);
+            this.calculator3B4Label.Name = "calculator3B4Label";
+            this.calculator3B4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3B4Label.TabIndex = 15;
+            this.calculator3B4Label.Text = "B4";
+            this.calculator3B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3A4
+            // 
+            this.calculator3A4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator3A4.Location = new System.Drawing.Point(46, 158);
+            this.calculator3A4.Name = "calculator3A4";
+            this.calculator3A4.Size = new System.Drawing.Size(100, 26);
+            this.calculator3A4.TabIndex = 16;
+            // 
+            // calculator3A4Label
+            // 
+            this.calculator3A4Label.Location = new System.Drawing.Point(8, 158);
+            this.calculator3A4Label.Name = "calculator3A4Label";
+            this.calculator3A4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator3A4Label.TabIndex = 17;
+            this.calculator3A4Label.Text = "A4";
+            this.calculator3A4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator3CopyButton
+            // 
+            this.calculator3CopyButton.Location = new System.Drawing.Point(8, 192);
+            this.calculator3CopyButton.Name = "calculator3CopyButton";
+            this.calculator3CopyButton.Size = new System.Drawing.Size(286, 30);
+            this.calculator3CopyButton.TabIndex = 18;
+            this.calculator3CopyButton.Text = "Copy input to all rows";
+            // 
+            // calculator4GroupBox
+            // 
+            this.calculator4GroupBox.Controls.Add(this.calculator4Input);
+            this.calculator4GroupBox.Controls.Add(this.calculator4InputLabel);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B1);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B1Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A1);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A1Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B2);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B2Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A2);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A2Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B3);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B3Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A3);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A3Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B4);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B4Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A4);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A4Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B5);
+            this.calculator4GroupBox.Controls.Add(this.calculator4B5Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A5);
+            this.calculator4GroupBox.Controls.Add(this.calculator4A5Label);
+            this.calculator4GroupBox.Controls.Add(this.calculator4CopyButton);
+            this.calculator4GroupBox.Location = new System.Drawing.Point(916, 4);
+            this.calculator4GroupBox.Name = "calculator4GroupBox";
+            this.calculator4GroupBox.Size = new System.Drawing.Size(302, 264);
+            this.calculator4GroupBox.TabIndex = 3;
+            this.calculator4GroupBox.Text = "Calculator 4";
+            // 
+            // calculator4Input
+            // 
+            this.calculator4Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator4Input.Name = "calculator4Input";
+            this.calculator4Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator4Input.TabIndex = 0;
+            // 
+            // calculator4InputLabel
+            // 
+            this.calculator4InputLabel.Location = new System.Drawing.Point(8, 30);
+            this.calculator4InputLabel.Name = "calculator4InputLabel";
+            this.calculator4InputLabel.Size = new System.Drawing.Size(36, 26);
+            this.calculator4InputLabel.TabIndex = 1;
+            this.calculator4InputLabel.Text = "Input";
+            this.calculator4InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4B1
+            // 
+            this.calculator4B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator4B1.Name = "calculator4B1";
+            this.calculator4B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator4B1.TabIndex = 2;
+            // 
+            // calculator4B1Label
+            // 
+            this.calculator4B1Label.Location = new System.Drawing.Point(156, 62);
+            this.calculator4B1Label.Name = "calculator4B1Label";
+            this.calculator4B1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4B1Label.TabIndex = 3;
+            this.calculator4B1Label.Text = "B1";
+            this.calculator4B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4A1
+            // 
+            this.calculator4A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator4A1.Name = "calculator4A1";
+            this.calculator4A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator4A1.TabIndex = 4;
+            // 
+            // calculator4A1Label
+            // 
+            this.calculator4A1Label.Location = new System.Drawing.Point(8, 62);
+            this.calculator4A1Label.Name = "calculator4A1Label";
+            this.calculator4A1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4A1Label.TabIndex = 5;
+            this.calculator4A1Label.Text = "A1";
+            this.calculator4A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4B2
+            // 
+            this.calculator4B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator4B2.Name = "calculator4B2";
+            this.calculator4B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator4B2.TabIndex = 6;
+            // 
+            // calculator4B2Label
+            // 
+            this.calculator4B2Label.Location = new System.Drawing.Point(156, 94);
+            this.calculator4B2Label.Name = "calculator4B2Label";
+            this.calculator4B2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4B2Label.TabIndex = 7;
+            this.calculator4B2Label.Text = "B2";
+            this.calculator4B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4A2
+            // 
+            this.calculator4A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator4A2.Name = "calculator4A2";
+            this.calculator4A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator4A2.TabIndex = 8;
+            // 
+            // calculator4A2Label
+            // 
+            this.calculator4A2Label.Location = new System.Drawing.Point(8, 94);
+            this.calculator4A2Label.Name = "calculator4A2Label";
+            this.calculator4A2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4A2Label.TabIndex = 9;
+            this.calculator4A2Label.Text = "A2";
+            this.calculator4A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4B3
+            // 
+            this.calculator4B3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4B3.Location = new System.Drawing.Point(194, 126);
+            this.calculator4B3.Name = "calculator4B3";
+            this.calculator4B3.Size = new System.Drawing.Size(100, 26);
+            this.calculator4B3.TabIndex = 10;
+            // 
+            // calculator4B3Label
+            // 
+            this.calculator4B3Label.Location = new System.Drawing.Point(156, 126);
+            this.calculator4B3Label.Name = "calculator4B3Label";
+            this.calculator4B3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4B3Label.TabIndex = 11;
+            this.calculator4B3Label.Text = "B3";
+            this.calculator4B3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4A3
+            // 
+            this.calculator4A3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4A3.Location = new System.Drawing.Point(46, 126);
+            this.calculator4A3.Name = "calculator4A3";
+            this.calculator4A3.Size = new System.Drawing.Size(100, 26);
+            this.calculator4A3.TabIndex = 12;
+            // 
+            // calculator4A3Label
+            // 
+            this.calculator4A3Label.Location = new System.Drawing.Point(8, 126);
+            this.calculator4A3Label.Name = "calculator4A3Label";
+            this.calculator4A3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4A3Label.TabIndex = 13;
+            this.calculator4A3Label.Text = "A3";
+            this.calculator4A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4B4
+            // 
+            this.calculator4B4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4B4.Location = new System.Drawing.Point(194, 158);
+            this.calculator4B4.Name = "calculator4B4";
+            this.calculator4B4.Size = new System.Drawing.Size(100, 26);
+            this.calculator4B4.TabIndex = 14;
+            // 
+            // calculator4B4Label
+            // 
+            this.calculator4B4Label.Location = new System.Drawing.Point(156, 158);
+            this.calculator4B4Label.Name = "calculator4B4Label";
+            this.calculator4B4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4B4Label.TabIndex = 15;
+            this.calculator4B4Label.Text = "B4";
+            this.calculator4B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4A4
+            // 
+            this.calculator4A4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4A4.Location = new System.Drawing.Point(46, 158);
+            this.calculator4A4.Name = "calculator4A4";
+            this.calculator4A4.Size = new System.Drawing.Size(100, 26);
+            this.calculator4A4.TabIndex = 16;
+            // 
+            // calculator4A4Label
+            // 
+            this.calculator4A4Label.Location = new System.Drawing.Point(8, 158);
+            this.calculator4A4Label.Name = "calculator4A4Label";
+            this.calculator4A4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4A4Label.TabIndex = 17;
+            this.calculator4A4Label.Text = "A4";
+            this.calculator4A4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4B5
+            // 
+            this.calculator4B5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4B5.Location = new System.Drawing.Point(194, 190);
+            this.calculator4B5.Name = "calculator4B5";
+            this.calculator4B5.Size = new System.Drawing.Size(100, 26);
+            this.calculator4B5.TabIndex = 18;
+            // 
+            // calculator4B5Label
+            // 
+            this.calculator4B5Label.Location = new System.Drawing.Point(156, 190);
+            this.calculator4B5Label.Name = "calculator4B5Label";
+            this.calculator4B5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4B5Label.TabIndex = 19;
+            this.calculator4B5Label.Text = "B5";
+            this.calculator4B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4A5
+            // 
+            this.calculator4A5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator4A5.Location = new System.Drawing.Point(46, 190);
+            this.calculator4A5.Name = "calculator4A5";
+            this.calculator4A5.Size = new System.Drawing.Size(100, 26);
+            this.calculator4A5.TabIndex = 20;
+            // 
+            // calculator4A5Label
+            // 
+            this.calculator4A5Label.Location = new System.Drawing.Point(8, 190);
+            this.calculator4A5Label.Name = "calculator4A5Label";
+            this.calculator4A5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator4A5Label.TabIndex = 21;
+            this.calculator4A5Label.Text = "A5";
+            this.calculator4A5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator4CopyButton
+            // 
+            this.calculator4CopyButton.Location = new System.Drawing.Point(8, 224);
+            this.calculator4CopyButton.Name = "calculator4CopyButton";
+            this.calculator4CopyButton.Size = new System.Drawing.Size(286, 30);
+            this.calculator4CopyButton.TabIndex = 22;
+            this.calculator4CopyButton.Text = "Copy input to all rows";
+            // 
+            // page2Panel
+            // 
+            this.page2Panel.Controls.Add(this.calculator5GroupBox);
+            this.page2Panel.Controls.Add(this.calculator6GroupBox);
+            this.page2Panel.Controls.Add(this.calculator7GroupBox);
+            this.page2Panel.Location = new System.Drawing.Point(10, 44);
+            this.page2Panel.Name = "page2Panel";
+            this.page2Panel.Size = new System.Drawing.Size(1220, 706);
+            this.page2Panel.TabIndex = 9;
+            this.page2Panel.Visible = false;
+            // 
+            // calculator5GroupBox
+            // 
+            this.calculator5GroupBox.Controls.Add(this.calculator5Input);
+            this.calculator5GroupBox.Controls.Add(this.calculator5InputLabel);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B1);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B1Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A1);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A1Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B2);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B2Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A2);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A2Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B3);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B3Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A3);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A3Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B4);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B4Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A4);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A4Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B5);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B5Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A5);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A5Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B6);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B6Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A6);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A6Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B7);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B7Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A7);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A7Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B8);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B8Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A8);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A8Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B9);
+            this.calculator5GroupBox.Controls.Add(this.calculator5B9Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A9);
+            this.calculator5GroupBox.Controls.Add(this.calculator5A9Label);
+            this.calculator5GroupBox.Controls.Add(this.calculator5CopyButton);
+            this.calculator5GroupBox.Location = new System.Drawing.Point(4, 4);
+            this.calculator5GroupBox.Name = "calculator5GroupBox";
+            this.calculator5GroupBox.Size = new System.Drawing.Size(302, 392);
+            this.calculator5GroupBox.TabIndex = 0;
+            this.calculator5GroupBox.Text = "Calculator 5";
+            // 
+            // calculator5Input
+            // 
+            this.calculator5Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator5Input.Name = "calculator5Input";
+            this.calculator5Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator5Input.TabIndex = 0;
+            // 
+            // calculator5InputLabel
+            // 
+            this.calculator5InputLabel.Location = new System.Drawing.Point(8, 30);
+            this.calculator5InputLabel.Name = "calculator5InputLabel";
+            this.calculator5InputLabel.Size = new System.Drawing.Size(36, 26);
+            this.calculator5InputLabel.TabIndex = 1;
+            this.calculator5InputLabel.Text = "Input";
+            this.calculator5InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B1
+            // 
+            this.calculator5B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator5B1.Name = "calculator5B1";
+            this.calculator5B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B1.TabIndex = 2;
+            // 
+            // calculator5B1Label
+            // 
+            this.calculator5B1Label.Location = new System.Drawing.Point(156, 62);
+            this.calculator5B1Label.Name = "calculator5B1Label";
+            this.calculator5B1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B1Label.TabIndex = 3;
+            this.calculator5B1Label.Text = "B1";
+            this.calculator5B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A1
+            // 
+            this.calculator5A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator5A1.Name = "calculator5A1";
+            this.calculator5A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A1.TabIndex = 4;
+            // 
+            // calculator5A1Label
+            // 
+            this.calculator5A1Label.Location = new System.Drawing.Point(8, 62);
+            this.calculator5A1Label.Name = "calculator5A1Label";
+            this.calculator5A1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A1Label.TabIndex = 5;
+            this.calculator5A1Label.Text = "A1";
+            this.calculator5A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B2
+            // 
+            this.calculator5B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator5B2.Name = "calculator5B2";
+            this.calculator5B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B2.TabIndex = 6;
+            // 
+            // calculator5B2Label
+            // 
+            this.calculator5B2Label.Location = new System.Drawing.Point(156, 94);
+            this.calculator5B2Label.Name = "calculator5B2Label";
+            this.calculator5B2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B2Label.TabIndex = 7;
+            this.calculator5B2Label.Text = "B2";
+            this.calculator5B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A2
+            // 
+            this.calculator5A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator5A2.Name = "calculator5A2";
+            this.calculator5A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A2.TabIndex = 8;
+            // 
+            // calculator5A2Label
+            // 
+            this.calculator5A2Label.Location = new System.Drawing.Point(8, 94);
+            this.calculator5A2Label.Name = "calculator5A2Label";
+            this.calculator5A2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A2Label.TabIndex = 9;
+            this.calculator5A2Label.Text = "A2";
+            this.calculator5A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B3
+            // 
+            this.calculator5B3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B3.Location = new System.Drawing.Point(194, 126);
+            this.calculator5B3.Name = "calculator5B3";
+            this.calculator5B3.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B3.TabIndex = 10;
+            // 
+            // calculator5B3Label
+            // 
+            this.calculator5B3Label.Location = new System.Drawing.Point(156, 126);
+            this.calculator5B3Label.Name = "calculator5B3Label";
+            this.calculator5B3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B3Label.TabIndex = 11;
+            this.calculator5B3Label.Text = "B3";
+            this.calculator5B3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A3
+            // 
+            this.calculator5A3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A3.Location = new System.Drawing.Point(46, 126);
+            this.calculator5A3.Name = "calculator5A3";
+            this.calculator5A3.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A3.TabIndex = 12;
+            // 
+            // calculator5A3Label
+            // 
+            this.calculator5A3Label.Location = new System.Drawing.Point(8, 126);
+            this.calculator5A3Label.Name = "calculator5A3Label";
+            this.calculator5A3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A3Label.TabIndex = 13;
+            this.calculator5A3Label.Text = "A3";
+            this.calculator5A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B4
+            // 
+            this.calculator5B4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B4.Location = new System.Drawing.Point(194, 158);
+            this.calculator5B4.Name = "calculator5B4";
+            this.calculator5B4.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B4.TabIndex = 14;
+            // 
+            // calculator5B4Label
+            // 
+            this.calculator5B4Label.Location = new System.Drawing.Point(156, 158);
+            this.calculator5B4Label.Name = "calculator5B4Label";
+            this.calculator5B4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B4Label.TabIndex = 15;
+            this.calculator5B4Label.Text = "B4";
+            this.calculator5B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A4
+            // 
+            this.calculator5A4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A4.Location = new System.Drawing.Point(46, 158);
+            this.calculator5A4.Name = "calculator5A4";
+            this.calculator5A4.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A4.TabIndex = 16;
+            // 
+            // calculator5A4Label
+            // 
+            this.calculator5A4Label.Location = new System.Drawing.Point(8, 158);
+            this.calculator5A4Label.Name = "calculator5A4Label";
+            this.calculator5A4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A4Label.TabIndex = 17;
+            this.calculator5A4Label.Text = "A4";
+            this.calculator5A4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B5
+            // 
+            this.calculator5B5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B5.Location = new System.Drawing.Point(194, 190);
+            this.calculator5B5.Name = "calculator5B5";
+            this.calculator5B5.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B5.TabIndex = 18;
+            // 
+            // calculator5B5Label
+            // 
+            this.calculator5B5Label.Location = new System.Drawing.Point(156, 190);
+            this.calculator5B5Label.Name = "calculator5B5Label";
+            this.calculator5B5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B5Label.TabIndex = 19;
+            this.calculator5B5Label.Text = "B5";
+            this.calculator5B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A5
+            // 
+            this.calculator5A5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A5.Location = new System.Drawing.Point(46, 190);
+            this.calculator5A5.Name = "calculator5A5";
+            this.calculator5A5.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A5.TabIndex = 20;
+            // 
+            // calculator5A5Label
+            // 
+            this.calculator5A5Label.Location = new System.Drawing.Point(8, 190);
+            this.calculator5A5Label.Name = "calculator5A5Label";
+            this.calculator5A5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A5Label.TabIndex = 21;
+            this.calculator5A5Label.Text = "A5";
+            this.calculator5A5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B6
+            // 
+            this.calculator5B6.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B6.Location = new System.Drawing.Point(194, 222);
+            this.calculator5B6.Name = "calculator5B6";
+            this.calculator5B6.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B6.TabIndex = 22;
+            // 
+            // calculator5B6Label
+            // 
+            this.calculator5B6Label.Location = new System.Drawing.Point(156, 222);
+            this.calculator5B6Label.Name = "calculator5B6Label";
+            this.calculator5B6Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B6Label.TabIndex = 23;
+            this.calculator5B6Label.Text = "B6";
+            this.calculator5B6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A6
+            // 
+            this.calculator5A6.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A6.Location = new System.Drawing.Point(46, 222);
+            this.calculator5A6.Name = "calculator5A6";
+            this.calculator5A6.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A6.TabIndex = 24;
+            // 
+            // calculator5A6Label
+            // 
+            this.calculator5A6Label.Location = new System.Drawing.Point(8, 222);
+            this.calculator5A6Label.Name = "calculator5A6Label";
+            this.calculator5A6Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A6Label.TabIndex = 25;
+            this.calculator5A6Label.Text = "A6";
+            this.calculator5A6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B7
+            // 
+            this.calculator5B7.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B7.Location = new System.Drawing.Point(194, 254);
+            this.calculator5B7.Name = "calculator5B7";
+            this.calculator5B7.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B7.TabIndex = 26;
+            // 
+            // calculator5B7Label
+            // 
+            this.calculator5B7Label.Location = new System.Drawing.Point(156, 254);
+            this.calculator5B7Label.Name = "calculator5B7Label";
+            this.calculator5B7Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B7Label.TabIndex = 27;
+            this.calculator5B7Label.Text = "B7";
+            this.calculator5B7Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A7
+            // 
+            this.calculator5A7.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A7.Location = new System.Drawing.Point(46, 254);
+            this.calculator5A7.Name = "calculator5A7";
+            this.calculator5A7.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A7.TabIndex = 28;
+            // 
+            // calculator5A7Label
+            // 
+            this.calculator5A7Label.Location = new System.Drawing.Point(8, 254);
+            this.calculator5A7Label.Name = "calculator5A7Label";
+            this.calculator5A7Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A7Label.TabIndex = 29;
+            this.calculator5A7Label.Text = "A7";
+            this.calculator5A7Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B8
+            // 
+            this.calculator5B8.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B8.Location = new System.Drawing.Point(194, 286);
+            this.calculator5B8.Name = "calculator5B8";
+            this.calculator5B8.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B8.TabIndex = 30;
+            // 
+            // calculator5B8Label
+            // 
+            this.calculator5B8Label.Location = new System.Drawing.Point(156, 286);
+            this.calculator5B8Label.Name = "calculator5B8Label";
+            this.calculator5B8Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B8Label.TabIndex = 31;
+            this.calculator5B8Label.Text = "B8";
+            this.calculator5B8Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A8
+            // 
+            this.calculator5A8.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A8.Location = new System.Drawing.Point(46, 286);
+            this.calculator5A8.Name = "calculator5A8";
+            this.calculator5A8.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A8.TabIndex = 32;
+            // 
+            // calculator5A8Label
+            // 
+            this.calculator5A8Label.Location = new System.Drawing.Point(8, 286);
+            this.calculator5A8Label.Name = "calculator5A8Label";
+            this.calculator5A8Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A8Label.TabIndex = 33;
+            this.calculator5A8Label.Text = "A8";
+            this.calculator5A8Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5B9
+            // 
+            this.calculator5B9.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5B9.Location = new System.Drawing.Point(194, 318);
+            this.calculator5B9.Name = "calculator5B9";
+            this.calculator5B9.Size = new System.Drawing.Size(100, 26);
+            this.calculator5B9.TabIndex = 34;
+            // 
+            // calculator5B9Label
+            // 
+            this.calculator5B9Label.Location = new System.Drawing.Point(156, 318);
+            this.calculator5B9Label.Name = "calculator5B9Label";
+            this.calculator5B9Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5B9Label.TabIndex = 35;
+            this.calculator5B9Label.Text = "B9";
+            this.calculator5B9Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5A9
+            // 
+            this.calculator5A9.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator5A9.Location = new System.Drawing.Point(46, 318);
+            this.calculator5A9.Name = "calculator5A9";
+            this.calculator5A9.Size = new System.Drawing.Size(100, 26);
+            this.calculator5A9.TabIndex = 36;
+            // 
+            // calculator5A9Label
+            // 
+            this.calculator5A9Label.Location = new System.Drawing.Point(8, 318);
+            this.calculator5A9Label.Name = "calculator5A9Label";
+            this.calculator5A9Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator5A9Label.TabIndex = 37;
+            this.calculator5A9Label.Text = "A9";
+            this.calculator5A9Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator5CopyButton
+            // 
+            this.calculator5CopyButton.Location = new System.Drawing.Point(8, 352);
+            this.calculator5CopyButton.Name = "calculator5CopyButton";
+            this.calculator5CopyButton.Size = new System.Drawing.Size(286, 30);
+            this.calculator5CopyButton.TabIndex = 38;
+            this.calculator5CopyButton.Text = "Copy input to all rows";
+            // 
+            // calculator6GroupBox
+            // 
+            this.calculator6GroupBox.Controls.Add(this.calculator6Input);
+            this.calculator6GroupBox.Controls.Add(this.calculator6InputLabel);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B1);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B1Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A1);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A1Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B2);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B2Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A2);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A2Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B3);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B3Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A3);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A3Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B4);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B4Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A4);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A4Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B5);
+            this.calculator6GroupBox.Controls.Add(this.calculator6B5Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A5);
+            this.calculator6GroupBox.Controls.Add(this.calculator6A5Label);
+            this.calculator6GroupBox.Controls.Add(this.calculator6CopyButton);
+            this.calculator6GroupBox.Location = new System.Drawing.Point(308, 4);
+            this.calculator6GroupBox.Name = "calculator6GroupBox";
+            this.calculator6GroupBox.Size = new System.Drawing.Size(302, 264);
+            this.calculator6GroupBox.TabIndex = 1;
+            this.calculator6GroupBox.Text = "Calculator 6";
+            // 
+            // calculator6Input
+            // 
+            this.calculator6Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator6Input.Name = "calculator6Input";
+            this.calculator6Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator6Input.TabIndex = 0;
+            // 
+            // calculator6InputLabel
+            // 
+            this.calculator6InputLabel.Location = new System.Drawing.Point(8, 30);
+            this.calculator6InputLabel.Name = "calculator6InputLabel";
+            this.calculator6InputLabel.Size = new System.Drawing.Size(36, 26);
+            this.calculator6InputLabel.TabIndex = 1;
+            this.calculator6InputLabel.Text = "Input";
+            this.calculator6InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6B1
+            // 
+            this.calculator6B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator6B1.Name = "calculator6B1";
+            this.calculator6B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator6B1.TabIndex = 2;
+            // 
+            // calculator6B1Label
+            // 
+            this.calculator6B1Label.Location = new System.Drawing.Point(156, 62);
+            this.calculator6B1Label.Name = "calculator6B1Label";
+            this.calculator6B1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6B1Label.TabIndex = 3;
+            this.calculator6B1Label.Text = "B1";
+            this.calculator6B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6A1
+            // 
+            this.calculator6A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator6A1.Name = "calculator6A1";
+            this.calculator6A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator6A1.TabIndex = 4;
+            // 
+            // calculator6A1Label
+            // 
+            this.calculator6A1Label.Location = new System.Drawing.Point(8, 62);
+            this.calculator6A1Label.Name = "calculator6A1Label";
+            this.calculator6A1Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6A1Label.TabIndex = 5;
+            this.calculator6A1Label.Text = "A1";
+            this.calculator6A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6B2
+            // 
+            this.calculator6B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator6B2.Name = "calculator6B2";
+            this.calculator6B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator6B2.TabIndex = 6;
+            // 
+            // calculator6B2Label
+            // 
+            this.calculator6B2Label.Location = new System.Drawing.Point(156, 94);
+            this.calculator6B2Label.Name = "calculator6B2Label";
+            this.calculator6B2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6B2Label.TabIndex = 7;
+            this.calculator6B2Label.Text = "B2";
+            this.calculator6B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6A2
+            // 
+            this.calculator6A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator6A2.Name = "calculator6A2";
+            this.calculator6A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator6A2.TabIndex = 8;
+            // 
+            // calculator6A2Label
+            // 
+            this.calculator6A2Label.Location = new System.Drawing.Point(8, 94);
+            this.calculator6A2Label.Name = "calculator6A2Label";
+            this.calculator6A2Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6A2Label.TabIndex = 9;
+            this.calculator6A2Label.Text = "A2";
+            this.calculator6A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6B3
+            // 
+            this.calculator6B3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6B3.Location = new System.Drawing.Point(194, 126);
+            this.calculator6B3.Name = "calculator6B3";
+            this.calculator6B3.Size = new System.Drawing.Size(100, 26);
+            this.calculator6B3.TabIndex = 10;
+            // 
+            // calculator6B3Label
+            // 
+            this.calculator6B3Label.Location = new System.Drawing.Point(156, 126);
+            this.calculator6B3Label.Name = "calculator6B3Label";
+            this.calculator6B3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6B3Label.TabIndex = 11;
+            this.calculator6B3Label.Text = "B3";
+            this.calculator6B3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6A3
+            // 
+            this.calculator6A3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6A3.Location = new System.Drawing.Point(46, 126);
+            this.calculator6A3.Name = "calculator6A3";
+            this.calculator6A3.Size = new System.Drawing.Size(100, 26);
+            this.calculator6A3.TabIndex = 12;
+            // 
+            // calculator6A3Label
+            // 
+            this.calculator6A3Label.Location = new System.Drawing.Point(8, 126);
+            this.calculator6A3Label.Name = "calculator6A3Label";
+            this.calculator6A3Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6A3Label.TabIndex = 13;
+            this.calculator6A3Label.Text = "A3";
+            this.calculator6A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6B4
+            // 
+            this.calculator6B4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6B4.Location = new System.Drawing.Point(194, 158);
+            this.calculator6B4.Name = "calculator6B4";
+            this.calculator6B4.Size = new System.Drawing.Size(100, 26);
+            this.calculator6B4.TabIndex = 14;
+            // 
+            // calculator6B4Label
+            // 
+            this.calculator6B4Label.Location = new System.Drawing.Point(156, 158);
+            this.calculator6B4Label.Name = "calculator6B4Label";
+            this.calculator6B4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6B4Label.TabIndex = 15;
+            this.calculator6B4Label.Text = "B4";
+            this.calculator6B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6A4
+            // 
+            this.calculator6A4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6A4.Location = new System.Drawing.Point(46, 158);
+            this.calculator6A4.Name = "calculator6A4";
+            this.calculator6A4.Size = new System.Drawing.Size(100, 26);
+            this.calculator6A4.TabIndex = 16;
+            // 
+            // calculator6A4Label
+            // 
+            this.calculator6A4Label.Location = new System.Drawing.Point(8, 158);
+            this.calculator6A4Label.Name = "calculator6A4Label";
+            this.calculator6A4Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6A4Label.TabIndex = 17;
+            this.calculator6A4Label.Text = "A4";
+            this.calculator6A4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6B5
+            // 
+            this.calculator6B5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6B5.Location = new System.Drawing.Point(194, 190);
+            this.calculator6B5.Name = "calculator6B5";
+            this.calculator6B5.Size = new System.Drawing.Size(100, 26);
+            this.calculator6B5.TabIndex = 18;
+            // 
+            // calculator6B5Label
+            // 
+            this.calculator6B5Label.Location = new System.Drawing.Point(156, 190);
+            this.calculator6B5Label.Name = "calculator6B5Label";
+            this.calculator6B5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6B5Label.TabIndex = 19;
+            this.calculator6B5Label.Text = "B5";
+            this.calculator6B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6A5
+            // 
+            this.calculator6A5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator6A5.Location = new System.Drawing.Point(46, 190);
+            this.calculator6A5.Name = "calculator6A5";
+            this.calculator6A5.Size = new System.Drawing.Size(100, 26);
+            this.calculator6A5.TabIndex = 20;
+            // 
+            // calculator6A5Label
+            // 
+            this.calculator6A5Label.Location = new System.Drawing.Point(8, 190);
+            this.calculator6A5Label.Name = "calculator6A5Label";
+            this.calculator6A5Label.Size = new System.Drawing.Size(36, 26);
+            this.calculator6A5Label.TabIndex = 21;
+            this.calculator6A5Label.Text = "A5";
+            this.calculator6A5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // calculator6CopyButton
+            // 
+            this.calculator6CopyButton.Location = new System.Drawing.Point(8, 224);
+            this.calculator6CopyButton.Name = "calculator6CopyButton";
+            this.calculator6CopyButton.Size = new System.Drawing.Size(286, 30);
+            this.calculator6CopyButton.TabIndex = 22;
+            this.calculator6CopyButton.Text = "Copy input to all rows";
+            // 
+            // calculator7GroupBox
+            // 
+            this.calculator7GroupBox.Controls.Add(this.calculator7Input);
+            this.calculator7GroupBox.Controls.Add(this.calculator7InputLabel);
+            this.calculator7GroupBox.Controls.Add(this.calculator7B1);
+            this.calculator7GroupBox.Controls.Add(this.calculator7B1Label);
+            this.calculator7GroupBox.Controls.Add(this.calculator7A1);
+            this.calculator7GroupBox.Controls.Add(this.calculator7A1Label);
+            this.calculator7GroupBox.Controls.Add(this.calculator7B2);
+            this.calculator7GroupBox.Controls.Add(this.calculator7B2Label);
+            this.calculator7GroupBox.Controls.Add(this.calculator7A2);
+            this.calculator7GroupBox.Controls.Add(this.calculator7A2Label);
+            this.calculator7GroupBox.Controls.Add(this.calculator7ModeComboBox);
+            this.calculator7GroupBox.Controls.Add(this.calculator7ModeLabel);
+            this.calculator7GroupBox.Controls.Add(this.calculator7CopyButton);
+            this.calculator7GroupBox.Location = new System.Drawing.Point(612, 4);
+            this.calculator7GroupBox.Name = "calculator7GroupBox";
+            this.calculator7GroupBox.Size = new System.Drawing.Size(302, 200);
+            this.calculator7GroupBox.TabIndex = 2;
+            this.calculator7GroupBox.Text = "Calculator 7";
+            // 
+            // calculator7Input
+            // 
+            this.calculator7Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator7Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator7Input.Name = "calculator7Input";
+            this.calculator7Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator7Input.TabIndex = 0;
             // 
             // calculator7InputLabel
             // 
@@ -1763,13 +1763,13 @@ namespace MelleFen
             this.calculator7InputLabel.Text = "Input";
             this.calculator7InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // DXNNgetAMDesignator
+            // calculator7B1
             // 
-            this.DXNNgetAMDesignator.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DXNNgetAMDesignator.Location = new System.Drawing.Point(194, 62);
-            this.DXNNgetAMDesignator.Name = "DXNNgetAMDesignator";
-            this.DXNNgetAMDesignator.Size = new System.Drawing.Size(100, 26);
-            this.DXNNgetAMDesignator.TabIndex = 2;
+            this.calculator7B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator7B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator7B1.Name = "calculator7B1";
+            this.calculator7B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator7B1.TabIndex = 2;
             // 
             // calculator7B1Label
             // 
@@ -1780,13 +1780,13 @@ namespace MelleFen
             this.calculator7B1Label.Text = "B1";
             this.calculator7B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getIsInterfacesetMayLeakOnAbort
+            // calculator7A1
             // 
-            this.getIsInterfacesetMayLeakOnAbort.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getIsInterfacesetMayLeakOnAbort.Location = new System.Drawing.Point(46, 62);
-            this.getIsInterfacesetMayLeakOnAbort.Name = "getIsInterfacesetMayLeakOnAbort";
-            this.getIsInterfacesetMayLeakOnAbort.Size = new System.Drawing.Size(100, 26);
-            this.getIsInterfacesetMayLeakOnAbort.TabIndex = 4;
+            this.calculator7A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator7A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator7A1.Name = "calculator7A1";
+            this.calculator7A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator7A1.TabIndex = 4;
             // 
             // calculator7A1Label
             // 
@@ -1797,13 +1797,13 @@ namespace MelleFen
             this.calculator7A1Label.Text = "A1";
             this.calculator7A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // TypesAlwaysITypeLibImporterNotifySink
+            // calculator7B2
             // 
-            this.TypesAlwaysITypeLibImporterNotifySink.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.TypesAlwaysITypeLibImporterNotifySink.Location = new System.Drawing.Point(194, 94);
-            this.TypesAlwaysITypeLibImporterNotifySink.Name = "TypesAlwaysITypeLibImporterNotifySink";
-            this.TypesAlwaysITypeLibImporterNotifySink.Size = new System.Drawing.Size(100, 26);
-            this.TypesAlwaysITypeLibImporterNotifySink.TabIndex = 6;
+            this.calculator7B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator7B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator7B2.Name = "calculator7B2";
+            this.calculator7B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator7B2.TabIndex = 6;
             // 
             // calculator7B2Label
             // 
@@ -1814,13 +1814,13 @@ namespace MelleFen
             this.calculator7B2Label.Text = "B2";
             this.calculator7B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // MuiResourceMapResourceTypeIdStringt
+            // calculator7A2
             // 
-            this.MuiResourceMapResourceTypeIdStringt.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.MuiResourceMapResourceTypeIdStringt.Location = new System.Drawing.Point(46, 94);
-            this.MuiResourceMapResourceTypeIdStringt.Name = "MuiResourceMapResourceTypeIdStringt";
-            this.MuiResourceMapResourceTypeIdStringt.Size = new System.Drawing.Size(100, 26);
-            this.MuiResourceMapResourceTypeIdStringt.TabIndex = 8;
+            this.calculator7A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator7A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator7A2.Name = "calculator7A2";
+            this.calculator7A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator7A2.TabIndex = 8;
             // 
             // calculator7A2Label
             // 
@@ -1831,21 +1831,21 @@ namespace MelleFen
             this.calculator7A2Label.Text = "A2";
             this.calculator7A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // PadRightAddMemoryPressure
+            // calculator7ModeComboBox
             // 
-            this.PadRightAddMemoryPressure.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.PadRightAddMemoryPressure.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.PadRightAddMemoryPressure.BorderRadius = 2;
-            this.PadRightAddMemoryPressure.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.PadRightAddMemoryPressure.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.PadRightAddMemoryPressure.ForeColor = System.Drawing.Color.White;
-            this.PadRightAddMemoryPressure.GlowColor = System.Drawing.Color.Red;
-            this.PadRightAddMemoryPressure.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.PadRightAddMemoryPressure.Location = new System.Drawing.Point(46, 126);
-            this.PadRightAddMemoryPressure.Name = "PadRightAddMemoryPressure";
-            this.PadRightAddMemoryPressure.Size = new System.Drawing.Size(100, 28);
-            this.PadRightAddMemoryPressure.TabIndex = 10;
-            this.PadRightAddMemoryPressure.TextColor = System.Drawing.Color.White;
+            this.calculator7ModeComboBox.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator7ModeComboBox.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.calculator7ModeComboBox.BorderRadius = 2;
+            this.calculator7ModeComboBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.calculator7ModeComboBox.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.calculator7ModeComboBox.ForeColor = System.Drawing.Color.White;
+            this.calculator7ModeComboBox.GlowColor = System.Drawing.Color.Red;
+            this.calculator7ModeComboBox.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.calculator7ModeComboBox.Location = new System.Drawing.Point(46, 126);
+            this.calculator7ModeComboBox.Name = "calculator7ModeComboBox";
+            this.calculator7ModeComboBox.Size = new System.Drawing.Size(100, 28);
+            this.calculator7ModeComboBox.TabIndex = 10;
+            this.calculator7ModeComboBox.TextColor = System.Drawing.Color.White;
             // 
             // calculator7ModeLabel
             // 
@@ -1856,55 +1856,55 @@ namespace MelleFen
             this.calculator7ModeLabel.Text = "Mode";
             this.calculator7ModeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // PrintScreenFailIgnore
+            // calculator7CopyButton
             // 
-            this.PrintScreenFailIgnore.Location = new System.Drawing.Point(8, 160);
-            this.PrintScreenFailIgnore.Name = "PrintScreenFailIgnore";
-            this.PrintScreenFailIgnore.Size = new System.Drawing.Size(286, 30);
-            this.PrintScreenFailIgnore.TabIndex = 12;
-            this.PrintScreenFailIgnore.Text = "Copy input to all rows";
+            this.calculator7CopyButton.Location = new System.Drawing.Point(8, 160);
+            this.calculator7CopyButton.Name = "calculator7CopyButton";
+            this.calculator7CopyButton.Size = new System.Drawing.Size(286, 30);
+            this.calculator7CopyButton.TabIndex = 12;
+            this.calculator7CopyButton.Text = "Copy input to all rows";
             // 
-            // VBByValStrMarshalerTRACEQUERYINFOCLASS
+            // page3Panel
             // 
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.Controls.Add(this.calculator8GroupBox);
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.Controls.Add(this.calculator9GroupBox);
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.Location = new System.Drawing.Point(10, 44);
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.Name = "VBByValStrMarshalerTRACEQUERYINFOCLASS";
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.Size = new System.Drawing.Size(1220, 706);
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.TabIndex = 10;
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.Visible = false;
+            this.page3Panel.Controls.Add(this.calculator8GroupBox);
+            this.page3Panel.Controls.Add(this.calculator9GroupBox);
+            this.page3Panel.Location = new System.Drawing.Point(10, 44);
+            this.page3Panel.Name = "page3Panel";
+            this.page3Panel.Size = new System.Drawing.Size(1220, 706);
+            this.page3Panel.TabIndex = 10;
+            this.page3Panel.Visible = false;
             // 
             // calculator8GroupBox
             // 
-            this.calculator8GroupBox.Controls.Add(this.DeclaredConstructorsgetStartOffset);
+            this.calculator8GroupBox.Controls.Add(this.calculator8Input);
             this.calculator8GroupBox.Controls.Add(this.calculator8InputLabel);
-            this.calculator8GroupBox.Controls.Add(this.GetTypeHandlesetRootCodeGroup);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B1);
             this.calculator8GroupBox.Controls.Add(this.calculator8B1Label);
-            this.calculator8GroupBox.Controls.Add(this.FileIOPermissionNoDefineVersionResource);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A1);
             this.calculator8GroupBox.Controls.Add(this.calculator8A1Label);
-            this.calculator8GroupBox.Controls.Add(this.getLogicalCallContextInterfaceImpl);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B2);
             this.calculator8GroupBox.Controls.Add(this.calculator8B2Label);
-            this.calculator8GroupBox.Controls.Add(this.HashElementsaddCancelKeyPress);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A2);
             this.calculator8GroupBox.Controls.Add(this.calculator8A2Label);
-            this.calculator8GroupBox.Controls.Add(this.SetterCreationTimeUtc);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B3);
             this.calculator8GroupBox.Controls.Add(this.calculator8B3Label);
-            this.calculator8GroupBox.Controls.Add(this.SEHExceptionGetNamespace);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A3);
             this.calculator8GroupBox.Controls.Add(this.calculator8A3Label);
-            this.calculator8GroupBox.Controls.Add(this.NativeRVAsetDynamicBase);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B4);
             this.calculator8GroupBox.Controls.Add(this.calculator8B4Label);
-            this.calculator8GroupBox.Controls.Add(this.AsCyCustAttr);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A4);
             this.calculator8GroupBox.Controls.Add(this.calculator8A4Label);
-            this.calculator8GroupBox.Controls.Add(this.AppContextDefaultValuesPrimaryIdentitySelector);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B5);
             this.calculator8GroupBox.Controls.Add(this.calculator8B5Label);
-            this.calculator8GroupBox.Controls.Add(this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A5);
             this.calculator8GroupBox.Controls.Add(this.calculator8A5Label);
-            this.calculator8GroupBox.Controls.Add(this.StrongNameKeyGenGetDateTime);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B6);
             this.calculator8GroupBox.Controls.Add(this.calculator8B6Label);
-            this.calculator8GroupBox.Controls.Add(this.setCurrencyNegativePatternGetUnderlyingObject);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A6);
             this.calculator8GroupBox.Controls.Add(this.calculator8A6Label);
-            this.calculator8GroupBox.Controls.Add(this.FullTrustZoneMyComputergetBestFitMapping);
+            this.calculator8GroupBox.Controls.Add(this.calculator8B7);
             this.calculator8GroupBox.Controls.Add(this.calculator8B7Label);
-            this.calculator8GroupBox.Controls.Add(this.HasPropertiesgetTitle);
+            this.calculator8GroupBox.Controls.Add(this.calculator8A7);
             this.calculator8GroupBox.Controls.Add(this.calculator8A7Label);
             this.calculator8GroupBox.Location = new System.Drawing.Point(4, 4);
             this.calculator8GroupBox.Name = "calculator8GroupBox";
@@ -1912,13 +1912,13 @@ namespace MelleFen
             this.calculator8GroupBox.TabIndex = 0;
             this.calculator8GroupBox.Text = "Calculator 8";
             // 
-            // DeclaredConstructorsgetStartOffset
+            // calculator8Input
             // 
-            this.DeclaredConstructorsgetStartOffset.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DeclaredConstructorsgetStartOffset.Location = new System.Drawing.Point(46, 30);
-            this.DeclaredConstructorsgetStartOffset.Name = "DeclaredConstructorsgetStartOffset";
-            this.DeclaredConstructorsgetStartOffset.Size = new System.Drawing.Size(100, 26);
-            this.DeclaredConstructorsgetStartOffset.TabIndex = 0;
+            this.calculator8Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator8Input.Name = "calculator8Input";
+            this.calculator8Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator8Input.TabIndex = 0;
             // 
             // calculator8InputLabel
             // 
@@ -1929,13 +1929,13 @@ namespace MelleFen
             this.calculator8InputLabel.Text = "Input";
             this.calculator8InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // GetTypeHandlesetRootCodeGroup
+            // calculator8B1
             // 
-            this.GetTypeHandlesetRootCodeGroup.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.GetTypeHandlesetRootCodeGroup.Location = new System.Drawing.Point(194, 62);
-            this.GetTypeHandlesetRootCodeGroup.Name = "GetTypeHandlesetRootCodeGroup";
-            this.GetTypeHandlesetRootCodeGroup.Size = new System.Drawing.Size(100, 26);
-            this.GetTypeHandlesetRootCodeGroup.TabIndex = 2;
+            this.calculator8B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator8B1.Name = "calculator8B1";
+            this.calculator8B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator8B1.TabIndex = 2;
             // 
             // calculator8B1Label
             // 
@@ -1946,13 +1946,13 @@ namespace MelleFen
             this.calculator8B1Label.Text = "B1";
             this.calculator8B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // FileIOPermissionNoDefineVersionResource
+            // calculator8A1
             // 
-            this.FileIOPermissionNoDefineVersionResource.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.FileIOPermissionNoDefineVersionResource.Location = new System.Drawing.Point(46, 62);
-            this.FileIOPermissionNoDefineVersionResource.Name = "FileIOPermissionNoDefineVersionResource";
-            this.FileIOPermissionNoDefineVersionResource.Size = new System.Drawing.Size(100, 26);
-            this.FileIOPermissionNoDefineVersionResource.TabIndex = 4;
+            this.calculator8A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator8A1.Name = "calculator8A1";
+            this.calculator8A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator8A1.TabIndex = 4;
             // 
             // calculator8A1Label
             // 
@@ -1963,13 +1963,13 @@ namespace MelleFen
             this.calculator8A1Label.Text = "A1";
             this.calculator8A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getLogicalCallContextInterfaceImpl
+            // calculator8B2
             // 
-            this.getLogicalCallContextInterfaceImpl.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getLogicalCallContextInterfaceImpl.Location = new System.Drawing.Point(194, 94);
-            this.getLogicalCallContextInterfaceImpl.Name = "getLogicalCallContextInterfaceImpl";
-            this.getLogicalCallContextInterfaceImpl.Size = new System.Drawing.Size(100, 26);
-            this.getLogicalCallContextInterfaceImpl.TabIndex = 6;
+            this.calculator8B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator8B2.Name = "calculator8B2";
+            this.calculator8B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator8B2.TabIndex = 6;
             // 
             // calculator8B2Label
             // 
@@ -1980,13 +1980,13 @@ namespace MelleFen
             this.calculator8B2Label.Text = "B2";
             this.calculator8B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // HashElementsaddCancelKeyPress
+            // calculator8A2
             // 
-            this.HashElementsaddCancelKeyPress.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.HashElementsaddCancelKeyPress.Location = new System.Drawing.Point(46, 94);
-            this.HashElementsaddCancelKeyPress.Name = "HashElementsaddCancelKeyPress";
-            this.HashElementsaddCancelKeyPress.Size = new System.Drawing.Size(100, 26);
-            this.HashElementsaddCancelKeyPress.TabIndex = 8;
+            this.calculator8A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator8A2.Name = "calculator8A2";
+            this.calculator8A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator8A2.TabIndex = 8;
             // 
             // calculator8A2Label
             // 
@@ -1997,13 +1997,13 @@ namespace MelleFen
             this.calculator8A2Label.Text = "A2";
             this.calculator8A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SetterCreationTimeUtc
+            // calculator8B3
             // 
-            this.SetterCreationTimeUtc.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SetterCreationTimeUtc.Location = new System.Drawing.Point(194, 126);
-            this.SetterCreationTimeUtc.Name = "SetterCreationTimeUtc";
-            this.SetterCreationTimeUtc.Size = new System.Drawing.Size(100, 26);
-            this.SetterCreationTimeUtc.TabIndex = 10;
+            this.calculator8B3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8B3.Location = new System.Drawing.Point(194, 126);
+            this.calculator8B3.Name = "calculator8B3";
+            this.calculator8B3.Size = new System.Drawing.Size(100, 26);
+            this.calculator8B3.TabIndex = 10;
             // 
             // calculator8B3Label
             // 
@@ -2014,13 +2014,13 @@ namespace MelleFen
             this.calculator8B3Label.Text = "B3";
             this.calculator8B3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SEHExceptionGetNamespace
+            // calculator8A3
             // 
-            this.SEHExceptionGetNamespace.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SEHExceptionGetNamespace.Location = new System.Drawing.Point(46, 126);
-            this.SEHExceptionGetNamespace.Name = "SEHExceptionGetNamespace";
-            this.SEHExceptionGetNamespace.Size = new System.Drawing.Size(100, 26);
-            this.SEHExceptionGetNamespace.TabIndex = 12;
+            this.calculator8A3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8A3.Location = new System.Drawing.Point(46, 126);
+            this.calculator8A3.Name = "calculator8A3";
+            this.calculator8A3.Size = new System.Drawing.Size(100, 26);
+            this.calculator8A3.TabIndex = 12;
             // 
             // calculator8A3Label
             // 
@@ -2031,13 +2031,13 @@ namespace MelleFen
             this.calculator8A3Label.Text = "A3";
             this.calculator8A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // NativeRVAsetDynamicBase
+            // calculator8B4
             // 
-            this.NativeRVAsetDynamicBase.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.NativeRVAsetDynamicBase.Location = new System.Drawing.Point(194, 158);
-            this.NativeRVAsetDynamicBase.Name = "NativeRVAsetDynamicBase";
-            this.NativeRVAsetDynamicBase.Size = new System.Drawing.Size(100, 26);
-            this.NativeRVAsetDynamicBase.TabIndex = 14;
+            this.calculator8B4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8B4.Location = new System.Drawing.Point(194, 158);
+            this.calculator8B4.Name = "calculator8B4";
+            this.calculator8B4.Size = new System.Drawing.Size(100, 26);
+            this.calculator8B4.TabIndex = 14;
             // 
             // calculator8B4Label
             // 
@@ -2048,13 +2048,13 @@ namespace MelleFen
             this.calculator8B4Label.Text = "B4";
             this.calculator8B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // AsCyCustAttr
+            // calculator8A4
             // 
-            this.AsCyCustAttr.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.AsCyCustAttr.Location = new System.Drawing.Point(46, 158);
-            this.AsCyCustAttr.Name = "AsCyCustAttr";
-            this.AsCyCustAttr.Size = new System.Drawing.Size(100, 26);
-            this.AsCyCustAttr.TabIndex = 16;
+            this.calculator8A4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8A4.Location = new System.Drawing.Point(46, 158);
+            this.calculator8A4.Name = "calculator8A4";
+            this.calculator8A4.Size = new System.Drawing.Size(100, 26);
+            this.calculator8A4.TabIndex = 16;
             // 
             // calculator8A4Label
             // 
@@ -2065,13 +2065,13 @@ namespace MelleFen
             this.calculator8A4Label.Text = "A4";
             this.calculator8A4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // AppContextDefaultValuesPrimaryIdentitySelector
+            // calculator8B5
             // 
-            this.AppContextDefaultValuesPrimaryIdentitySelector.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.AppContextDefaultValuesPrimaryIdentitySelector.Location = new System.Drawing.Point(194, 190);
-            this.AppContextDefaultValuesPrimaryIdentitySelector.Name = "AppContextDefaultValuesPrimaryIdentitySelector";
-            this.AppContextDefaultValuesPrimaryIdentitySelector.Size = new System.Drawing.Size(100, 26);
-            this.AppContextDefaultValuesPrimaryIdentitySelector.TabIndex = 18;
+            this.calculator8B5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8B5.Location = new System.Drawing.Point(194, 190);
+            this.calculator8B5.Name = "calculator8B5";
+            this.calculator8B5.Size = new System.Drawing.Size(100, 26);
+            this.calculator8B5.TabIndex = 18;
             // 
             // calculator8B5Label
             // 
@@ -2082,13 +2082,13 @@ namespace MelleFen
             this.calculator8B5Label.Text = "B5";
             this.calculator8B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient
+            // calculator8A5
             // 
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Location = new System.Drawing.Point(46, 190);
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Name = "IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient";
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.Size = new System.Drawing.Size(100, 26);
-            this.IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient.TabIndex = 20;
+            this.calculator8A5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8A5.Location = new System.Drawing.Point(46, 190);
+            this.calculator8A5.Name = "calculator8A5";
+            this.calculator8A5.Size = new System.Drawing.Size(100, 26);
+            this.calculator8A5.TabIndex = 20;
             // 
             // calculator8A5Label
             // 
@@ -2099,13 +2099,13 @@ namespace MelleFen
             this.calculator8A5Label.Text = "A5";
             this.calculator8A5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // StrongNameKeyGenGetDateTime
+            // calculator8B6
             // 
-            this.StrongNameKeyGenGetDateTime.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.StrongNameKeyGenGetDateTime.Location = new System.Drawing.Point(194, 222);
-            this.StrongNameKeyGenGetDateTime.Name = "StrongNameKeyGenGetDateTime";
-            this.StrongNameKeyGenGetDateTime.Size = new System.Drawing.Size(100, 26);
-            this.StrongNameKeyGenGetDateTime.TabIndex = 22;
+            this.calculator8B6.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8B6.Location = new System.Drawing.Point(194, 222);
+            this.calculator8B6.Name = "calculator8B6";
+            this.calculator8B6.Size = new System.Drawing.Size(100, 26);
+            this.calculator8B6.TabIndex = 22;
             // 
             // calculator8B6Label
             // 
@@ -2116,13 +2116,13 @@ namespace MelleFen
             this.calculator8B6Label.Text = "B6";
             this.calculator8B6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // setCurrencyNegativePatternGetUnderlyingObject
+            // calculator8A6
             // 
-            this.setCurrencyNegativePatternGetUnderlyingObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.setCurrencyNegativePatternGetUnderlyingObject.Location = new System.Drawing.Point(46, 222);
-            this.setCurrencyNegativePatternGetUnderlyingObject.Name = "setCurrencyNegativePatternGetUnderlyingObject";
-            this.setCurrencyNegativePatternGetUnderlyingObject.Size = new System.Drawing.Size(100, 26);
-            this.setCurrencyNegativePatternGetUnderlyingObject.TabIndex = 24;
+            this.calculator8A6.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8A6.Location = new System.Drawing.Point(46, 222);
+            this.calculator8A6.Name = "calculator8A6";
+            this.calculator8A6.Size = new System.Drawing.Size(100, 26);
+            this.calculator8A6.TabIndex = 24;
             // 
             // calculator8A6Label
             // 
@@ -2133,13 +2133,13 @@ namespace MelleFen
             this.calculator8A6Label.Text = "A6";
             this.calculator8A6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // FullTrustZoneMyComputergetBestFitMapping
+            // calculator8B7
             // 
-            this.FullTrustZoneMyComputergetBestFitMapping.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.FullTrustZoneMyComputergetBestFitMapping.Location = new System.Drawing.Point(194, 254);
-            this.FullTrustZoneMyComputergetBestFitMapping.Name = "FullTrustZoneMyComputergetBestFitMapping";
-            this.FullTrustZoneMyComputergetBestFitMapping.Size = new System.Drawing.Size(100, 26);
-            this.FullTrustZoneMyComputergetBestFitMapping.TabIndex = 26;
+            this.calculator8B7.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8B7.Location = new System.Drawing.Point(194, 254);
+            this.calculator8B7.Name = "calculator8B7";
+            this.calculator8B7.Size = new System.Drawing.Size(100, 26);
+            this.calculator8B7.TabIndex = 26;
             // 
             // calculator8B7Label
             // 
@@ -2150,13 +2150,13 @@ namespace MelleFen
             this.calculator8B7Label.Text = "B7";
             this.calculator8B7Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // HasPropertiesgetTitle
+            // calculator8A7
             // 
-            this.HasPropertiesgetTitle.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.HasPropertiesgetTitle.Location = new System.Drawing.Point(46, 254);
-            this.HasPropertiesgetTitle.Name = "HasPropertiesgetTitle";
-            this.HasPropertiesgetTitle.Size = new System.Drawing.Size(100, 26);
-            this.HasPropertiesgetTitle.TabIndex = 28;
+            this.calculator8A7.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator8A7.Location = new System.Drawing.Point(46, 254);
+            this.calculator8A7.Name = "calculator8A7";
+            this.calculator8A7.Size = new System.Drawing.Size(100, 26);
+            this.calculator8A7.TabIndex = 28;
             // 
             // calculator8A7Label
             // 
@@ -2169,27 +2169,27 @@ namespace MelleFen
             // 
             // calculator9GroupBox
             // 
-            this.calculator9GroupBox.Controls.Add(this.InlineSwitchgetEvidenceObject);
+            this.calculator9GroupBox.Controls.Add(this.calculator9Input);
             this.calculator9GroupBox.Controls.Add(this.calculator9InputLabel);
-            this.calculator9GroupBox.Controls.Add(this.getAvailableWaitHandleWriteAttributes);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B1);
             this.calculator9GroupBox.Controls.Add(this.calculator9B1Label);
-            this.calculator9GroupBox.Controls.Add(this.WorldAuthorityAsDispatch);
+            this.calculator9GroupBox.Controls.Add(this.calculator9A1);
             this.calculator9GroupBox.Controls.Add(this.calculator9A1Label);
-            this.calculator9GroupBox.Controls.Add(this.RemotingProfilerEventgetLinux);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B2);
             this.calculator9GroupBox.Controls.Add(this.calculator9B2Label);
-            this.calculator9GroupBox.Controls.Add(this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue);
+            this.calculator9GroupBox.Controls.Add(this.calculator9A2);
             this.calculator9GroupBox.Controls.Add(this.calculator9A2Label);
-            this.calculator9GroupBox.Controls.Add(this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B3);
             this.calculator9GroupBox.Controls.Add(this.calculator9B3Label);
-            this.calculator9GroupBox.Controls.Add(this.ParameterAttributesSEPMinuteSuff);
+            this.calculator9GroupBox.Controls.Add(this.calculator9A3);
             this.calculator9GroupBox.Controls.Add(this.calculator9A3Label);
-            this.calculator9GroupBox.Controls.Add(this.FileSecurityStateAccessgetConfiguration);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B4);
             this.calculator9GroupBox.Controls.Add(this.calculator9B4Label);
-            this.calculator9GroupBox.Controls.Add(this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B5);
             this.calculator9GroupBox.Controls.Add(this.calculator9B5Label);
-            this.calculator9GroupBox.Controls.Add(this.IClosablesetPercentSymbol);
+            this.calculator9GroupBox.Controls.Add(this.calculator9B6);
             this.calculator9GroupBox.Controls.Add(this.calculator9B6Label);
-            this.calculator9GroupBox.Controls.Add(this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration);
+            this.calculator9GroupBox.Controls.Add(this.calculator9ModeComboBox);
             this.calculator9GroupBox.Controls.Add(this.calculator9ModeLabel);
             this.calculator9GroupBox.Location = new System.Drawing.Point(308, 4);
             this.calculator9GroupBox.Name = "calculator9GroupBox";
@@ -2197,13 +2197,13 @@ namespace MelleFen
             this.calculator9GroupBox.TabIndex = 1;
             this.calculator9GroupBox.Text = "Calculator 9";
             // 
-            // InlineSwitchgetEvidenceObject
+            // calculator9Input
             // 
-            this.InlineSwitchgetEvidenceObject.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.InlineSwitchgetEvidenceObject.Location = new System.Drawing.Point(46, 30);
-            this.InlineSwitchgetEvidenceObject.Name = "InlineSwitchgetEvidenceObject";
-            this.InlineSwitchgetEvidenceObject.Size = new System.Drawing.Size(100, 26);
-            this.InlineSwitchgetEvidenceObject.TabIndex = 0;
+            this.calculator9Input.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9Input.Location = new System.Drawing.Point(46, 30);
+            this.calculator9Input.Name = "calculator9Input";
+            this.calculator9Input.Size = new System.Drawing.Size(100, 26);
+            this.calculator9Input.TabIndex = 0;
             // 
             // calculator9InputLabel
             // 
@@ -2214,13 +2214,13 @@ namespace MelleFen
             this.calculator9InputLabel.Text = "Input";
             this.calculator9InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getAvailableWaitHandleWriteAttributes
+            // calculator9B1
             // 
-            this.getAvailableWaitHandleWriteAttributes.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getAvailableWaitHandleWriteAttributes.Location = new System.Drawing.Point(194, 62);
-            this.getAvailableWaitHandleWriteAttributes.Name = "getAvailableWaitHandleWriteAttributes";
-            this.getAvailableWaitHandleWriteAttributes.Size = new System.Drawing.Size(100, 26);
-            this.getAvailableWaitHandleWriteAttributes.TabIndex = 2;
+            this.calculator9B1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9B1.Location = new System.Drawing.Point(194, 62);
+            this.calculator9B1.Name = "calculator9B1";
+            this.calculator9B1.Size = new System.Drawing.Size(100, 26);
+            this.calculator9B1.TabIndex = 2;
             // 
             // calculator9B1Label
             // 
@@ -2231,13 +2231,13 @@ namespace MelleFen
             this.calculator9B1Label.Text = "B1";
             this.calculator9B1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // WorldAuthorityAsDispatch
+            // calculator9A1
             // 
-            this.WorldAuthorityAsDispatch.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.WorldAuthorityAsDispatch.Location = new System.Drawing.Point(46, 62);
-            this.WorldAuthorityAsDispatch.Name = "WorldAuthorityAsDispatch";
-            this.WorldAuthorityAsDispatch.Size = new System.Drawing.Size(100, 26);
-            this.WorldAuthorityAsDispatch.TabIndex = 4;
+            this.calculator9A1.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9A1.Location = new System.Drawing.Point(46, 62);
+            this.calculator9A1.Name = "calculator9A1";
+            this.calculator9A1.Size = new System.Drawing.Size(100, 26);
+            this.calculator9A1.TabIndex = 4;
             // 
             // calculator9A1Label
             // 
@@ -2248,13 +2248,13 @@ namespace MelleFen
             this.calculator9A1Label.Text = "A1";
             this.calculator9A1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // RemotingProfilerEventgetLinux
+            // calculator9B2
             // 
-            this.RemotingProfilerEventgetLinux.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.RemotingProfilerEventgetLinux.Location = new System.Drawing.Point(194, 94);
-            this.RemotingProfilerEventgetLinux.Name = "RemotingProfilerEventgetLinux";
-            this.RemotingProfilerEventgetLinux.Size = new System.Drawing.Size(100, 26);
-            this.RemotingProfilerEventgetLinux.TabIndex = 6;
+            this.calculator9B2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9B2.Location = new System.Drawing.Point(194, 94);
+            this.calculator9B2.Name = "calculator9B2";
+            this.calculator9B2.Size = new System.Drawing.Size(100, 26);
+            this.calculator9B2.TabIndex = 6;
             // 
             // calculator9B2Label
             // 
@@ -2265,13 +2265,13 @@ namespace MelleFen
             this.calculator9B2Label.Text = "B2";
             this.calculator9B2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // DefaultThreadCurrentCultureDisallowBindingRedirectsValue
+            // calculator9A2
             // 
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Location = new System.Drawing.Point(46, 94);
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Name = "DefaultThreadCurrentCultureDisallowBindingRedirectsValue";
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.Size = new System.Drawing.Size(100, 26);
-            this.DefaultThreadCurrentCultureDisallowBindingRedirectsValue.TabIndex = 8;
+            this.calculator9A2.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9A2.Location = new System.Drawing.Point(46, 94);
+            this.calculator9A2.Name = "calculator9A2";
+            this.calculator9A2.Size = new System.Drawing.Size(100, 26);
+            this.calculator9A2.TabIndex = 8;
             // 
             // calculator9A2Label
             // 
@@ -2282,13 +2282,13 @@ namespace MelleFen
             this.calculator9A2Label.Text = "A2";
             this.calculator9A2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getHasFlushedFinalBlocksetSkipVerificationInFullTrust
+            // calculator9B3
             // 
-            this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust.Location = new System.Drawing.Point(194, 126);
-            this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust.Name = "getHasFlushedFinalBlocksetSkipVerificationInFullTrust";
-            this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust.Size = new System.Drawing.Size(100, 26);
-            this.getHasFlushedFinalBlocksetSkipVerificationInFullTrust.TabIndex = 10;
+            this.calculator9B3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9B3.Location = new System.Drawing.Point(194, 126);
+            this.calculator9B3.Name = "calculator9B3";
+            this.calculator9B3.Size = new System.Drawing.Size(100, 26);
+            this.calculator9B3.TabIndex = 10;
             // 
             // calculator9B3Label
             // 
@@ -2299,13 +2299,13 @@ namespace MelleFen
             this.calculator9B3Label.Text = "B3";
             this.calculator9B3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ParameterAttributesSEPMinuteSuff
+            // calculator9A3
             // 
-            this.ParameterAttributesSEPMinuteSuff.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ParameterAttributesSEPMinuteSuff.Location = new System.Drawing.Point(46, 126);
-            this.ParameterAttributesSEPMinuteSuff.Name = "ParameterAttributesSEPMinuteSuff";
-            this.ParameterAttributesSEPMinuteSuff.Size = new System.Drawing.Size(100, 26);
-            this.ParameterAttributesSEPMinuteSuff.TabIndex = 12;
+            this.calculator9A3.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9A3.Location = new System.Drawing.Point(46, 126);
+            this.calculator9A3.Name = "calculator9A3";
+            this.calculator9A3.Size = new System.Drawing.Size(100, 26);
+            this.calculator9A3.TabIndex = 12;
             // 
             // calculator9A3Label
             // 
@@ -2316,13 +2316,13 @@ namespace MelleFen
             this.calculator9A3Label.Text = "A3";
             this.calculator9A3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // FileSecurityStateAccessgetConfiguration
+            // calculator9B4
             // 
-            this.FileSecurityStateAccessgetConfiguration.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.FileSecurityStateAccessgetConfiguration.Location = new System.Drawing.Point(194, 158);
-            this.FileSecurityStateAccessgetConfiguration.Name = "FileSecurityStateAccessgetConfiguration";
-            this.FileSecurityStateAccessgetConfiguration.Size = new System.Drawing.Size(100, 26);
-            this.FileSecurityStateAccessgetConfiguration.TabIndex = 14;
+            this.calculator9B4.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9B4.Location = new System.Drawing.Point(194, 158);
+            this.calculator9B4.Name = "calculator9B4";
+            this.calculator9B4.Size = new System.Drawing.Size(100, 26);
+            this.calculator9B4.TabIndex = 14;
             // 
             // calculator9B4Label
             // 
@@ -2333,13 +2333,13 @@ namespace MelleFen
             this.calculator9B4Label.Text = "B4";
             this.calculator9B4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask
+            // calculator9B5
             // 
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Location = new System.Drawing.Point(194, 190);
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Name = "ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask";
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.Size = new System.Drawing.Size(100, 26);
-            this.ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask.TabIndex = 16;
+            this.calculator9B5.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9B5.Location = new System.Drawing.Point(194, 190);
+            this.calculator9B5.Name = "calculator9B5";
+            this.calculator9B5.Size = new System.Drawing.Size(100, 26);
+            this.calculator9B5.TabIndex = 16;
             // 
             // calculator9B5Label
             // 
@@ -2350,13 +2350,13 @@ namespace MelleFen
             this.calculator9B5Label.Text = "B5";
             this.calculator9B5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // IClosablesetPercentSymbol
+            // calculator9B6
             // 
-            this.IClosablesetPercentSymbol.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IClosablesetPercentSymbol.Location = new System.Drawing.Point(194, 222);
-            this.IClosablesetPercentSymbol.Name = "IClosablesetPercentSymbol";
-            this.IClosablesetPercentSymbol.Size = new System.Drawing.Size(100, 26);
-            this.IClosablesetPercentSymbol.TabIndex = 18;
+            this.calculator9B6.BackColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9B6.Location = new System.Drawing.Point(194, 222);
+            this.calculator9B6.Name = "calculator9B6";
+            this.calculator9B6.Size = new System.Drawing.Size(100, 26);
+            this.calculator9B6.TabIndex = 18;
             // 
             // calculator9B6Label
             // 
@@ -2367,21 +2367,21 @@ namespace MelleFen
             this.calculator9B6Label.Text = "B6";
             this.calculator9B6Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration
+            // calculator9ModeComboBox
             // 
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.BorderRadius = 2;
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.ForeColor = System.Drawing.Color.White;
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.GlowColor = System.Drawing.Color.Red;
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Location = new System.Drawing.Point(46, 254);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Name = "UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration";
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.Size = new System.Drawing.Size(100, 28);
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.TabIndex = 20;
-            this.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration.TextColor = System.Drawing.Color.White;
+            this.calculator9ModeComboBox.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.calculator9ModeComboBox.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.calculator9ModeComboBox.BorderRadius = 2;
+            this.calculator9ModeComboBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.calculator9ModeComboBox.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.calculator9ModeComboBox.ForeColor = System.Drawing.Color.White;
+            this.calculator9ModeComboBox.GlowColor = System.Drawing.Color.Red;
+            this.calculator9ModeComboBox.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.calculator9ModeComboBox.Location = new System.Drawing.Point(46, 254);
+            this.calculator9ModeComboBox.Name = "calculator9ModeComboBox";
+            this.calculator9ModeComboBox.Size = new System.Drawing.Size(100, 28);
+            this.calculator9ModeComboBox.TabIndex = 20;
+            this.calculator9ModeComboBox.TextColor = System.Drawing.Color.White;
             // 
             // calculator9ModeLabel
             // 
@@ -2392,325 +2392,325 @@ namespace MelleFen
             this.calculator9ModeLabel.Text = "Mode";
             this.calculator9ModeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getChannelDataArgsIsArray
+            // page4Panel
             // 
-            this.getChannelDataArgsIsArray.Controls.Add(this.DispIdAttributeVolatile);
-            this.getChannelDataArgsIsArray.Controls.Add(this.OpcodesConcurrentSetItem);
-            this.getChannelDataArgsIsArray.Controls.Add(this.getOSDescriptionSystemEnvironment);
-            this.getChannelDataArgsIsArray.Controls.Add(this.setWindowWidthToken);
-            this.getChannelDataArgsIsArray.Controls.Add(this.EventChannelTypesetAsyncResult);
-            this.getChannelDataArgsIsArray.Controls.Add(this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED);
-            this.getChannelDataArgsIsArray.Controls.Add(this.BeginWritegetChannelData);
-            this.getChannelDataArgsIsArray.Controls.Add(this.SetObservedControlThread);
-            this.getChannelDataArgsIsArray.Controls.Add(this.SoapFieldAttributeCausalityRelation);
-            this.getChannelDataArgsIsArray.Controls.Add(this.CrossAppDomainCompatibleFrameworksMetadataEntry);
-            this.getChannelDataArgsIsArray.Controls.Add(this.getHasVarArgsIsNewContextOK);
-            this.getChannelDataArgsIsArray.Controls.Add(this.GetArrayRankPayload);
-            this.getChannelDataArgsIsArray.Controls.Add(this.NumberListCodesgetTwoDigitYearMax);
-            this.getChannelDataArgsIsArray.Controls.Add(this.OffsetHighgetTypeToken);
-            this.getChannelDataArgsIsArray.Controls.Add(this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider);
-            this.getChannelDataArgsIsArray.Controls.Add(this.DiscretionaryAclPresentValueSize);
-            this.getChannelDataArgsIsArray.Controls.Add(this.TypeLimitingDeserializationBindergetSupportUrl);
-            this.getChannelDataArgsIsArray.Controls.Add(this.BasicSetAuditRuleProtection);
-            this.getChannelDataArgsIsArray.Controls.Add(this.RunSynchronouslyWriteLineAsync);
-            this.getChannelDataArgsIsArray.Controls.Add(this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV);
-            this.getChannelDataArgsIsArray.Controls.Add(this.presetLabel);
-            this.getChannelDataArgsIsArray.Controls.Add(this.IIDICMSTokenBasedSetEnumerator);
-            this.getChannelDataArgsIsArray.Location = new System.Drawing.Point(10, 44);
-            this.getChannelDataArgsIsArray.Name = "getChannelDataArgsIsArray";
-            this.getChannelDataArgsIsArray.Size = new System.Drawing.Size(1220, 706);
-            this.getChannelDataArgsIsArray.TabIndex = 11;
-            this.getChannelDataArgsIsArray.Visible = false;
+            this.page4Panel.Controls.Add(this.presetTable1);
+            this.page4Panel.Controls.Add(this.presetTable1Label);
+            this.page4Panel.Controls.Add(this.presetTable2);
+            this.page4Panel.Controls.Add(this.presetTable2Label);
+            this.page4Panel.Controls.Add(this.presetTable3);
+            this.page4Panel.Controls.Add(this.presetTable3Label);
+            this.page4Panel.Controls.Add(this.presetTable4);
+            this.page4Panel.Controls.Add(this.presetTable4Label);
+            this.page4Panel.Controls.Add(this.presetTable5);
+            this.page4Panel.Controls.Add(this.presetTable5Label);
+            this.page4Panel.Controls.Add(this.presetValue1Label);
+            this.page4Panel.Controls.Add(this.presetValue1);
+            this.page4Panel.Controls.Add(this.presetValue2Label);
+            this.page4Panel.Controls.Add(this.presetValue2);
+            this.page4Panel.Controls.Add(this.presetValue3Label);
+            this.page4Panel.Controls.Add(this.presetValue3);
+            this.page4Panel.Controls.Add(this.presetValue4Label);
+            this.page4Panel.Controls.Add(this.presetValue4);
+            this.page4Panel.Controls.Add(this.presetValue5Label);
+            this.page4Panel.Controls.Add(this.presetValue5);
+            this.page4Panel.Controls.Add(this.presetLabel);
+            this.page4Panel.Controls.Add(this.presetComboBox);
+            this.page4Panel.Location = new System.Drawing.Point(10, 44);
+            this.page4Panel.Name = "page4Panel";
+            this.page4Panel.Size = new System.Drawing.Size(1220, 706);
+            this.page4Panel.TabIndex = 11;
+            this.page4Panel.Visible = false;
             // 
-            // DispIdAttributeVolatile
+            // presetTable1
             // 
-            this.DispIdAttributeVolatile.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DispIdAttributeVolatile.Column1Header = "Input";
-            this.DispIdAttributeVolatile.Column2Header = "Output";
-            this.DispIdAttributeVolatile.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.DispIdAttributeVolatile.ForeColor = System.Drawing.Color.White;
-            this.DispIdAttributeVolatile.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.DispIdAttributeVolatile.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
-            this.DispIdAttributeVolatile.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.DispIdAttributeVolatile.Location = new System.Drawing.Point(8, 150);
-            this.DispIdAttributeVolatile.Name = "DispIdAttributeVolatile";
-            this.DispIdAttributeVolatile.ReadOnlyMode = true;
-            this.DispIdAttributeVolatile.RowHeight = 24;
-            this.DispIdAttributeVolatile.SelectionColor = System.Drawing.Color.Red;
-            this.DispIdAttributeVolatile.Size = new System.Drawing.Size(232, 548);
-            this.DispIdAttributeVolatile.TabIndex = 0;
-            this.DispIdAttributeVolatile.TextColor = System.Drawing.Color.White;
+            this.presetTable1.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetTable1.Column1Header = "Input";
+            this.presetTable1.Column2Header = "Output";
+            this.presetTable1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetTable1.ForeColor = System.Drawing.Color.White;
+            this.presetTable1.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetTable1.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
+            this.presetTable1.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.presetTable1.Location = new System.Drawing.Point(8, 150);
+            this.presetTable1.Name = "presetTable1";
+            this.presetTable1.ReadOnlyMode = true;
+            this.presetTable1.RowHeight = 24;
+            this.presetTable1.SelectionColor = System.Drawing.Color.Red;
+            this.presetTable1.Size = new System.Drawing.Size(232, 548);
+            this.presetTable1.TabIndex = 0;
+            this.presetTable1.TextColor = System.Drawing.Color.White;
             // 
-            // OpcodesConcurrentSetItem
+            // presetTable1Label
             // 
-            this.OpcodesConcurrentSetItem.ForeColor = System.Drawing.Color.White;
-            this.OpcodesConcurrentSetItem.Location = new System.Drawing.Point(8, 126);
-            this.OpcodesConcurrentSetItem.Name = "OpcodesConcurrentSetItem";
-            this.OpcodesConcurrentSetItem.Size = new System.Drawing.Size(232, 22);
-            this.OpcodesConcurrentSetItem.TabIndex = 1;
-            this.OpcodesConcurrentSetItem.Text = "Table 1";
-            this.OpcodesConcurrentSetItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetTable1Label.ForeColor = System.Drawing.Color.White;
+            this.presetTable1Label.Location = new System.Drawing.Point(8, 126);
+            this.presetTable1Label.Name = "presetTable1Label";
+            this.presetTable1Label.Size = new System.Drawing.Size(232, 22);
+            this.presetTable1Label.TabIndex = 1;
+            this.presetTable1Label.Text = "Table 1";
+            this.presetTable1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getOSDescriptionSystemEnvironment
+            // presetTable2
             // 
-            this.getOSDescriptionSystemEnvironment.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getOSDescriptionSystemEnvironment.Column1Header = "Input";
-            this.getOSDescriptionSystemEnvironment.Column2Header = "Output";
-            this.getOSDescriptionSystemEnvironment.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.getOSDescriptionSystemEnvironment.ForeColor = System.Drawing.Color.White;
-            this.getOSDescriptionSystemEnvironment.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.getOSDescriptionSystemEnvironment.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
-            this.getOSDescriptionSystemEnvironment.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.getOSDescriptionSystemEnvironment.Location = new System.Drawing.Point(250, 150);
-            this.getOSDescriptionSystemEnvironment.Name = "getOSDescriptionSystemEnvironment";
-            this.getOSDescriptionSystemEnvironment.ReadOnlyMode = true;
-            this.getOSDescriptionSystemEnvironment.RowHeight = 24;
-            this.getOSDescriptionSystemEnvironment.SelectionColor = System.Drawing.Color.Red;
-            this.getOSDescriptionSystemEnvironment.Size = new System.Drawing.Size(232, 548);
-            this.getOSDescriptionSystemEnvironment.TabIndex = 2;
-            this.getOSDescriptionSystemEnvironment.TextColor = System.Drawing.Color.White;
+            this.presetTable2.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetTable2.Column1Header = "Input";
+            this.presetTable2.Column2Header = "Output";
+            this.presetTable2.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetTable2.ForeColor = System.Drawing.Color.White;
+            this.presetTable2.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetTable2.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
+            this.presetTable2.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.presetTable2.Location = new System.Drawing.Point(250, 150);
+            this.presetTable2.Name = "presetTable2";
+            this.presetTable2.ReadOnlyMode = true;
+            this.presetTable2.RowHeight = 24;
+            this.presetTable2.SelectionColor = System.Drawing.Color.Red;
+            this.presetTable2.Size = new System.Drawing.Size(232, 548);
+            this.presetTable2.TabIndex = 2;
+            this.presetTable2.TextColor = System.Drawing.Color.White;
             // 
-            // setWindowWidthToken
+            // presetTable2Label
             // 
-            this.setWindowWidthToken.ForeColor = System.Drawing.Color.White;
-            this.setWindowWidthToken.Location = new System.Drawing.Point(250, 126);
-            this.setWindowWidthToken.Name = "setWindowWidthToken";
-            this.setWindowWidthToken.Size = new System.Drawing.Size(232, 22);
-            this.setWindowWidthToken.TabIndex = 3;
-            this.setWindowWidthToken.Text = "Table 2";
-            this.setWindowWidthToken.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetTable2Label.ForeColor = System.Drawing.Color.White;
+            this.presetTable2Label.Location = new System.Drawing.Point(250, 126);
+            this.presetTable2Label.Name = "presetTable2Label";
+            this.presetTable2Label.Size = new System.Drawing.Size(232, 22);
+            this.presetTable2Label.TabIndex = 3;
+            this.presetTable2Label.Text = "Table 2";
+            this.presetTable2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // EventChannelTypesetAsyncResult
+            // presetTable3
             // 
-            this.EventChannelTypesetAsyncResult.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.EventChannelTypesetAsyncResult.Column1Header = "Input";
-            this.EventChannelTypesetAsyncResult.Column2Header = "Output";
-            this.EventChannelTypesetAsyncResult.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.EventChannelTypesetAsyncResult.ForeColor = System.Drawing.Color.White;
-            this.EventChannelTypesetAsyncResult.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.EventChannelTypesetAsyncResult.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
-            this.EventChannelTypesetAsyncResult.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.EventChannelTypesetAsyncResult.Location = new System.Drawing.Point(492, 150);
-            this.EventChannelTypesetAsyncResult.Name = "EventChannelTypesetAsyncResult";
-            this.EventChannelTypesetAsyncResult.ReadOnlyMode = true;
-            this.EventChannelTypesetAsyncResult.RowHeight = 24;
-            this.EventChannelTypesetAsyncResult.SelectionColor = System.Drawing.Color.Red;
-            this.EventChannelTypesetAsyncResult.Size = new System.Drawing.Size(232, 548);
-            this.EventChannelTypesetAsyncResult.TabIndex = 4;
-            this.EventChannelTypesetAsyncResult.TextColor = System.Drawing.Color.White;
+            this.presetTable3.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetTable3.Column1Header = "Input";
+            this.presetTable3.Column2Header = "Output";
+            this.presetTable3.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetTable3.ForeColor = System.Drawing.Color.White;
+            this.presetTable3.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetTable3.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
+            this.presetTable3.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.presetTable3.Location = new System.Drawing.Point(492, 150);
+            this.presetTable3.Name = "presetTable3";
+            this.presetTable3.ReadOnlyMode = true;
+            this.presetTable3.RowHeight = 24;
+            this.presetTable3.SelectionColor = System.Drawing.Color.Red;
+            this.presetTable3.Size = new System.Drawing.Size(232, 548);
+            this.presetTable3.TabIndex = 4;
+            this.presetTable3.TextColor = System.Drawing.Color.White;
             // 
-            // CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED
+            // presetTable3Label
             // 
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED.ForeColor = System.Drawing.Color.White;
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED.Location = new System.Drawing.Point(492, 126);
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED.Name = "CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED";
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED.Size = new System.Drawing.Size(232, 22);
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED.TabIndex = 5;
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED.Text = "Table 3";
-            this.CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetTable3Label.ForeColor = System.Drawing.Color.White;
+            this.presetTable3Label.Location = new System.Drawing.Point(492, 126);
+            this.presetTable3Label.Name = "presetTable3Label";
+            this.presetTable3Label.Size = new System.Drawing.Size(232, 22);
+            this.presetTable3Label.TabIndex = 5;
+            this.presetTable3Label.Text = "Table 3";
+            this.presetTable3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // BeginWritegetChannelData
+            // presetTable4
             // 
-            this.BeginWritegetChannelData.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.BeginWritegetChannelData.Column1Header = "Input";
-            this.BeginWritegetChannelData.Column2Header = "Output";
-            this.BeginWritegetChannelData.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.BeginWritegetChannelData.ForeColor = System.Drawing.Color.White;
-            this.BeginWritegetChannelData.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.BeginWritegetChannelData.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
-            this.BeginWritegetChannelData.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.BeginWritegetChannelData.Location = new System.Drawing.Point(734, 150);
-            this.BeginWritegetChannelData.Name = "BeginWritegetChannelData";
-            this.BeginWritegetChannelData.ReadOnlyMode = true;
-            this.BeginWritegetChannelData.RowHeight = 24;
-            this.BeginWritegetChannelData.SelectionColor = System.Drawing.Color.Red;
-            this.BeginWritegetChannelData.Size = new System.Drawing.Size(232, 548);
-            this.BeginWritegetChannelData.TabIndex = 6;
-            this.BeginWritegetChannelData.TextColor = System.Drawing.Color.White;
+            this.presetTable4.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetTable4.Column1Header = "Input";
+            this.presetTable4.Column2Header = "Output";
+            this.presetTable4.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetTable4.ForeColor = System.Drawing.Color.White;
+            this.presetTable4.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetTable4.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
+            this.presetTable4.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.presetTable4.Location = new System.Drawing.Point(734, 150);
+            this.presetTable4.Name = "presetTable4";
+            this.presetTable4.ReadOnlyMode = true;
+            this.presetTable4.RowHeight = 24;
+            this.presetTable4.SelectionColor = System.Drawing.Color.Red;
+            this.presetTable4.Size = new System.Drawing.Size(232, 548);
+            this.presetTable4.TabIndex = 6;
+            this.presetTable4.TextColor = System.Drawing.Color.White;
             // 
-            // SetObservedControlThread
+            // presetTable4Label
             // 
-            this.SetObservedControlThread.ForeColor = System.Drawing.Color.White;
-            this.SetObservedControlThread.Location = new System.Drawing.Point(734, 126);
-            this.SetObservedControlThread.Name = "SetObservedControlThread";
-            this.SetObservedControlThread.Size = new System.Drawing.Size(232, 22);
-            this.SetObservedControlThread.TabIndex = 7;
-            this.SetObservedControlThread.Text = "Table 4";
-            this.SetObservedControlThread.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetTable4Label.ForeColor = System.Drawing.Color.White;
+            this.presetTable4Label.Location = new System.Drawing.Point(734, 126);
+            this.presetTable4Label.Name = "presetTable4Label";
+            this.presetTable4Label.Size = new System.Drawing.Size(232, 22);
+            this.presetTable4Label.TabIndex = 7;
+            this.presetTable4Label.Text = "Table 4";
+            this.presetTable4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SoapFieldAttributeCausalityRelation
+            // presetTable5
             // 
-            this.SoapFieldAttributeCausalityRelation.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.SoapFieldAttributeCausalityRelation.Column1Header = "Input";
-            this.SoapFieldAttributeCausalityRelation.Column2Header = "Output";
-            this.SoapFieldAttributeCausalityRelation.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.SoapFieldAttributeCausalityRelation.ForeColor = System.Drawing.Color.White;
-            this.SoapFieldAttributeCausalityRelation.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.SoapFieldAttributeCausalityRelation.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
-            this.SoapFieldAttributeCausalityRelation.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.SoapFieldAttributeCausalityRelation.Location = new System.Drawing.Point(976, 150);
-            this.SoapFieldAttributeCausalityRelation.Name = "SoapFieldAttributeCausalityRelation";
-            this.SoapFieldAttributeCausalityRelation.ReadOnlyMode = true;
-            this.SoapFieldAttributeCausalityRelation.RowHeight = 24;
-            this.SoapFieldAttributeCausalityRelation.SelectionColor = System.Drawing.Color.Red;
-            this.SoapFieldAttributeCausalityRelation.Size = new System.Drawing.Size(232, 548);
-            this.SoapFieldAttributeCausalityRelation.TabIndex = 8;
-            this.SoapFieldAttributeCausalityRelation.TextColor = System.Drawing.Color.White;
+            this.presetTable5.BackgroundColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetTable5.Column1Header = "Input";
+            this.presetTable5.Column2Header = "Output";
+            this.presetTable5.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetTable5.ForeColor = System.Drawing.Color.White;
+            this.presetTable5.GridColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetTable5.HeaderColor = System.Drawing.Color.FromArgb(45, 45, 45);
+            this.presetTable5.HoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.presetTable5.Location = new System.Drawing.Point(976, 150);
+            this.presetTable5.Name = "presetTable5";
+            this.presetTable5.ReadOnlyMode = true;
+            this.presetTable5.RowHeight = 24;
+            this.presetTable5.SelectionColor = System.Drawing.Color.Red;
+            this.presetTable5.Size = new System.Drawing.Size(232, 548);
+            this.presetTable5.TabIndex = 8;
+            this.presetTable5.TextColor = System.Drawing.Color.White;
             // 
-            // CrossAppDomainCompatibleFrameworksMetadataEntry
+            // presetTable5Label
             // 
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry.ForeColor = System.Drawing.Color.White;
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry.Location = new System.Drawing.Point(976, 126);
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry.Name = "CrossAppDomainCompatibleFrameworksMetadataEntry";
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry.Size = new System.Drawing.Size(232, 22);
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry.TabIndex = 9;
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry.Text = "Table 5";
-            this.CrossAppDomainCompatibleFrameworksMetadataEntry.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetTable5Label.ForeColor = System.Drawing.Color.White;
+            this.presetTable5Label.Location = new System.Drawing.Point(976, 126);
+            this.presetTable5Label.Name = "presetTable5Label";
+            this.presetTable5Label.Size = new System.Drawing.Size(232, 22);
+            this.presetTable5Label.TabIndex = 9;
+            this.presetTable5Label.Text = "Table 5";
+            this.presetTable5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // getHasVarArgsIsNewContextOK
+            // presetValue1Label
             // 
-            this.getHasVarArgsIsNewContextOK.ForeColor = System.Drawing.Color.White;
-            this.getHasVarArgsIsNewContextOK.Location = new System.Drawing.Point(8, 52);
-            this.getHasVarArgsIsNewContextOK.Name = "getHasVarArgsIsNewContextOK";
-            this.getHasVarArgsIsNewContextOK.Size = new System.Drawing.Size(232, 22);
-            this.getHasVarArgsIsNewContextOK.TabIndex = 10;
-            this.getHasVarArgsIsNewContextOK.Text = "Value 1";
-            this.getHasVarArgsIsNewContextOK.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetValue1Label.ForeColor = System.Drawing.Color.White;
+            this.presetValue1Label.Location = new System.Drawing.Point(8, 52);
+            this.presetValue1Label.Name = "presetValue1Label";
+            this.presetValue1Label.Size = new System.Drawing.Size(232, 22);
+            this.presetValue1Label.TabIndex = 10;
+            this.presetValue1Label.Text = "Value 1";
+            this.presetValue1Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // GetArrayRankPayload
+            // presetValue1
             // 
-            this.GetArrayRankPayload.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.GetArrayRankPayload.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.GetArrayRankPayload.BorderRadius = 2;
-            this.GetArrayRankPayload.ButtonHoverColor = System.Drawing.Color.Red;
-            this.GetArrayRankPayload.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.GetArrayRankPayload.DecimalPlaces = 1;
-            this.GetArrayRankPayload.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.GetArrayRankPayload.ForeColor = System.Drawing.Color.White;
-            this.GetArrayRankPayload.GlowColor = System.Drawing.Color.Red;
-            this.GetArrayRankPayload.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            this.GetArrayRankPayload.Location = new System.Drawing.Point(8, 76);
-            this.GetArrayRankPayload.Name = "GetArrayRankPayload";
-            this.GetArrayRankPayload.ReadOnlyMode = true;
-            this.GetArrayRankPayload.Size = new System.Drawing.Size(140, 28);
-            this.GetArrayRankPayload.TabIndex = 11;
-            this.GetArrayRankPayload.TextColor = System.Drawing.Color.White;
+            this.presetValue1.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetValue1.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetValue1.BorderRadius = 2;
+            this.presetValue1.ButtonHoverColor = System.Drawing.Color.Red;
+            this.presetValue1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.presetValue1.DecimalPlaces = 1;
+            this.presetValue1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetValue1.ForeColor = System.Drawing.Color.White;
+            this.presetValue1.GlowColor = System.Drawing.Color.Red;
+            this.presetValue1.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.presetValue1.Location = new System.Drawing.Point(8, 76);
+            this.presetValue1.Name = "presetValue1";
+            this.presetValue1.ReadOnlyMode = true;
+            this.presetValue1.Size = new System.Drawing.Size(140, 28);
+            this.presetValue1.TabIndex = 11;
+            this.presetValue1.TextColor = System.Drawing.Color.White;
             // 
-            // NumberListCodesgetTwoDigitYearMax
+            // presetValue2Label
             // 
-            this.NumberListCodesgetTwoDigitYearMax.ForeColor = System.Drawing.Color.White;
-            this.NumberListCodesgetTwoDigitYearMax.Location = new System.Drawing.Point(250, 52);
-            this.NumberListCodesgetTwoDigitYearMax.Name = "NumberListCodesgetTwoDigitYearMax";
-            this.NumberListCodesgetTwoDigitYearMax.Size = new System.Drawing.Size(232, 22);
-            this.NumberListCodesgetTwoDigitYearMax.TabIndex = 12;
-            this.NumberListCodesgetTwoDigitYearMax.Text = "Value 2";
-            this.NumberListCodesgetTwoDigitYearMax.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetValue2Label.ForeColor = System.Drawing.Color.White;
+            this.presetValue2Label.Location = new System.Drawing.Point(250, 52);
+            this.presetValue2Label.Name = "presetValue2Label";
+            this.presetValue2Label.Size = new System.Drawing.Size(232, 22);
+            this.presetValue2Label.TabIndex = 12;
+            this.presetValue2Label.Text = "Value 2";
+            this.presetValue2Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // OffsetHighgetTypeToken
+            // presetValue2
             // 
-            this.OffsetHighgetTypeToken.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.OffsetHighgetTypeToken.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.OffsetHighgetTypeToken.BorderRadius = 2;
-            this.OffsetHighgetTypeToken.ButtonHoverColor = System.Drawing.Color.Red;
-            this.OffsetHighgetTypeToken.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.OffsetHighgetTypeToken.DecimalPlaces = 1;
-            this.OffsetHighgetTypeToken.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.OffsetHighgetTypeToken.ForeColor = System.Drawing.Color.White;
-            this.OffsetHighgetTypeToken.GlowColor = System.Drawing.Color.Red;
-            this.OffsetHighgetTypeToken.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            this.OffsetHighgetTypeToken.Location = new System.Drawing.Point(250, 76);
-            this.OffsetHighgetTypeToken.Name = "OffsetHighgetTypeToken";
-            this.OffsetHighgetTypeToken.ReadOnlyMode = true;
-            this.OffsetHighgetTypeToken.Size = new System.Drawing.Size(140, 28);
-            this.OffsetHighgetTypeToken.TabIndex = 13;
-            this.OffsetHighgetTypeToken.TextColor = System.Drawing.Color.White;
+            this.presetValue2.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetValue2.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetValue2.BorderRadius = 2;
+            this.presetValue2.ButtonHoverColor = System.Drawing.Color.Red;
+            this.presetValue2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.presetValue2.DecimalPlaces = 1;
+            this.presetValue2.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetValue2.ForeColor = System.Drawing.Color.White;
+            this.presetValue2.GlowColor = System.Drawing.Color.Red;
+            this.presetValue2.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.presetValue2.Location = new System.Drawing.Point(250, 76);
+            this.presetValue2.Name = "presetValue2";
+            this.presetValue2.ReadOnlyMode = true;
+            this.presetValue2.Size = new System.Drawing.Size(140, 28);
+            this.presetValue2.TabIndex = 13;
+            this.presetValue2.TextColor = System.Drawing.Color.White;
             // 
-            // IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider
+            // presetValue3Label
             // 
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider.ForeColor = System.Drawing.Color.White;
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider.Location = new System.Drawing.Point(492, 52);
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider.Name = "IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider";
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider.Size = new System.Drawing.Size(232, 22);
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider.TabIndex = 14;
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider.Text = "Value 3";
-            this.IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetValue3Label.ForeColor = System.Drawing.Color.White;
+            this.presetValue3Label.Location = new System.Drawing.Point(492, 52);
+            this.presetValue3Label.Name = "presetValue3Label";
+            this.presetValue3Label.Size = new System.Drawing.Size(232, 22);
+            this.presetValue3Label.TabIndex = 14;
+            this.presetValue3Label.Text = "Value 3";
+            this.presetValue3Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // DiscretionaryAclPresentValueSize
+            // presetValue3
             // 
-            this.DiscretionaryAclPresentValueSize.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.DiscretionaryAclPresentValueSize.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.DiscretionaryAclPresentValueSize.BorderRadius = 2;
-            this.DiscretionaryAclPresentValueSize.ButtonHoverColor = System.Drawing.Color.Red;
-            this.DiscretionaryAclPresentValueSize.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.DiscretionaryAclPresentValueSize.DecimalPlaces = 1;
-            this.DiscretionaryAclPresentValueSize.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.DiscretionaryAclPresentValueSize.ForeColor = System.Drawing.Color.White;
-            this.DiscretionaryAclPresentValueSize.GlowColor = System.Drawing.Color.Red;
-            this.DiscretionaryAclPresentValueSize.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            this.DiscretionaryAclPresentValueSize.Location = new System.Drawing.Point(492, 76);
-            this.DiscretionaryAclPresentValueSize.Name = "DiscretionaryAclPresentValueSize";
-            this.DiscretionaryAclPresentValueSize.ReadOnlyMode = true;
-            this.DiscretionaryAclPresentValueSize.Size = new System.Drawing.Size(140, 28);
-            this.DiscretionaryAclPresentValueSize.TabIndex = 15;
-            this.DiscretionaryAclPresentValueSize.TextColor = System.Drawing.Color.White;
+            this.presetValue3.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetValue3.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetValue3.BorderRadius = 2;
+            this.presetValue3.ButtonHoverColor = System.Drawing.Color.Red;
+            this.presetValue3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.presetValue3.DecimalPlaces = 1;
+            this.presetValue3.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetValue3.ForeColor = System.Drawing.Color.White;
+            this.presetValue3.GlowColor = System.Drawing.Color.Red;
+            this.presetValue3.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.presetValue3.Location = new System.Drawing.Point(492, 76);
+            this.presetValue3.Name = "presetValue3";
+            this.presetValue3.ReadOnlyMode = true;
+            this.presetValue3.Size = new System.Drawing.Size(140, 28);
+            this.presetValue3.TabIndex = 15;
+            this.presetValue3.TextColor = System.Drawing.Color.White;
             // 
-            // TypeLimitingDeserializationBindergetSupportUrl
+            // presetValue4Label
             // 
-            this.TypeLimitingDeserializationBindergetSupportUrl.ForeColor = System.Drawing.Color.White;
-            this.TypeLimitingDeserializationBindergetSupportUrl.Location = new System.Drawing.Point(734, 52);
-            this.TypeLimitingDeserializationBindergetSupportUrl.Name = "TypeLimitingDeserializationBindergetSupportUrl";
-            this.TypeLimitingDeserializationBindergetSupportUrl.Size = new System.Drawing.Size(232, 22);
-            this.TypeLimitingDeserializationBindergetSupportUrl.TabIndex = 16;
-            this.TypeLimitingDeserializationBindergetSupportUrl.Text = "Value 4";
-            this.TypeLimitingDeserializationBindergetSupportUrl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetValue4Label.ForeColor = System.Drawing.Color.White;
+            this.presetValue4Label.Location = new System.Drawing.Point(734, 52);
+            this.presetValue4Label.Name = "presetValue4Label";
+            this.presetValue4Label.Size = new System.Drawing.Size(232, 22);
+            this.presetValue4Label.TabIndex = 16;
+            this.presetValue4Label.Text = "Value 4";
+            this.presetValue4Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // BasicSetAuditRuleProtection
+            // presetValue4
             // 
-            this.BasicSetAuditRuleProtection.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.BasicSetAuditRuleProtection.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.BasicSetAuditRuleProtection.BorderRadius = 2;
-            this.BasicSetAuditRuleProtection.ButtonHoverColor = System.Drawing.Color.Red;
-            this.BasicSetAuditRuleProtection.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BasicSetAuditRuleProtection.DecimalPlaces = 1;
-            this.BasicSetAuditRuleProtection.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.BasicSetAuditRuleProtection.ForeColor = System.Drawing.Color.White;
-            this.BasicSetAuditRuleProtection.GlowColor = System.Drawing.Color.Red;
-            this.BasicSetAuditRuleProtection.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            this.BasicSetAuditRuleProtection.Location = new System.Drawing.Point(734, 76);
-            this.BasicSetAuditRuleProtection.Name = "BasicSetAuditRuleProtection";
-            this.BasicSetAuditRuleProtection.ReadOnlyMode = true;
-            this.BasicSetAuditRuleProtection.Size = new System.Drawing.Size(140, 28);
-            this.BasicSetAuditRuleProtection.TabIndex = 17;
-            this.BasicSetAuditRuleProtection.TextColor = System.Drawing.Color.White;
+            this.presetValue4.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetValue4.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetValue4.BorderRadius = 2;
+            this.presetValue4.ButtonHoverColor = System.Drawing.Color.Red;
+            this.presetValue4.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.presetValue4.DecimalPlaces = 1;
+            this.presetValue4.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetValue4.ForeColor = System.Drawing.Color.White;
+            this.presetValue4.GlowColor = System.Drawing.Color.Red;
+            this.presetValue4.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.presetValue4.Location = new System.Drawing.Point(734, 76);
+            this.presetValue4.Name = "presetValue4";
+            this.presetValue4.ReadOnlyMode = true;
+            this.presetValue4.Size = new System.Drawing.Size(140, 28);
+            this.presetValue4.TabIndex = 17;
+            this.presetValue4.TextColor = System.Drawing.Color.White;
             // 
-            // RunSynchronouslyWriteLineAsync
+            // presetValue5Label
             // 
-            this.RunSynchronouslyWriteLineAsync.ForeColor = System.Drawing.Color.White;
-            this.RunSynchronouslyWriteLineAsync.Location = new System.Drawing.Point(976, 52);
-            this.RunSynchronouslyWriteLineAsync.Name = "RunSynchronouslyWriteLineAsync";
-            this.RunSynchronouslyWriteLineAsync.Size = new System.Drawing.Size(232, 22);
-            this.RunSynchronouslyWriteLineAsync.TabIndex = 18;
-            this.RunSynchronouslyWriteLineAsync.Text = "Value 5";
-            this.RunSynchronouslyWriteLineAsync.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.presetValue5Label.ForeColor = System.Drawing.Color.White;
+            this.presetValue5Label.Location = new System.Drawing.Point(976, 52);
+            this.presetValue5Label.Name = "presetValue5Label";
+            this.presetValue5Label.Size = new System.Drawing.Size(232, 22);
+            this.presetValue5Label.TabIndex = 18;
+            this.presetValue5Label.Text = "Value 5";
+            this.presetValue5Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV
+            // presetValue5
             // 
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.BorderRadius = 2;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.ButtonHoverColor = System.Drawing.Color.Red;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.DecimalPlaces = 1;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.ForeColor = System.Drawing.Color.White;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.GlowColor = System.Drawing.Color.Red;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Location = new System.Drawing.Point(976, 76);
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Name = "ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV";
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.ReadOnlyMode = true;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.Size = new System.Drawing.Size(140, 28);
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.TabIndex = 19;
-            this.ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV.TextColor = System.Drawing.Color.White;
+            this.presetValue5.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetValue5.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetValue5.BorderRadius = 2;
+            this.presetValue5.ButtonHoverColor = System.Drawing.Color.Red;
+            this.presetValue5.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.presetValue5.DecimalPlaces = 1;
+            this.presetValue5.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetValue5.ForeColor = System.Drawing.Color.White;
+            this.presetValue5.GlowColor = System.Drawing.Color.Red;
+            this.presetValue5.Increment = new decimal(new int[] { 1, 0, 0, 65536 });
+            this.presetValue5.Location = new System.Drawing.Point(976, 76);
+            this.presetValue5.Name = "presetValue5";
+            this.presetValue5.ReadOnlyMode = true;
+            this.presetValue5.Size = new System.Drawing.Size(140, 28);
+            this.presetValue5.TabIndex = 19;
+            this.presetValue5.TextColor = System.Drawing.Color.White;
             // 
             // presetLabel
             // 
@@ -2721,59 +2721,59 @@ namespace MelleFen
             this.presetLabel.Text = "Preset";
             this.presetLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // IIDICMSTokenBasedSetEnumerator
+            // presetComboBox
             // 
-            this.IIDICMSTokenBasedSetEnumerator.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.IIDICMSTokenBasedSetEnumerator.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.IIDICMSTokenBasedSetEnumerator.BorderRadius = 2;
-            this.IIDICMSTokenBasedSetEnumerator.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.IIDICMSTokenBasedSetEnumerator.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.IIDICMSTokenBasedSetEnumerator.ForeColor = System.Drawing.Color.White;
-            this.IIDICMSTokenBasedSetEnumerator.GlowColor = System.Drawing.Color.Red;
-            this.IIDICMSTokenBasedSetEnumerator.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.IIDICMSTokenBasedSetEnumerator.Items.AddRange(new string[] {
+            this.presetComboBox.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.presetComboBox.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.presetComboBox.BorderRadius = 2;
+            this.presetComboBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.presetComboBox.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.presetComboBox.ForeColor = System.Drawing.Color.White;
+            this.presetComboBox.GlowColor = System.Drawing.Color.Red;
+            this.presetComboBox.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.presetComboBox.Items.AddRange(new string[] {
             "Stock",
             "Stage 1",
             "Stage 2"});
-            this.IIDICMSTokenBasedSetEnumerator.Location = new System.Drawing.Point(70, 10);
-            this.IIDICMSTokenBasedSetEnumerator.Name = "IIDICMSTokenBasedSetEnumerator";
-            this.IIDICMSTokenBasedSetEnumerator.SelectedIndex = 0;
-            this.IIDICMSTokenBasedSetEnumerator.Size = new System.Drawing.Size(240, 28);
-            this.IIDICMSTokenBasedSetEnumerator.TabIndex = 21;
-            this.IIDICMSTokenBasedSetEnumerator.TextColor = System.Drawing.Color.White;
-            this.IIDICMSTokenBasedSetEnumerator.SelectedIndexChanged += new System.EventHandler(this.PresetComboBox_SelectedIndexChanged);
+            this.presetComboBox.Location = new System.Drawing.Point(70, 10);
+            this.presetComboBox.Name = "presetComboBox";
+            this.presetComboBox.SelectedIndex = 0;
+            this.presetComboBox.Size = new System.Drawing.Size(240, 28);
+            this.presetComboBox.TabIndex = 21;
+            this.presetComboBox.TextColor = System.Drawing.Color.White;
+            this.presetComboBox.SelectedIndexChanged += new System.EventHandler(this.PresetComboBox_SelectedIndexChanged);
             // 
-            // getModifiersContractFailedEventArgs
+            // page5Panel
             // 
-            this.getModifiersContractFailedEventArgs.Controls.Add(this.BidiCategoryStringHandleOnStack);
-            this.getModifiersContractFailedEventArgs.Controls.Add(this.listingLabel);
-            this.getModifiersContractFailedEventArgs.Controls.Add(this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState);
-            this.getModifiersContractFailedEventArgs.Controls.Add(this.setFormatFileGroup);
-            this.getModifiersContractFailedEventArgs.Controls.Add(this.logLabel);
-            this.getModifiersContractFailedEventArgs.Controls.Add(this.PARAMFLAGFOPTCodeGroup);
-            this.getModifiersContractFailedEventArgs.Location = new System.Drawing.Point(10, 44);
-            this.getModifiersContractFailedEventArgs.Name = "getModifiersContractFailedEventArgs";
-            this.getModifiersContractFailedEventArgs.Size = new System.Drawing.Size(1220, 706);
-            this.getModifiersContractFailedEventArgs.TabIndex = 12;
-            this.getModifiersContractFailedEventArgs.Visible = false;
+            this.page5Panel.Controls.Add(this.fileJobsGroupBox);
+            this.page5Panel.Controls.Add(this.listingLabel);
+            this.page5Panel.Controls.Add(this.listingCountLabel);
+            this.page5Panel.Controls.Add(this.listingBox);
+            this.page5Panel.Controls.Add(this.logLabel);
+            this.page5Panel.Controls.Add(this.logBox);
+            this.page5Panel.Location = new System.Drawing.Point(10, 44);
+            this.page5Panel.Name = "page5Panel";
+            this.page5Panel.Size = new System.Drawing.Size(1220, 706);
+            this.page5Panel.TabIndex = 12;
+            this.page5Panel.Visible = false;
             // 
-            // BidiCategoryStringHandleOnStack
+            // fileJobsGroupBox
             // 
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.openFileButton);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.saveListingButton);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.saveLogButton);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.extractCefButton);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.loadDefinitionsButton);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.setCurrencyDecimalDigitsEventWaitHandleAccessRule);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.listStrategiesButton);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.getErrorReportUrlgetIsRetval);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.applyStrategyButton);
-            this.BidiCategoryStringHandleOnStack.Controls.Add(this.applyAllStrategiesButton);
-            this.BidiCategoryStringHandleOnStack.Location = new System.Drawing.Point(4, 4);
-            this.BidiCategoryStringHandleOnStack.Name = "BidiCategoryStringHandleOnStack";
-            this.BidiCategoryStringHandleOnStack.Size = new System.Drawing.Size(302, 698);
-            this.BidiCategoryStringHandleOnStack.TabIndex = 0;
-            this.BidiCategoryStringHandleOnStack.Text = "File jobs";
+            this.fileJobsGroupBox.Controls.Add(this.openFileButton);
+            this.fileJobsGroupBox.Controls.Add(this.saveListingButton);
+            this.fileJobsGroupBox.Controls.Add(this.saveLogButton);
+            this.fileJobsGroupBox.Controls.Add(this.extractCefButton);
+            this.fileJobsGroupBox.Controls.Add(this.loadDefinitionsButton);
+            this.fileJobsGroupBox.Controls.Add(this.strategiesLabel);
+            this.fileJobsGroupBox.Controls.Add(this.listStrategiesButton);
+            this.fileJobsGroupBox.Controls.Add(this.strategyComboBox);
+            this.fileJobsGroupBox.Controls.Add(this.applyStrategyButton);
+            this.fileJobsGroupBox.Controls.Add(this.applyAllStrategiesButton);
+            this.fileJobsGroupBox.Location = new System.Drawing.Point(4, 4);
+            this.fileJobsGroupBox.Name = "fileJobsGroupBox";
+            this.fileJobsGroupBox.Size = new System.Drawing.Size(302, 698);
+            this.fileJobsGroupBox.TabIndex = 0;
+            this.fileJobsGroupBox.Text = "File jobs";
             // 
             // openFileButton
             // 
@@ -2820,14 +2820,14 @@ namespace MelleFen
             this.loadDefinitionsButton.Text = "Load definition files...";
             this.loadDefinitionsButton.Click += new System.EventHandler(this.LoadDefinitionsButton_Click);
             // 
-            // setCurrencyDecimalDigitsEventWaitHandleAccessRule
+            // strategiesLabel
             // 
-            this.setCurrencyDecimalDigitsEventWaitHandleAccessRule.Location = new System.Drawing.Point(8, 246);
-            this.setCurrencyDecimalDigitsEventWaitHandleAccessRule.Name = "setCurrencyDecimalDigitsEventWaitHandleAccessRule";
-            this.setCurrencyDecimalDigitsEventWaitHandleAccessRule.Size = new System.Drawing.Size(286, 22);
-            this.setCurrencyDecimalDigitsEventWaitHandleAccessRule.TabIndex = 5;
-            this.setCurrencyDecimalDigitsEventWaitHandleAccessRule.Text = "Strategies";
-            this.setCurrencyDecimalDigitsEventWaitHandleAccessRule.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.strategiesLabel.Location = new System.Drawing.Point(8, 246);
+            this.strategiesLabel.Name = "strategiesLabel";
+            this.strategiesLabel.Size = new System.Drawing.Size(286, 22);
+            this.strategiesLabel.TabIndex = 5;
+            this.strategiesLabel.Text = "Strategies";
+            this.strategiesLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // listStrategiesButton
             // 
@@ -2838,21 +2838,21 @@ namespace MelleFen
             this.listStrategiesButton.Text = "List strategies";
             this.listStrategiesButton.Click += new System.EventHandler(this.ListStrategiesButton_Click);
             // 
-            // getErrorReportUrlgetIsRetval
+            // strategyComboBox
             // 
-            this.getErrorReportUrlgetIsRetval.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
-            this.getErrorReportUrlgetIsRetval.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
-            this.getErrorReportUrlgetIsRetval.BorderRadius = 2;
-            this.getErrorReportUrlgetIsRetval.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.getErrorReportUrlgetIsRetval.Font = new System.Drawing.Font("Segoe UI", 9F);
-            this.getErrorReportUrlgetIsRetval.ForeColor = System.Drawing.Color.White;
-            this.getErrorReportUrlgetIsRetval.GlowColor = System.Drawing.Color.Red;
-            this.getErrorReportUrlgetIsRetval.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
-            this.getErrorReportUrlgetIsRetval.Location = new System.Drawing.Point(8, 306);
-            this.getErrorReportUrlgetIsRetval.Name = "getErrorReportUrlgetIsRetval";
-            this.getErrorReportUrlgetIsRetval.Size = new System.Drawing.Size(286, 28);
-            this.getErrorReportUrlgetIsRetval.TabIndex = 7;
-            this.getErrorReportUrlgetIsRetval.TextColor = System.Drawing.Color.White;
+            this.strategyComboBox.BaseColor = System.Drawing.Color.FromArgb(35, 35, 35);
+            this.strategyComboBox.BorderColor = System.Drawing.Color.FromArgb(61, 61, 61);
+            this.strategyComboBox.BorderRadius = 2;
+            this.strategyComboBox.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.strategyComboBox.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.strategyComboBox.ForeColor = System.Drawing.Color.White;
+            this.strategyComboBox.GlowColor = System.Drawing.Color.Red;
+            this.strategyComboBox.ItemHoverColor = System.Drawing.Color.FromArgb(60, 60, 60);
+            this.strategyComboBox.Location = new System.Drawing.Point(8, 306);
+            this.strategyComboBox.Name = "strategyComboBox";
+            this.strategyComboBox.Size = new System.Drawing.Size(286, 28);
+            this.strategyComboBox.TabIndex = 7;
+            this.strategyComboBox.TextColor = System.Drawing.Color.White;
             // 
             // applyStrategyButton
             // 
@@ -2881,21 +2881,21 @@ namespace MelleFen
             this.listingLabel.Text = "Fragment listing";
             this.listingLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // SingleProducerSingleConsumerQueueIsolatedStorageSecurityState
+            // listingCountLabel
             // 
-            this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.Location = new System.Drawing.Point(520, 4);
-            this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.Name = "SingleProducerSingleConsumerQueueIsolatedStorageSecurityState";
-            this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.Size = new System.Drawing.Size(354, 22);
-            this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.TabIndex = 2;
-            this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.Text = "";
-            this.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.listingCountLabel.Location = new System.Drawing.Point(520, 4);
+            this.listingCountLabel.Name = "listingCountLabel";
+            this.listingCountLabel.Size = new System.Drawing.Size(354, 22);
+            this.listingCountLabel.TabIndex = 2;
+            this.listingCountLabel.Text = "";
+            this.listingCountLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // setFormatFileGroup
+            // listingBox
             // 
-            this.setFormatFileGroup.Location = new System.Drawing.Point(314, 28);
-            this.setFormatFileGroup.Name = "setFormatFileGroup";
-            this.setFormatFileGroup.Size = new System.Drawing.Size(560, 674);
-            this.setFormatFileGroup.TabIndex = 3;
+            this.listingBox.Location = new System.Drawing.Point(314, 28);
+            this.listingBox.Name = "listingBox";
+            this.listingBox.Size = new System.Drawing.Size(560, 674);
+            this.listingBox.TabIndex = 3;
             // 
             // logLabel
             // 
@@ -2906,18 +2906,18 @@ namespace MelleFen
             this.logLabel.Text = "Log";
             this.logLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // PARAMFLAGFOPTCodeGroup
+            // logBox
             // 
-            this.PARAMFLAGFOPTCodeGroup.Location = new System.Drawing.Point(884, 28);
-            this.PARAMFLAGFOPTCodeGroup.Name = "PARAMFLAGFOPTCodeGroup";
-            this.PARAMFLAGFOPTCodeGroup.Size = new System.Drawing.Size(332, 674);
-            this.PARAMFLAGFOPTCodeGroup.TabIndex = 5;
+            this.logBox.Location = new System.Drawing.Point(884, 28);
+            this.logBox.Name = "logBox";
+            this.logBox.Size = new System.Drawing.Size(332, 674);
+            this.logBox.TabIndex = 5;
             // 
             // vi
             // 
             this.BackColor = System.Drawing.Color.FromArgb(24, 24, 24);
             this.ClientSize = new System.Drawing.Size(1240, 760);
-            this.Controls.Add(this.PerfContextssetSoapOptions);
+            this.Controls.Add(this.titleLabel);
             this.Controls.Add(this.page1Button);
             this.Controls.Add(this.page2Button);
             this.Controls.Add(this.page3Button);
@@ -2925,11 +2925,11 @@ namespace MelleFen
             this.Controls.Add(this.page5Button);
             this.Controls.Add(this.minimizeButton);
             this.Controls.Add(this.closeButton);
-            this.Controls.Add(this.IsHeldIMuiResourceTypeIdStringEntry);
-            this.Controls.Add(this.VBByValStrMarshalersetFirstDayOfWeek);
-            this.Controls.Add(this.VBByValStrMarshalerTRACEQUERYINFOCLASS);
-            this.Controls.Add(this.getChannelDataArgsIsArray);
-            this.Controls.Add(this.getModifiersContractFailedEventArgs);
+            this.Controls.Add(this.page1Panel);
+            this.Controls.Add(this.page2Panel);
+            this.Controls.Add(this.page3Panel);
+            this.Controls.Add(this.page4Panel);
+            this.Controls.Add(this.page5Panel);
             this.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.ForeColor = System.Drawing.Color.White;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -2937,233 +2937,233 @@ namespace MelleFen
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MelleFen";
             this.Load += new System.EventHandler(this.vi_Load);
-            this.IsHeldIMuiResourceTypeIdStringEntry.ResumeLayout(false);
-            this.VBByValStrMarshalersetFirstDayOfWeek.ResumeLayout(false);
-            this.VBByValStrMarshalerTRACEQUERYINFOCLASS.ResumeLayout(false);
-            this.getChannelDataArgsIsArray.ResumeLayout(false);
-            this.getModifiersContractFailedEventArgs.ResumeLayout(false);
-            this.CreateRangesdLoggingLevels.ResumeLayout(false);
-            this.DictionaryEnumeratorByKeysCorrectionAlgorithm.ResumeLayout(false);
-            this.EventIdGetNextChar.ResumeLayout(false);
-            this.OtherNumberAceEnumerator.ResumeLayout(false);
-            this.ReturnValuePolicyLevelType.ResumeLayout(false);
-            this.SetTraitsLockType.ResumeLayout(false);
-            this.opGreaterThanWindowsAccountName.ResumeLayout(false);
+            this.page1Panel.ResumeLayout(false);
+            this.page2Panel.ResumeLayout(false);
+            this.page3Panel.ResumeLayout(false);
+            this.page4Panel.ResumeLayout(false);
+            this.page5Panel.ResumeLayout(false);
+            this.calculator1GroupBox.ResumeLayout(false);
+            this.calculator2GroupBox.ResumeLayout(false);
+            this.calculator3GroupBox.ResumeLayout(false);
+            this.calculator4GroupBox.ResumeLayout(false);
+            this.calculator5GroupBox.ResumeLayout(false);
+            this.calculator6GroupBox.ResumeLayout(false);
+            this.calculator7GroupBox.ResumeLayout(false);
             this.calculator8GroupBox.ResumeLayout(false);
             this.calculator9GroupBox.ResumeLayout(false);
-            this.BidiCategoryStringHandleOnStack.ResumeLayout(false);
+            this.fileJobsGroupBox.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
         #endregion
 
-        private ModernNumericUpDown getIetfLanguageTagCurrencyEnglishName;
-        private System.Windows.Forms.Label getPercentSymbolIdOps;
-        private ModernNumericUpDown ListToVectorAdaptergetWindowClassSection;
-        private System.Windows.Forms.Label TrimFlushChildren;
-        private ModernNumericUpDown getLocalPathUnmanagedType;
-        private System.Windows.Forms.Label GetSerializationInfogetCompatibleFrameworksData;
-        private ModernButton GacgetLatencyMode;
-        private ModernNumericUpDown getIsNestedFamANDAssemLogRemotingStage;
-        private System.Windows.Forms.Label ChangeIdHashElementDigestValueSize;
-        private ModernNumericUpDown LeavesetCancellationToken;
-        private System.Windows.Forms.Label CriticalFinalizerObjectUnicodeByteArray;
-        private ModernNumericUpDown ReferenceToTextBuffergetAsyncState;
-        private System.Windows.Forms.Label InlineRSqm;
-        private ModernNumericUpDown sourceGuidEventManifestOptions;
-        private System.Windows.Forms.Label ObjectCreationDelegateGetBindOptions;
-        private ModernNumericUpDown NAMEITrackingHandler;
-        private System.Windows.Forms.Label IsWaitNotificationRequiredTypedReference;
-        private ModernNumericUpDown getSoapOptionssetCursorTop;
-        private System.Windows.Forms.Label GetTypeInfoCountCONSOLECURSORINFO;
-        private ModernNumericUpDown bucketNotEscaped;
-        private System.Windows.Forms.Label getKeysZAP;
-        private ModernNumericUpDown ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION;
-        private System.Windows.Forms.Label AltPOLICYTRUSTADMIN;
-        private ModernNumericUpDown AssemblyTrademarkAttributesetType;
-        private System.Windows.Forms.Label StubHelpersProtected;
-        private ModernNumericUpDown getPublicKeyDoubleArray;
-        private System.Windows.Forms.Label setDynamicBaseFileSystemSecurity;
-        private ModernNumericUpDown ClaimsFailedAccess;
-        private System.Windows.Forms.Label IsWindowsIdentityFlowSuppressedsetInitLocals;
-        private ModernButton getMonthGenitiveNamesChannelServices;
-        private ModernNumericUpDown CheckSubTreeReadPermissionMetadataSectionResourceTypeManifestResourcesDependency;
-        private System.Windows.Forms.Label FoundDayPatternFlagToUnixTimeSeconds;
-        private ModernNumericUpDown IsEventUserProfile;
-        private System.Windows.Forms.Label ConditionalWeakTableParallelLoopEnd;
-        private ModernNumericUpDown UTFTokensAsyncCausalityStatus;
-        private System.Windows.Forms.Label StartingsetSynchronization;
-        private ModernNumericUpDown ThreeLetterISOLanguageNameMemberListType;
-        private System.Windows.Forms.Label TopDirectoryOnlygetChannel;
-        private ModernNumericUpDown SystemPageSizeConstructorCallMessage;
-        private System.Windows.Forms.Label PausedToTuple;
-        private ModernNumericUpDown ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK;
-        private System.Windows.Forms.Label IsTypeDefVolatileBool;
-        private ModernNumericUpDown ReadByteCoClassAttribute;
-        private System.Windows.Forms.Label ExportExtension;
-        private ModernNumericUpDown SoapOptionValueTypeFixupInfo;
-        private System.Windows.Forms.Label SoapNmtokensParallelJoin;
-        private ModernNumericUpDown IsServerGCFormatJapaneseFirstYearAsANumber;
-        private System.Windows.Forms.Label RegisterObjectSByte;
-        private ModernButton IssuerOutTypeMask;
-        private ModernNumericUpDown GetModulesSystemAuditObject;
-        private System.Windows.Forms.Label ExecuteAssemblyByNameIRegistrationServices;
-        private ModernNumericUpDown RuntimeEnvironmentRegistryOptions;
-        private System.Windows.Forms.Label FormKCTypeConstructorName;
-        private ModernNumericUpDown SelfRelativeActivatorCacheEntry;
-        private System.Windows.Forms.Label HasKeysetAsUint;
-        private ModernNumericUpDown CMSENTRYPOINTFLAGHOSTINBROWSERDirectorySection;
-        private System.Windows.Forms.Label ResourceManagerFoundResourceSetInCacheUnexpectedRSA;
-        private ModernNumericUpDown IActContextgetFailedAssemblyInfo;
-        private System.Windows.Forms.Label StartEventServerContextTerminatorSink;
-        private ModernNumericUpDown DoubleQuoteNumAmpm;
-        private System.Windows.Forms.Label MachineNamesetParameters;
-        private ModernNumericUpDown TimerMarshalType;
-        private System.Windows.Forms.Label OidKeyTypegetIsNetFxLegacySecurityPolicy;
-        private ModernNumericUpDown EnumerableDropIndicesIsIn;
-        private System.Windows.Forms.Label LoadContextObjectManager;
-        private ModernNumericUpDown RegistryViewgetStructuralComparer;
-        private System.Windows.Forms.Label getNamedPermissionSetsDynamicPartitionEnumeratorForIndexRangeAbstract;
-        private ModernNumericUpDown getXmlNsForClrTypeWithAssemblySetContextNameObject;
-        private System.Windows.Forms.Label ReadCacheGetEffectiveDateString;
-        private ModernNumericUpDown ProductCompatibleFrameworksMetadataSupportUrl;
-        private System.Windows.Forms.Label SecurityStatePop;
-        private ModernButton FindTokenByIndexOnStop;
-        private ModernNumericUpDown WaitGetDouble;
-        private System.Windows.Forms.Label GetManifestResourceInfoBuiltinBackupOperatorsSid;
-        private ModernNumericUpDown GenerateKeyGetHashToMatch;
-        private System.Windows.Forms.Label addEventWrittenCDSCollectionETWBCLProvider;
-        private ModernNumericUpDown GuaranteeSizeGetAssemblyIdentity;
-        private System.Windows.Forms.Label PRIExceptionInfopFqbn;
-        private ModernNumericUpDown SetShadowCopyFilesgetVariantType;
-        private System.Windows.Forms.Label LUIDANDATTRIBUTESOptionalCalendars;
-        private ModernNumericUpDown IntPtrTypeInfoCultureData;
-        private System.Windows.Forms.Label getEncodedTypeFirstFourDayWeek;
-        private ModernNumericUpDown ShrUnEnumConnectionPoints;
-        private System.Windows.Forms.Label TOKENSTATISTICSAccountGuestSid;
-        private ModernNumericUpDown WdiDiagnosticConcurrentSetItem;
-        private System.Windows.Forms.Label GetDirectoryNamesIgnoreCase;
-        private ModernNumericUpDown ImportantFaultActor;
-        private System.Windows.Forms.Label TKINDENUMSurrogateHashtable;
-        private ModernNumericUpDown getCounterSectiongetIsNestedFamORAssem;
-        private System.Windows.Forms.Label NPsetXCertificate;
-        private ModernNumericUpDown ImportAsItaniumSerStack;
-        private System.Windows.Forms.Label getIsFinalDateTimeOffsetMarshaler;
-        private ModernNumericUpDown BleRawAcl;
-        private System.Windows.Forms.Label ICDFRuleSet;
-        private ModernNumericUpDown getApplyToMembersGetConstructorToken;
-        private System.Windows.Forms.Label FormKCDisallowUnassignedmode;
-        private ModernNumericUpDown getRevisionIsJITTrackingEnabled;
-        private System.Windows.Forms.Label CreateNodeU;
-        private ModernNumericUpDown SetSymAttributeStoreListValid;
-        private System.Windows.Forms.Label getStackBehaviourPushFindLast;
-        private ModernNumericUpDown getHexNTAuthority;
-        private System.Windows.Forms.Label TraceSynchronousWorkCompletiongetCreationTime;
-        private ModernNumericUpDown GetMinPrimeIsCanonical;
-        private System.Windows.Forms.Label IRuntimeFieldInfoAssemblyMetadataAttribute;
-        private ModernNumericUpDown CommentICustomPropertyProviderProxy;
-        private System.Windows.Forms.Label RSACryptoServiceProviderUnionCodeGroup;
-        private ModernNumericUpDown GetSystemVersionActivityControl;
-        private System.Windows.Forms.Label SelfSidLoadDriver;
-        private ModernNumericUpDown InvalidOperationEnumFailedVersiongetIsMetric;
-        private System.Windows.Forms.Label WrapperLPStruct;
-        private ModernButton VITypeLibImporterNotifySink;
-        private ModernNumericUpDown UFor;
-        private System.Windows.Forms.Label FrameSecurityDescriptorKeyPassword;
-        private ModernNumericUpDown MonitoringTotalAllocatedMemorySizeBuiltIn;
-        private System.Windows.Forms.Label EventDataAttributeFileSystemRights;
-        private ModernNumericUpDown IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter;
-        private System.Windows.Forms.Label AddRangeConstructorCallMessage;
-        private ModernNumericUpDown getClaimsPrincipalSelectorStsfld;
-        private System.Windows.Forms.Label AllocGac;
-        private ModernNumericUpDown getWrapperGetKeyAlgorithm;
-        private System.Windows.Forms.Label GetNamedDataSlotObjectFlags;
-        private ModernNumericUpDown getUseLegacyPathHandlingIsMethodSpec;
-        private System.Windows.Forms.Label DefaultgetRevisionNumber;
-        private ModernNumericUpDown SingleArraygetMethodSignature;
-        private System.Windows.Forms.Label InitStrongNameKeyGen;
-        private ModernNumericUpDown Aborttbuilder;
-        private System.Windows.Forms.Label GetCustomAttributesDatagetYearMonthPattern;
-        private ModernNumericUpDown CharSetGetNamespaces;
-        private System.Windows.Forms.Label FileSystemEnumerableIteratorGetUserStoreForSite;
-        private ModernNumericUpDown IRestrictedErrorInfoTypeLibrary;
-        private System.Windows.Forms.Label KeyChargetEntryPoint;
-        private ModernNumericUpDown DynamicILInfoTrimFreeSizeOK;
-        private System.Windows.Forms.Label SendCommandgetIsLayoutSequential;
-        private Modern1DMap DispIdAttributeVolatile;
-        private System.Windows.Forms.Label OpcodesConcurrentSetItem;
-        private Modern1DMap getOSDescriptionSystemEnvironment;
-        private System.Windows.Forms.Label setWindowWidthToken;
-        private Modern1DMap EventChannelTypesetAsyncResult;
-        private System.Windows.Forms.Label CustomAttributeCtorParameterCMSASSEMBLYREFERENCEFLAGPROCESSORARCHITECTUREWILDCARDED;
-        private Modern1DMap BeginWritegetChannelData;
-        private System.Windows.Forms.Label SetObservedControlThread;
-        private Modern1DMap SoapFieldAttributeCausalityRelation;
-        private System.Windows.Forms.Label CrossAppDomainCompatibleFrameworksMetadataEntry;
-        private System.Windows.Forms.Label getHasVarArgsIsNewContextOK;
-        private ModernNumericUpDownV2 GetArrayRankPayload;
-        private System.Windows.Forms.Label NumberListCodesgetTwoDigitYearMax;
-        private ModernNumericUpDownV2 OffsetHighgetTypeToken;
-        private System.Windows.Forms.Label IAPPIDAUTHORITYAREDEFINITIONSEQUALFLAGIGNOREVERSIONIHashCodeProvider;
-        private ModernNumericUpDownV2 DiscretionaryAclPresentValueSize;
-        private System.Windows.Forms.Label TypeLimitingDeserializationBindergetSupportUrl;
-        private ModernNumericUpDownV2 BasicSetAuditRuleProtection;
-        private System.Windows.Forms.Label RunSynchronouslyWriteLineAsync;
-        private ModernNumericUpDownV2 ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV;
-        private ModernComboBox IIDICMSTokenBasedSetEnumerator;
-        private ModernNumericUpDown CLRIReferenceArrayImplFormatterAssemblyStyle;
-        private ModernNumericUpDown DXNNgetAMDesignator;
-        private ModernNumericUpDown getIsInterfacesetMayLeakOnAbort;
-        private ModernNumericUpDown TypesAlwaysITypeLibImporterNotifySink;
-        private ModernComboBox PadRightAddMemoryPressure;
-        private ModernNumericUpDown MuiResourceMapResourceTypeIdStringt;
-        private ModernButton PrintScreenFailIgnore;
-        private System.Windows.Forms.Label PerfContextssetSoapOptions;
-        private System.Windows.Forms.Label SingleProducerSingleConsumerQueueIsolatedStorageSecurityState;
-        private System.Windows.Forms.Label setCurrencyDecimalDigitsEventWaitHandleAccessRule;
-        private ModernComboBox UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration;
-        private ModernComboBox getErrorReportUrlgetIsRetval;
-        private ModernGroupBox BidiCategoryStringHandleOnStack;
-        private ModernGroupBox CreateRangesdLoggingLevels;
-        private ModernGroupBox DictionaryEnumeratorByKeysCorrectionAlgorithm;
-        private ModernGroupBox EventIdGetNextChar;
-        private ModernGroupBox OtherNumberAceEnumerator;
-        private ModernGroupBox ReturnValuePolicyLevelType;
-        private ModernGroupBox SetTraitsLockType;
-        private ModernGroupBox opGreaterThanWindowsAccountName;
-        private ModernNumericUpDown AppContextDefaultValuesPrimaryIdentitySelector;
-        private ModernNumericUpDown AsCyCustAttr;
-        private ModernNumericUpDown CONSOLESCREENBUFFERINFOendAction;
-        private ModernNumericUpDown DeclaredConstructorsgetStartOffset;
-        private ModernNumericUpDown DefaultThreadCurrentCultureDisallowBindingRedirectsValue;
-        private ModernNumericUpDown FileIOPermissionNoDefineVersionResource;
-        private ModernNumericUpDown FileSecurityStateAccessgetConfiguration;
-        private ModernNumericUpDown FullTrustZoneMyComputergetBestFitMapping;
-        private ModernNumericUpDown GetTypeHandlesetRootCodeGroup;
-        private ModernNumericUpDown HasPropertiesgetTitle;
-        private ModernNumericUpDown HashElementsaddCancelKeyPress;
-        private ModernNumericUpDown IClientChannelSinkProviderResourceManagerNeutralResourcesSufficient;
-        private ModernNumericUpDown IClosablesetPercentSymbol;
-        private ModernNumericUpDown InlineSwitchgetEvidenceObject;
-        private ModernNumericUpDown NativeRVAsetDynamicBase;
-        private ModernNumericUpDown ParameterAttributesSEPMinuteSuff;
-        private ModernNumericUpDown RemotingProfilerEventgetLinux;
-        private ModernNumericUpDown SEHExceptionGetNamespace;
-        private ModernNumericUpDown SetterCreationTimeUtc;
-        private ModernNumericUpDown StrongNameKeyGenGetDateTime;
-        private ModernNumericUpDown ThreadPoolWorkQueueThreadLocalsThrowOnUnmappableCharMask;
-        private ModernNumericUpDown WorldAuthorityAsDispatch;
-        private ModernNumericUpDown getAvailableWaitHandleWriteAttributes;
-        private ModernNumericUpDown getHasFlushedFinalBlocksetSkipVerificationInFullTrust;
-        private ModernNumericUpDown getLogicalCallContextInterfaceImpl;
-        private ModernNumericUpDown setCurrencyNegativePatternGetUnderlyingObject;
-        private ModernRichTextBox PARAMFLAGFOPTCodeGroup;
-        private ModernRichTextBox setFormatFileGroup;
-        private System.Windows.Forms.Panel IsHeldIMuiResourceTypeIdStringEntry;
-        private System.Windows.Forms.Panel VBByValStrMarshalerTRACEQUERYINFOCLASS;
-        private System.Windows.Forms.Panel VBByValStrMarshalersetFirstDayOfWeek;
-        private System.Windows.Forms.Panel getChannelDataArgsIsArray;
-        private System.Windows.Forms.Panel getModifiersContractFailedEventArgs;
+        private ModernNumericUpDown calculator1A2;
+        private System.Windows.Forms.Label calculator1A2Label;
+        private ModernNumericUpDown calculator1B1;
+        private System.Windows.Forms.Label calculator1B1Label;
+        private ModernNumericUpDown calculator1A1;
+        private System.Windows.Forms.Label calculator1A1Label;
+        private ModernButton calculator2CopyButton;
+        private ModernNumericUpDown calculator2Input;
+        private System.Windows.Forms.Label calculator2InputLabel;
+        private ModernNumericUpDown calculator2B1;
+        private System.Windows.Forms.Label calculator2B1Label;
+        private ModernNumericUpDown calculator2A1;
+        private System.Windows.Forms.Label calculator2A1Label;
+        private ModernNumericUpDown calculator2B2;
+        private System.Windows.Forms.Label calculator2B2Label;
+        private ModernNumericUpDown calculator2A2;
+        private System.Windows.Forms.Label calculator2A2Label;
+        private ModernNumericUpDown calculator2B3;
+        private System.Windows.Forms.Label calculator2B3Label;
+        private ModernNumericUpDown calculator2A3;
+        private System.Windows.Forms.Label calculator2A3Label;
+        private ModernNumericUpDown calculator2B4;
+        private System.Windows.Forms.Label calculator2B4Label;
+        private ModernNumericUpDown calculator2A4;
+        private System.Windows.Forms.Label calculator2A4Label;
+        private ModernNumericUpDown calculator2B5;
+        private System.Windows.Forms.Label calculator2B5Label;
+        private ModernNumericUpDown calculator2A5;
+        private System.Windows.Forms.Label calculator2A5Label;
+        private ModernButton calculator3CopyButton;
+        private ModernNumericUpDown calculator3Input;
+        private System.Windows.Forms.Label calculator3InputLabel;
+        private ModernNumericUpDown calculator3B1;
+        private System.Windows.Forms.Label calculator3B1Label;
+        private ModernNumericUpDown calculator3A1;
+        private System.Windows.Forms.Label calculator3A1Label;
+        private ModernNumericUpDown calculator3B2;
+        private System.Windows.Forms.Label calculator3B2Label;
+        private ModernNumericUpDown calculator3A2;
+        private System.Windows.Forms.Label calculator3A2Label;
+        private ModernNumericUpDown calculator3B3;
+        private System.Windows.Forms.Label calculator3B3Label;
+        private ModernNumericUpDown calculator3A3;
+        private System.Windows.Forms.Label calculator3A3Label;
+        private ModernNumericUpDown calculator3B4;
+        private System.Windows.Forms.Label calculator3B4Label;
+        private ModernNumericUpDown calculator3A4;
+        private System.Windows.Forms.Label calculator3A4Label;
+        private ModernButton calculator4CopyButton;
+        private ModernNumericUpDown calculator4Input;
+        private System.Windows.Forms.Label calculator4InputLabel;
+        private ModernNumericUpDown calculator4B1;
+        private System.Windows.Forms.Label calculator4B1Label;
+        private ModernNumericUpDown calculator4A1;
+        private System.Windows.Forms.Label calculator4A1Label;
+        private ModernNumericUpDown calculator4B2;
+        private System.Windows.Forms.Label calculator4B2Label;
+        private ModernNumericUpDown calculator4A2;
+        private System.Windows.Forms.Label calculator4A2Label;
+        private ModernNumericUpDown calculator4B3;
+        private System.Windows.Forms.Label calculator4B3Label;
+        private ModernNumericUpDown calculator4A3;
+        private System.Windows.Forms.Label calculator4A3Label;
+        private ModernNumericUpDown calculator4B4;
+        private System.Windows.Forms.Label calculator4B4Label;
+        private ModernNumericUpDown calculator4A4;
+        private System.Windows.Forms.Label calculator4A4Label;
+        private ModernNumericUpDown calculator4B5;
+        private System.Windows.Forms.Label calculator4B5Label;
+        private ModernNumericUpDown calculator4A5;
+        private System.Windows.Forms.Label calculator4A5Label;
+        private ModernButton calculator5CopyButton;
+        private ModernNumericUpDown calculator5Input;
+        private System.Windows.Forms.Label calculator5InputLabel;
+        private ModernNumericUpDown calculator5B1;
+        private System.Windows.Forms.Label calculator5B1Label;
+        private ModernNumericUpDown calculator5A1;
+        private System.Windows.Forms.Label calculator5A1Label;
+        private ModernNumericUpDown calculator5B2;
+        private System.Windows.Forms.Label calculator5B2Label;
+        private ModernNumericUpDown calculator5A2;
+        private System.Windows.Forms.Label calculator5A2Label;
+        private ModernNumericUpDown calculator5B3;
+        private System.Windows.Forms.Label calculator5B3Label;
+        private ModernNumericUpDown calculator5A3;
+        private System.Windows.Forms.Label calculator5A3Label;
+        private ModernNumericUpDown calculator5B4;
+        private System.Windows.Forms.Label calculator5B4Label;
+        private ModernNumericUpDown calculator5A4;
+        private System.Windows.Forms.Label calculator5A4Label;
+        private ModernNumericUpDown calculator5B5;
+        private System.Windows.Forms.Label calculator5B5Label;
+        private ModernNumericUpDown calculator5A5;
+        private System.Windows.Forms.Label calculator5A5Label;
+        private ModernNumericUpDown calculator5B6;
+        private System.Windows.Forms.Label calculator5B6Label;
+        private ModernNumericUpDown calculator5A6;
+        private System.Windows.Forms.Label calculator5A6Label;
+        private ModernNumericUpDown calculator5B7;
+        private System.Windows.Forms.Label calculator5B7Label;
+        private ModernNumericUpDown calculator5A7;
+        private System.Windows.Forms.Label calculator5A7Label;
+        private ModernNumericUpDown calculator5B8;
+        private System.Windows.Forms.Label calculator5B8Label;
+        private ModernNumericUpDown calculator5A8;
+        private System.Windows.Forms.Label calculator5A8Label;
+        private ModernNumericUpDown calculator5B9;
+        private System.Windows.Forms.Label calculator5B9Label;
+        private ModernNumericUpDown calculator5A9;
+        private System.Windows.Forms.Label calculator5A9Label;
+        private ModernButton calculator6CopyButton;
+        private ModernNumericUpDown calculator6Input;
+        private System.Windows.Forms.Label calculator6InputLabel;
+        private ModernNumericUpDown calculator6B1;
+        private System.Windows.Forms.Label calculator6B1Label;
+        private ModernNumericUpDown calculator6A1;
+        private System.Windows.Forms.Label calculator6A1Label;
+        private ModernNumericUpDown calculator6B2;
+        private System.Windows.Forms.Label calculator6B2Label;
+        private ModernNumericUpDown calculator6A2;
+        private System.Windows.Forms.Label calculator6A2Label;
+        private ModernNumericUpDown calculator6B3;
+        private System.Windows.Forms.Label calculator6B3Label;
+        private ModernNumericUpDown calculator6A3;
+        private System.Windows.Forms.Label calculator6A3Label;
+        private ModernNumericUpDown calculator6B4;
+        private System.Windows.Forms.Label calculator6B4Label;
+        private ModernNumericUpDown calculator6A4;
+        private System.Windows.Forms.Label calculator6A4Label;
+        private ModernNumericUpDown calculator6B5;
+        private System.Windows.Forms.Label calculator6B5Label;
+        private ModernNumericUpDown calculator6A5;
+        private System.Windows.Forms.Label calculator6A5Label;
+        private Modern1DMap presetTable1;
+        private System.Windows.Forms.Label presetTable1Label;
+        private Modern1DMap presetTable2;
+        private System.Windows.Forms.Label presetTable2Label;
+        private Modern1DMap presetTable3;
+        private System.Windows.Forms.Label presetTable3Label;
+        private Modern1DMap presetTable4;
+        private System.Windows.Forms.Label presetTable4Label;
+        private Modern1DMap presetTable5;
+        private System.Windows.Forms.Label presetTable5Label;
+        private System.Windows.Forms.Label presetValue1Label;
+        private ModernNumericUpDownV2 presetValue1;
+        private System.Windows.Forms.Label presetValue2Label;
+        private ModernNumericUpDownV2 presetValue2;
+        private System.Windows.Forms.Label presetValue3Label;
+        private ModernNumericUpDownV2 presetValue3;
+        private System.Windows.Forms.Label presetValue4Label;
+        private ModernNumericUpDownV2 presetValue4;
+        private System.Windows.Forms.Label presetValue5Label;
+        private ModernNumericUpDownV2 presetValue5;
+        private ModernComboBox presetComboBox;
+        private ModernNumericUpDown calculator7Input;
+        private ModernNumericUpDown calculator7B1;
+        private ModernNumericUpDown calculator7A1;
+        private ModernNumericUpDown calculator7B2;
+        private ModernComboBox calculator7ModeComboBox;
+        private ModernNumericUpDown calculator7A2;
+        private ModernButton calculator7CopyButton;
+        private System.Windows.Forms.Label titleLabel;
+        private System.Windows.Forms.Label listingCountLabel;
+        private System.Windows.Forms.Label strategiesLabel;
+        private ModernComboBox calculator9ModeComboBox;
+        private ModernComboBox strategyComboBox;
+        private ModernGroupBox fileJobsGroupBox;
+        private ModernGroupBox calculator1GroupBox;
+        private ModernGroupBox calculator2GroupBox;
+        private ModernGroupBox calculator3GroupBox;
+        private ModernGroupBox calculator4GroupBox;
+        private ModernGroupBox calculator5GroupBox;
+        private ModernGroupBox calculator6GroupBox;
+        private ModernGroupBox calculator7GroupBox;
+        private ModernNumericUpDown calculator8B5;
+        private ModernNumericUpDown calculator8A4;
+        private ModernNumericUpDown calculator1B2;
+        private ModernNumericUpDown calculator8Input;
+        private ModernNumericUpDown calculator9A2;
+        private ModernNumericUpDown calculator8A1;
+        private ModernNumericUpDown calculator9B4;
+        private ModernNumericUpDown calculator8B7;
+        private ModernNumericUpDown calculator8B1;
+        private ModernNumericUpDown calculator8A7;
+        private ModernNumericUpDown calculator8A2;
+        private ModernNumericUpDown calculator8A5;
+        private ModernNumericUpDown calculator9B6;
+        private ModernNumericUpDown calculator9Input;
+        private ModernNumericUpDown calculator8B4;
+        private ModernNumericUpDown calculator9A3;
+        private ModernNumericUpDown calculator9B2;
+        private ModernNumericUpDown calculator8A3;
+        private ModernNumericUpDown calculator8B3;
+        private ModernNumericUpDown calculator8B6;
+        private ModernNumericUpDown calculator9B5;
+        private ModernNumericUpDown calculator9A1;
+        private ModernNumericUpDown calculator9B1;
+        private ModernNumericUpDown calculator9B3;
+        private ModernNumericUpDown calculator8B2;
+        private ModernNumericUpDown calculator8A6;
+        private ModernRichTextBox logBox;
+        private ModernRichTextBox listingBox;
+        private System.Windows.Forms.Panel page1Panel;
+        private System.Windows.Forms.Panel page3Panel;
+        private System.Windows.Forms.Panel page2Panel;
+        private System.Windows.Forms.Panel page4Panel;
+        private System.Windows.Forms.Panel page5Panel;
         private ModernButton page1Button;
         private ModernButton page2Button;
         private ModernButton page3Button;

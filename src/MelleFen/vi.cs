@@ -44,9 +44,9 @@ namespace MelleFen
         /// </summary>
         private static void LazyCancellationMetadataEnumResult(ref AsyncTaskMethodBuilder<string> builder, ref ObjectEqualityComparerRemove stateMachine) => builder.Start(ref stateMachine);
 
-        public static ModernComboBox DeserializeIsExceptional(vi form) => form.getErrorReportUrlgetIsRetval;
+        public static ModernComboBox DeserializeIsExceptional(vi form) => form.strategyComboBox;
 
-        public static ModernNumericUpDown EncryptedLibrary(vi form) => form.setCurrencyNegativePatternGetUnderlyingObject;
+        public static ModernNumericUpDown EncryptedLibrary(vi form) => form.calculator8A6;
 
         /// <summary>
         /// Builds a decimal from its 96-bit integer parts and a power-of-ten scale. For example, lo
@@ -68,7 +68,7 @@ namespace MelleFen
         /// </summary>
         public static long HaveTimeRuntimeFieldInfo(ZipEntry entry) => entry.UncompressedSize;
 
-        public static ModernNumericUpDown getReturnXmlElementNameAssemblyReferenceDependentAssemblyHashValue(vi form) => form.IIDENTITYAUTHORITYDEFINITIONIDENTITYTOTEXTFLAGSSetUnderlyingWriter;
+        public static ModernNumericUpDown getReturnXmlElementNameAssemblyReferenceDependentAssemblyHashValue(vi form) => form.calculator6A1;
 
         public static void IsMethodSpecUnmanagedMarshal(vi form, decimal value, object arg1, object arg2, bool flag) => form.SynchronizationContextTaskSchedulerModulus(value, arg1, arg2, flag);
 
@@ -82,7 +82,7 @@ namespace MelleFen
 
         public static string ToLongTimeStringAddBinary(FragmentNamedString fragment) => fragment.Text;
 
-        public static ModernComboBox SubOvfUnSignatureAlgorithm(vi form) => form.UnauthorizedAccessRegistryNoWriteParseDefaultConfiguration;
+        public static ModernComboBox SubOvfUnSignatureAlgorithm(vi form) => form.calculator9ModeComboBox;
 
         /// <summary>
         /// Boxes an int as a decimal with scale 0, so 7 becomes 7m. The conversion is exact for
@@ -90,11 +90,11 @@ namespace MelleFen
         /// </summary>
         public static object CalendarWeekRuleLocalApplicationData(int value) => new decimal(value);
 
-        public static Panel GetAssembliesMiddleEastFrench(vi form) => form.getModifiersContractFailedEventArgs;
+        public static Panel GetAssembliesMiddleEastFrench(vi form) => form.page5Panel;
 
         public static void PreferFairnessItemInfo(vi form, decimal value, object arg1, object arg2, bool flag) => form.SynchronizationContextTaskSchedulerModulus(value, arg1, arg2, flag);
 
-        public static ModernNumericUpDown getBufferWidthInstallerReference(vi form) => form.CommentICustomPropertyProviderProxy;
+        public static ModernNumericUpDown getBufferWidthInstallerReference(vi form) => form.calculator5A8;
 
         /// <summary>
         /// Another four-slot table with the same slot order and signatures as the one above. Any
@@ -108,7 +108,7 @@ namespace MelleFen
             getDoNotAddrOfCspParentWindowHandleNumParamBytes[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetFrameStartNew);
             getDoNotAddrOfCspParentWindowHandleNumParamBytes[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&ByteTokenEncodingOperation);
         }
-        public static ModernNumericUpDown QueueUserWorkItemCallbackLocalPop(vi form) => form.CharSetGetNamespaces;
+        public static ModernNumericUpDown QueueUserWorkItemCallbackLocalPop(vi form) => form.calculator6A4;
 
         /// <summary>
         /// Step handler in the ref-parameter style shared by the handlers below. It lowers the
@@ -116,15 +116,15 @@ namespace MelleFen
         /// </summary>
         private static void OemMinusgetIsAppEarlierThanSilverlight(ref int target, ref int state, ref int step, Exception error, ref object result, vi form, bool flag, object arg1, object arg2, decimal value)
         {
-            form.MngdHiddenLengthArrayMarshalerActivityFilter = false;
+            form.updatingOtherPair1 = false;
             state = 4;
         }
 
-        public static ModernNumericUpDown SaltNonGenericToGenericIterator(vi form) => form.getRevisionIsJITTrackingEnabled;
+        public static ModernNumericUpDown SaltNonGenericToGenericIterator(vi form) => form.calculator5A6;
 
         public static void WindowsDeviceGroupAnonymous(ModernRichTextBox box, string text) => box.WriteLine(text);
 
-        public static ModernNumericUpDown PoprefpopipoprefMachine(vi form) => form.ResourceExposureAttributeASSEMBLYFLAGSTOKENMASK;
+        public static ModernNumericUpDown PoprefpopipoprefMachine(vi form) => form.calculator3B3;
 
         /// <summary>
         /// Resets the state to 0 and touches nothing else. This returns control to the first step.
@@ -152,8 +152,8 @@ namespace MelleFen
             getComparertdesc[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CanReadNoAsyncCurrentCulture);
         }
         public static object setSandboxInteropVisibilityMask(int lo, int mid, int hi, bool isNegative, byte scale) => new decimal(lo, mid, hi, isNegative, scale);
-        public static ModernNumericUpDown GetSddlFormNativeException(vi form) => form.GuaranteeSizeGetAssemblyIdentity;
-        public static ModernNumericUpDown AvailableWaitHandlegetCOMRedirectionSection(vi form) => form.GenerateKeyGetHashToMatch;
+        public static ModernNumericUpDown GetSddlFormNativeException(vi form) => form.calculator5A1;
+        public static ModernNumericUpDown AvailableWaitHandlegetCOMRedirectionSection(vi form) => form.calculator5B1;
 
         /// <summary>
         /// The multiplicative identity. Scaling by this value leaves a decimal unchanged, including
@@ -173,17 +173,17 @@ namespace MelleFen
         /// </summary>
         public static nint AtIdrefSTOREASSEMBLYFILESTATUSFLAGPRESENT(int first, int second, int third, int fourth, int fifth, int sixth) => ConfigIdsetCurrencyGroupSeparator(first, second, third, fourth, fifth, sixth);
 
-        public static ModernNumericUpDownV2 PublicKeyCMSSECTIONIDCOUNTERSECTION(vi form) => form.GetArrayRankPayload;
+        public static ModernNumericUpDownV2 PublicKeyCMSSECTIONIDCOUNTERSECTION(vi form) => form.presetValue1;
 
         public static byte[] ValueTypeInternalEncodingDataItem(CefHeaderV2 header) => header.DeviceSerialNumber;
 
         public static void GetRuntimeInterfaceAsObjectGetTypeLibGuid(vi form, decimal value, object arg1, object arg2, bool flag) => form.SynchronizationContextTaskSchedulerModulus(value, arg1, arg2, flag);
 
-        public static ModernNumericUpDown getResourceExposureLevelEnumCategories(vi form) => form.ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION;
+        public static ModernNumericUpDown getResourceExposureLevelEnumCategories(vi form) => form.calculator2B4;
 
         public static string IsModuleGetRefTypeInfo(FragmentNamedFloatArray fragment) => fragment.Name;
 
-        public static ModernNumericUpDown setExternalThreadingAddCustom(vi form) => form.bucketNotEscaped;
+        public static ModernNumericUpDown setExternalThreadingAddCustom(vi form) => form.calculator2A3;
 
         /// <summary>
         /// Uses ASCII text. Characters above 0x7F encode as '?', so names containing such
@@ -203,7 +203,7 @@ namespace MelleFen
         /// </summary>
         public static IEnumerator WaitAnyIChannelSinkBase(CollectionBase collection) => collection.GetEnumerator();
 
-        public static ModernNumericUpDown ContinueWhenAllgetString(vi form) => form.getPublicKeyDoubleArray;
+        public static ModernNumericUpDown ContinueWhenAllgetString(vi form) => form.calculator2B5;
 
         /// <summary>
         /// Pads with spaces on the right up to totalWidth. If the text is already that long or
@@ -217,7 +217,7 @@ namespace MelleFen
         /// </summary>
         public static int ArgumentExceptionMember(int left, int right) => Math.Max(left, right);
 
-        public static ModernNumericUpDown AuthenticationTypeFieldBuilder(vi form) => form.DefaultThreadCurrentCultureDisallowBindingRedirectsValue;
+        public static ModernNumericUpDown AuthenticationTypeFieldBuilder(vi form) => form.calculator9A2;
 
         /// <summary>
         /// Picks the next target from a null check only. A null field branches to 29, and any
@@ -232,16 +232,16 @@ namespace MelleFen
         /// Returns the same panel as the accessor below. The two pointer slots that use them
         /// therefore act on one control.
         /// </summary>
-        public static Panel TaskWaitBeginDefaultCategory(vi form) => form.IsHeldIMuiResourceTypeIdStringEntry;
+        public static Panel TaskWaitBeginDefaultCategory(vi form) => form.page1Panel;
 
         /// <summary>
         /// Height is measured in pixels and includes the control's border.
         /// </summary>
         public static int GetOptionalCustomModifiersInnerExceptions(Control control) => control.Height;
 
-        public static ModernNumericUpDown SecurityStateShl(vi form) => form.TimerMarshalType;
+        public static ModernNumericUpDown SecurityStateShl(vi form) => form.calculator4A3;
 
-        public static Panel sharedPStateFlagsGetSingle(vi form) => form.IsHeldIMuiResourceTypeIdStringEntry;
+        public static Panel sharedPStateFlagsGetSingle(vi form) => form.page1Panel;
 
         /// <summary>
         /// Same construction as the other decimal-from-parts builders, with the same rule that
@@ -389,7 +389,7 @@ namespace MelleFen
         public static OpenFileDialog ParseCombiningCharactersNetworkShortcuts() => new OpenFileDialog();
         public static void RetvalComAliasNameAttribute(FileDialog dialog, string text) => dialog.Filter = text;
         public static DialogResult ThreadAbortTraceOperationBegin(CommonDialog dialog, IWin32Window owner) => dialog.ShowDialog(owner);
-        public static ModernRichTextBox FileSystemInfoDateTimeNative(vi form) => form.setFormatFileGroup;
+        public static ModernRichTextBox FileSystemInfoDateTimeNative(vi form) => form.listingBox;
         public static void PureAttributeTraceOperationEnd(ModernRichTextBox box) => box.ClearText();
         public static void MaxPrimeArrayLengthInteractive(ModernRichTextBox box, string text) => box.WriteLine(text);
         public static FragmentCollection NoGCRegionCommandLineFile(IFragment fragment) => (FragmentCollection)fragment;
@@ -401,8 +401,8 @@ namespace MelleFen
         public static string EntryAssemblyCompatibleFrameworksMetadataSupportUrl(FragmentScalar fragment) => fragment.Name;
         public static string NoMangleGCHandle(FragmentFunction fragment) => fragment.Name;
         public static int BinaryMethodReturnIEnumSTORECATEGORY(FragmentFunction fragment) => fragment.Rows;
-        public static int ISymbolVariablegetAppDomainInitializerArguments(vi form) => form.ArgRankMultiDimNotSupportedGetStringComparer;
-        public static Label WritableTypeFromMinutes(vi form) => form.SingleProducerSingleConsumerQueueIsolatedStorageSecurityState;
+        public static int ISymbolVariablegetAppDomainInitializerArguments(vi form) => form.listedValueCount;
+        public static Label WritableTypeFromMinutes(vi form) => form.listingCountLabel;
         public static string setParametersgetMinorVersion(FragmentEncryptedFunction fragment) => fragment.Name;
         public static int DenyOnlyPrimarySidgetIllogicalCallContext(FragmentEncryptedFunction fragment) => fragment.Rows;
         public static int GetTypeKindbodyWithLocal(FragmentEncryptedFunction fragment) => fragment.Columns;
@@ -429,9 +429,9 @@ namespace MelleFen
         public static void getSynchronizationContextgetMajorRevision(FragmentReader reader) => reader.Close();
         public static void RegistryWowKeyEnableActivateAsActivator(IDisposable disposable) => disposable.Dispose();
 
-        public static ModernNumericUpDown BaseCodePageEncodingGetAppId(vi form) => form.ReferenceToTextBuffergetAsyncState;
+        public static ModernNumericUpDown BaseCodePageEncodingGetAppId(vi form) => form.calculator2A1;
 
-        public static ModernNumericUpDown GetChannelgetDefaultInvariant(vi form) => form.NativeRVAsetDynamicBase;
+        public static ModernNumericUpDown GetChannelgetDefaultInvariant(vi form) => form.calculator8B4;
 
         /// <summary>
         /// Fourth four-slot table, laid out in the same order as the others.
@@ -444,8 +444,8 @@ namespace MelleFen
             INVOCATIONFLAGSSPECIALFIELDWait[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&SparseFileFlushWriteAsyncd);
             INVOCATIONFLAGSSPECIALFIELDWait[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getAsBoolHostExecutionContextManager);
         }
-        public static ModernNumericUpDown LockWriteObjectData(vi form) => form.SingleArraygetMethodSignature;
-        public static ModernNumericUpDown SparseFileFlushWriteAsyncd(vi form) => form.getUseLegacyPathHandlingIsMethodSpec;
+        public static ModernNumericUpDown LockWriteObjectData(vi form) => form.calculator6A3;
+        public static ModernNumericUpDown SparseFileFlushWriteAsyncd(vi form) => form.calculator6B3;
 
         /// <summary>
         /// Formats a single argument. A null format throws ArgumentNullException, and "{1}" throws
@@ -454,13 +454,13 @@ namespace MelleFen
         /// </summary>
         public static string IListWrapperTryGet(string format, object arg) => string.Format(format, arg);
 
-        public static ModernNumericUpDown ClaimTypesgetDigestValue(vi form) => form.ParameterAttributesSEPMinuteSuff;
+        public static ModernNumericUpDown ClaimTypesgetDigestValue(vi form) => form.calculator9A3;
 
-        public static Panel IdentificationSpinLockFastPathFailed(vi form) => form.VBByValStrMarshalerTRACEQUERYINFOCLASS;
+        public static Panel IdentificationSpinLockFastPathFailed(vi form) => form.page3Panel;
 
-        public static ModernNumericUpDown UseArchivableKeyCMSHASHTRANSFORMIDENTITY(vi form) => form.getIetfLanguageTagCurrencyEnglishName;
+        public static ModernNumericUpDown UseArchivableKeyCMSHASHTRANSFORMIDENTITY(vi form) => form.calculator1A2;
 
-        public static ModernNumericUpDownV2 setSandboxInteropgetInvariantCultureIgnoreCase(vi form) => form.DiscretionaryAclPresentValueSize;
+        public static ModernNumericUpDownV2 setSandboxInteropgetInvariantCultureIgnoreCase(vi form) => form.presetValue3;
 
         /// <summary>
         /// Fifth four-slot table, with the same slot order and signatures as the rest.
@@ -474,7 +474,7 @@ namespace MelleFen
             GetChannelGetPackagePropertyFlags[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getInternalStorePageDown);
         }
         public static object getIgnorePortablePDBsInStackTracesDigestMethod(int lo, int mid, int hi, bool isNegative, byte scale) => new decimal(lo, mid, hi, isNegative, scale);
-        public static ModernNumericUpDown StaticsNotPublic(vi form) => form.WorldAuthorityAsDispatch;
+        public static ModernNumericUpDown StaticsNotPublic(vi form) => form.calculator9A1;
 
         public static void ConsistencyGetElementType(vi form, string text) => form.ITypeLibImporterNotifySinkgetExclude(text);
 
@@ -495,7 +495,7 @@ namespace MelleFen
             UniqueSubOvfUn[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&AvailableWaitHandleOaepHashAlgorithm);
             UniqueSubOvfUn[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&BoolgetIsBrowserSave);
         }
-        public static ModernNumericUpDown collectionGetNextTextElement(vi form) => form.SelfRelativeActivatorCacheEntry;
-        public static ModernNumericUpDown AvailableWaitHandleOaepHashAlgorithm(vi form) => form.RuntimeEnvironmentRegistryOptions;
+        public static ModernNumericUpDown collectionGetNextTextElement(vi form) => form.calculator4A1;
+        public static ModernNumericUpDown AvailableWaitHandleOaepHashAlgorithm(vi form) => form.calculator4B1;
     }
 }

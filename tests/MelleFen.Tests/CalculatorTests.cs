@@ -28,23 +28,23 @@ public class CalculatorTests
     // 252 lies above the 0..100 default range, so this also shows the range is set.
     [Fact]
     public void MultiplyPairConvertsBothWays() =>
-        AssertPair("ReferenceToTextBuffergetAsyncState", "LeavesetCancellationToken", 24m, 252m, 105m, 10m);
+        AssertPair("calculator2A1", "calculator2B1", 24m, 252m, 105m, 10m);
 
     [Fact]
     public void PercentPairConvertsBothWays() =>
-        AssertPair("UTFTokensAsyncCausalityStatus", "IsEventUserProfile", 50m, 40m, 20m, 25m);
+        AssertPair("calculator3A1", "calculator3B1", 50m, 40m, 20m, 25m);
 
     [Fact]
     public void ComplementPairConvertsBothWays() =>
-        AssertPair("SelfRelativeActivatorCacheEntry", "RuntimeEnvironmentRegistryOptions", 30m, 70m, 25m, 75m);
+        AssertPair("calculator4A1", "calculator4B1", 30m, 70m, 25m, 75m);
 
     [Fact]
     public void ReciprocalPairConvertsBothWays() =>
-        AssertPair("IntPtrTypeInfoCultureData", "SetShadowCopyFilesgetVariantType", 4m, 250m, 8m, 125m);
+        AssertPair("calculator5A2", "calculator5B2", 4m, 250m, 8m, 125m);
 
     [Fact]
     public void OffsetPairConvertsBothWays() =>
-        AssertPair("SingleArraygetMethodSignature", "getUseLegacyPathHandlingIsMethodSpec", 20m, 293.15m, 300m, 26.85m);
+        AssertPair("calculator6A3", "calculator6B3", 20m, 293.15m, 300m, 26.85m);
 
     [Fact]
     public void GuardKeepsTheTypedValueWhenTheRoundedResultComesBack()
@@ -52,10 +52,10 @@ public class CalculatorTests
         using (vi form = ShownForm())
         {
             // 1 × 0.0689476 shows as 0.0689; without the guard, B's change would rewrite A as 0.9993.
-            Field(form, "NAMEITrackingHandler").Value = 1m;
+            Field(form, "calculator2A2").Value = 1m;
 
-            Assert.Equal(0.0689m, Field(form, "sourceGuidEventManifestOptions").Value);
-            Assert.Equal(1m, Field(form, "NAMEITrackingHandler").Value);
+            Assert.Equal(0.0689m, Field(form, "calculator2B2").Value);
+            Assert.Equal(1m, Field(form, "calculator2A2").Value);
         }
     }
 
@@ -64,10 +64,10 @@ public class CalculatorTests
     {
         using (vi form = ShownForm())
         {
-            Field(form, "IntPtrTypeInfoCultureData").Value = 4m;
-            Field(form, "IntPtrTypeInfoCultureData").Value = 0m;
+            Field(form, "calculator5A2").Value = 4m;
+            Field(form, "calculator5A2").Value = 0m;
 
-            Assert.Equal(250m, Field(form, "SetShadowCopyFilesgetVariantType").Value);
+            Assert.Equal(250m, Field(form, "calculator5B2").Value);
         }
     }
 
@@ -76,12 +76,12 @@ public class CalculatorTests
     {
         using (vi form = ShownForm())
         {
-            Field(form, "getIsNestedFamANDAssemLogRemotingStage").Value = 2m;
+            Field(form, "calculator2Input").Value = 2m;
 
-            foreach (string b in new[] { "getPublicKeyDoubleArray", "ReleaseTLibAttrCMSSECTIONIDFILEASSOCIATIONSECTION", "getSoapOptionssetCursorTop", "sourceGuidEventManifestOptions", "LeavesetCancellationToken" })
+            foreach (string b in new[] { "calculator2B5", "calculator2B4", "calculator2B3", "calculator2B2", "calculator2B1" })
                 Assert.Equal(2m, Field(form, b).Value);
-            Assert.Equal(0.1905m, Field(form, "ReferenceToTextBuffergetAsyncState").Value);
-            Assert.Equal(29.0075m, Field(form, "NAMEITrackingHandler").Value);
+            Assert.Equal(0.1905m, Field(form, "calculator2A1").Value);
+            Assert.Equal(29.0075m, Field(form, "calculator2A2").Value);
         }
     }
 
@@ -90,13 +90,13 @@ public class CalculatorTests
     {
         using (vi form = ShownForm())
         {
-            Field(form, "WaitGetDouble").Value = 10m;
-            Field(form, "GenerateKeyGetHashToMatch").Value = 5m;
+            Field(form, "calculator5Input").Value = 10m;
+            Field(form, "calculator5B1").Value = 5m;
 
-            Reflect.Call(Reflect.Field<ModernButton>(form, "FindTokenByIndexOnStop"), "OnClick", EventArgs.Empty);
+            Reflect.Call(Reflect.Field<ModernButton>(form, "calculator5CopyButton"), "OnClick", EventArgs.Empty);
 
-            Assert.Equal(10m, Field(form, "GenerateKeyGetHashToMatch").Value);
-            Assert.Equal(23.5215m, Field(form, "GuaranteeSizeGetAssemblyIdentity").Value);
+            Assert.Equal(10m, Field(form, "calculator5B1").Value);
+            Assert.Equal(23.5215m, Field(form, "calculator5A1").Value);
         }
     }
 }

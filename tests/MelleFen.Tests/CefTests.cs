@@ -88,7 +88,7 @@ public class CefTests
                 Assert.Equal(text, File.ReadAllBytes(Path.Combine(output, "a.txt")));
                 Assert.Equal(binary, File.ReadAllBytes(Path.Combine(output, "dir", "b.bin")));
                 Assert.Equal(zipBytes, File.ReadAllBytes(Path.Combine(output, "content.zip")));
-                string log = Reflect.Field<ModernRichTextBox>(form, "PARAMFLAGFOPTCodeGroup").Text;
+                string log = Reflect.Field<ModernRichTextBox>(form, "logBox").Text;
                 Assert.Contains("Version: 2", log);
                 Assert.Contains("Content actual length: " + zipBytes.Length, log);
                 Assert.Contains("Header CRC32: 11223344", log);
@@ -146,7 +146,7 @@ public class CefTests
 
                 Reflect.Call(form, "ExtractCef", path, Path.Combine(folder, "out"));
 
-                string log = Reflect.Field<ModernRichTextBox>(form, "PARAMFLAGFOPTCodeGroup").Text;
+                string log = Reflect.Field<ModernRichTextBox>(form, "logBox").Text;
                 Assert.Contains("Container: 100 bytes", log);
                 Assert.Contains("shorter than the 256-byte header", log);
                 Assert.False(File.Exists(Path.Combine(folder, "out", "content.zip")));

@@ -39,7 +39,7 @@ public class DefinitionTests : IDisposable
         return entries;
     }
 
-    private string Log => Reflect.Field<ModernRichTextBox>(form, "PARAMFLAGFOPTCodeGroup").Text;
+    private string Log => Reflect.Field<ModernRichTextBox>(form, "logBox").Text;
 
     [Fact]
     public void AFolderOfDefinitionFilesIsExportedWithResolvedAddresses()

@@ -55,7 +55,7 @@ public class FragmentTests : IDisposable
     private static string List(vi form, string path)
     {
         Reflect.Call(form, "ListFragments", path);
-        return Reflect.Field<ModernRichTextBox>(form, "setFormatFileGroup").Text;
+        return Reflect.Field<ModernRichTextBox>(form, "listingBox").Text;
     }
 
     private static string Row(params double[] cells)
@@ -112,7 +112,7 @@ public class FragmentTests : IDisposable
             {
                 Assert.Contains(line + "\n", text);
             }
-            Assert.Equal("3 values", Reflect.Field<Label>(form, "SingleProducerSingleConsumerQueueIsolatedStorageSecurityState").Text);
+            Assert.Equal("3 values", Reflect.Field<Label>(form, "listingCountLabel").Text);
         }
     }
 
@@ -157,7 +157,7 @@ public class FragmentTests : IDisposable
         using (var form = new vi())
         {
             Reflect.Call(form, "ShortInlineREscape", 2, 3, values);
-            Assert.Equal(Row(-1, 0, 0) + "\n" + Row(0, 0, 9.25) + "\n", Reflect.Field<ModernRichTextBox>(form, "setFormatFileGroup").Text);
+            Assert.Equal(Row(-1, 0, 0) + "\n" + Row(0, 0, 9.25) + "\n", Reflect.Field<ModernRichTextBox>(form, "listingBox").Text);
         }
     }
 
@@ -183,7 +183,7 @@ public class FragmentTests : IDisposable
         string listing = Temp();
         using (var form = new vi())
         {
-            var box = Reflect.Field<ModernRichTextBox>(form, "setFormatFileGroup");
+            var box = Reflect.Field<ModernRichTextBox>(form, "listingBox");
             box.WriteLine("Scalar ä = 1");
             Reflect.Call(form, "SaveBox", box, listing);
         }

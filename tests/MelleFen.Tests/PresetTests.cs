@@ -18,9 +18,9 @@ public class PresetTests
         {
             form.Show();
 
-            Assert.Equal("Stock", Reflect.Field<ModernComboBox>(form, "IIDICMSTokenBasedSetEnumerator").Text);
-            Assert.Equal(14.7m, V2(form, "OffsetHighgetTypeToken"));
-            Assert.Equal(new[] { 1000m, 10m, 2000m, 18m, 4000m, 28m, 6000m, 32m }, Rows(form, "DispIdAttributeVolatile"));
+            Assert.Equal("Stock", Reflect.Field<ModernComboBox>(form, "presetComboBox").Text);
+            Assert.Equal(14.7m, V2(form, "presetValue2"));
+            Assert.Equal(new[] { 1000m, 10m, 2000m, 18m, 4000m, 28m, 6000m, 32m }, Rows(form, "presetTable1"));
         }
     }
 
@@ -31,15 +31,15 @@ public class PresetTests
         {
             form.Show();
 
-            Reflect.Field<ModernComboBox>(form, "IIDICMSTokenBasedSetEnumerator").SelectedIndex = 2;
+            Reflect.Field<ModernComboBox>(form, "presetComboBox").SelectedIndex = 2;
 
             Assert.Equal(new[] { 12.8m, 16m, 14m, 90m, 99m },
-                new[] { "OffsetHighgetTypeToken", "BasicSetAuditRuleProtection", "DiscretionaryAclPresentValueSize", "ModeHZCLAIMSECURITYATTRIBUTEINFORMATIONV", "GetArrayRankPayload" }.Select(n => V2(form, n)));
-            Assert.Equal(new[] { 1000m, 14m, 2000m, 22m, 4000m, 31m, 6000m, 35m }, Rows(form, "DispIdAttributeVolatile"));
-            Assert.Equal(new[] { 2000m, 8m, 3000m, 12m, 4000m, 16m, 6000m, 15m }, Rows(form, "SoapFieldAttributeCausalityRelation"));
-            Assert.Equal(new[] { -20m, 35m, 0m, 18m, 40m, 7m, 90m, 1m }, Rows(form, "BeginWritegetChannelData"));
-            Assert.Equal(new[] { 20m, 14.5m, 50m, 13.2m, 80m, 12.2m, 100m, 11.8m }, Rows(form, "EventChannelTypesetAsyncResult"));
-            Assert.Equal(new[] { 25m, 50m, 50m, 78m, 75m, 95m, 100m, 100m }, Rows(form, "getOSDescriptionSystemEnvironment"));
+                new[] { "presetValue2", "presetValue4", "presetValue3", "presetValue5", "presetValue1" }.Select(n => V2(form, n)));
+            Assert.Equal(new[] { 1000m, 14m, 2000m, 22m, 4000m, 31m, 6000m, 35m }, Rows(form, "presetTable1"));
+            Assert.Equal(new[] { 2000m, 8m, 3000m, 12m, 4000m, 16m, 6000m, 15m }, Rows(form, "presetTable5"));
+            Assert.Equal(new[] { -20m, 35m, 0m, 18m, 40m, 7m, 90m, 1m }, Rows(form, "presetTable4"));
+            Assert.Equal(new[] { 20m, 14.5m, 50m, 13.2m, 80m, 12.2m, 100m, 11.8m }, Rows(form, "presetTable3"));
+            Assert.Equal(new[] { 25m, 50m, 50m, 78m, 75m, 95m, 100m, 100m }, Rows(form, "presetTable2"));
         }
     }
 
@@ -50,9 +50,9 @@ public class PresetTests
         {
             form.Show();
             Reflect.Call(form, "Page4Button_Click", null, EventArgs.Empty);
-            Modern1DMap map = Reflect.Field<Modern1DMap>(form, "BeginWritegetChannelData");
+            Modern1DMap map = Reflect.Field<Modern1DMap>(form, "presetTable4");
             MapRow stockRow = map.Rows[0];
-            Reflect.Field<ModernComboBox>(form, "IIDICMSTokenBasedSetEnumerator").SelectedIndex = 1;
+            Reflect.Field<ModernComboBox>(form, "presetComboBox").SelectedIndex = 1;
             Application.DoEvents();
             int invalidated = 0;
             map.Invalidated += (s, e) => invalidated++;

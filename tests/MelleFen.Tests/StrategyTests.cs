@@ -59,12 +59,12 @@ public class StrategyTests : IDisposable
     private vi NewForm()
     {
         var form = new vi();
-        Reflect.SetField(form, "StrategyDatabasePath", Database);
-        Reflect.SetField(form, "LoaderOptimizationAttributeGetInterface", Output);
+        Reflect.SetField(form, "strategyDatabasePath", Database);
+        Reflect.SetField(form, "strategyOutputFolder", Output);
         return form;
     }
 
-    private static string Log(vi form) => Reflect.Field<ModernRichTextBox>(form, "PARAMFLAGFOPTCodeGroup").Text;
+    private static string Log(vi form) => Reflect.Field<ModernRichTextBox>(form, "logBox").Text;
 
     [Fact]
     public void ListedStrategyIsAppliedFromTheWindow()
@@ -73,7 +73,7 @@ public class StrategyTests : IDisposable
         using (var form = NewForm())
         {
             Reflect.Call(form, "ListStrategiesButton_Click", null, EventArgs.Empty);
-            var names = Reflect.Field<ModernComboBox>(form, "getErrorReportUrlgetIsRetval");
+            var names = Reflect.Field<ModernComboBox>(form, "strategyComboBox");
             Assert.Equal(new[] { "A", "B", "C" }, names.Items.Cast<string>());
             names.Text = "B";
             Reflect.Call(form, "ApplyStrategyButton_Click", null, EventArgs.Empty);

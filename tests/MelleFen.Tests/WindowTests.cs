@@ -11,8 +11,8 @@ public class WindowTests
 {
     private static readonly string[] Pages =
     {
-        "IsHeldIMuiResourceTypeIdStringEntry", "VBByValStrMarshalersetFirstDayOfWeek", "VBByValStrMarshalerTRACEQUERYINFOCLASS",
-        "getChannelDataArgsIsArray", "getModifiersContractFailedEventArgs"
+        "page1Panel", "page2Panel", "page3Panel",
+        "page4Panel", "page5Panel"
     };
 
     private static string[] VisiblePages(vi form) => Pages.Where(p => Reflect.Field<Panel>(form, p).Visible).ToArray();
@@ -44,7 +44,7 @@ public class WindowTests
                     Reflect.Call(form, "Page" + to + "Button_Click", null, EventArgs.Empty);
                     Assert.Equal(new[] { Pages[to - 1] }, VisiblePages(form));
                     // The file jobs group box shows with the files page only.
-                    Assert.Equal(to == 5, Reflect.Field<ModernGroupBox>(form, "BidiCategoryStringHandleOnStack").Visible);
+                    Assert.Equal(to == 5, Reflect.Field<ModernGroupBox>(form, "fileJobsGroupBox").Visible);
                 }
             }
         }
@@ -58,14 +58,14 @@ public class WindowTests
             form.Show();
             Task.Run(() => Reflect.Call(form, "ITypeLibImporterNotifySinkgetExclude", "3 entries")).Wait();
             Stopwatch watch = Stopwatch.StartNew();
-            while (!Reflect.Field<ModernRichTextBox>(form, "PARAMFLAGFOPTCodeGroup").Text.Contains("3 entries") && watch.ElapsedMilliseconds < 5000)
+            while (!Reflect.Field<ModernRichTextBox>(form, "logBox").Text.Contains("3 entries") && watch.ElapsedMilliseconds < 5000)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
 
-            Assert.Equal("3 entries" + Environment.NewLine, Reflect.Field<ModernRichTextBox>(form, "PARAMFLAGFOPTCodeGroup").Text.Replace("\n", Environment.NewLine));
-            Assert.Equal("", Reflect.Field<ModernRichTextBox>(form, "setFormatFileGroup").Text);
+            Assert.Equal("3 entries" + Environment.NewLine, Reflect.Field<ModernRichTextBox>(form, "logBox").Text.Replace("\n", Environment.NewLine));
+            Assert.Equal("", Reflect.Field<ModernRichTextBox>(form, "listingBox").Text);
         }
     }
 
