@@ -7,36 +7,36 @@ using System.Windows.Forms;
 
 public partial class Modern2DMap : Control
 {
-    private static nint[] getLengthContractAbbreviatorAttribute;
-    private static nint[] getPersistmlockWasTaken;
-    private static nint[] PermissionRequestEvidenceNode;
-    private static nint[] IdentityReferenceCollectiongetText;
-    private static nint[] RuntimePropertyInfoActivationServices;
-    private static nint[] GetMemberRefPropsTasksSetActivityIds;
-    private static nint[] TrimExperimentXmlToFieldTypeMap;
-    private static nint[] AsymmetricSignatureDeformatterCreateDigest;
-    private static nint[] StackDebugViewGetLength;
-    private static nint[] getParentIndexSynchronizationContextNoFlow;
-    private static nint[] setStringgetElementType;
-    private static nint[] getIsHomogenousgetRFCPattern;
+    private static nint[] selectionOverlayTable;
+    private static nint[] selectionTable;
+    private static nint[] keyHandlerTable;
+    private static nint[] unusedInt7Table;
+    private static nint[] gridDataTable;
+    private static nint[] unusedColor2Table;
+    private static nint[] unusedColor1Table;
+    private static nint[] borderColorTable;
+    private static nint[] resizeTable;
+    private static nint[] selectionBorderTable;
+    private static nint[] cellColorTable;
+    private static nint[] editorKeyTable;
 
     // Other names of the fields above.
-    private int FileAssociationDescriptionInvalidOperationRegRemoveSubKey => rowCount;
-    private int PrimaryGroupSidStandardTaskContinuation => columnCount;
-    private double[,] ProfileSingleProcessTakesSingleByteArgument => mapData;
-    private TextBox JULIANgetTargetFrameworkName => cellEditor;
-    private HashSet<Point> cFuncssetControlEvidence => SelectedCells;
-    private ref Point AdminToolsAssemblyCultureAttribute => ref dragOrigin;
-    private bool DenySetInstanceGetManifestResourceNames => isDragging;
+    private int GridRowCount => rowCount;
+    private int GridColumnCount => columnCount;
+    private double[,] MapData => mapData;
+    private TextBox CellEditor => cellEditor;
+    private HashSet<Point> SelectedCellSet => SelectedCells;
+    private ref Point DragOrigin => ref dragOrigin;
+    private bool IsDragging => isDragging;
 
     /// <summary>
     /// Button under the pointer: 0 none, 1 the "+" button, 2 the "-" button.
     /// </summary>
-    private int ExportableJaggedOffset;
-    private int SpecialNameRegistryOptions, AccessAllowedCallbackObjectSortedListDebugView, ConvertToUtfIsInvalidTime,
-        BeginExceptionBlockToBoolean, COMServerThreadingModelMakeString, AutoResetModifiers, XmlSyntaxExceptionLOADFROM;
-    private bool NativeOffsetWriteInt, getFullyQualifiedNameSoapPositiveInteger;
-    private Color ByteArrayFormattableString, setInheritedopInequality;
+    private int hoveredButton;
+    private int unusedInt1, unusedInt2, unusedInt3,
+        unusedInt4, unusedInt5, unusedInt6, unusedInt7;
+    private bool unusedFlag1, unusedFlag2;
+    private Color unusedColor1, unusedColor2;
 
     public Color BaseColor { get; set; } = Color.FromArgb(30, 30, 30);
     public Color SurfaceColor { get; set; } = Color.FromArgb(48, 48, 52);
@@ -118,35 +118,35 @@ public partial class Modern2DMap : Control
             Font = Font,
             TextAlign = HorizontalAlignment.Center
         };
-        cellEditor.LostFocus += getRootScopegetPkcs;
+        cellEditor.LostFocus += CommitEdit;
         cellEditor.KeyDown += (sender, e) =>
         {
             if (e.KeyCode == Keys.Enter)
-                getRootScopegetPkcs(sender, e);
+                CommitEdit(sender, e);
         };
         Controls.Add(cellEditor);
     }
 
     /// <summary>
     /// Returns the grid's bounds and the cell size, and the cell under `location` (clamped to the
-    /// grid's edge cells). The margins come from CalculateLayout, as the paint steps use them.
+    /// grid's edge cells). The margins come from CalculateLayoutStep, as the paint steps use them.
     /// </summary>
     private Rectangle GetLayout(Point location, out int row, out int column, out int cellWidth, out int cellHeight)
     {
         int state = 0, index = 0, step = 0, left = 0, top = 0;
         row = column = cellWidth = cellHeight = 0;
-        CalculateLayout(ref state, ref index, ref step, ref left, ref top, ref cellWidth, ref cellHeight, this, ref column, ref location, ref row);
+        CalculateLayoutStep(ref state, ref index, ref step, ref left, ref top, ref cellWidth, ref cellHeight, this, ref column, ref location, ref row);
         return new Rectangle(left, top, columnCount * cellWidth, rowCount * cellHeight);
     }
 
-    private void EscapeApproximateSize(Point location, out int row, out int column) => GetLayout(location, out row, out column, out _, out _);
+    private void HitTest(Point location, out int row, out int column) => GetLayout(location, out row, out column, out _, out _);
 
-    private GraphicsPath SetAuditRuleProtectionEnumeratorDropIndices(Rectangle r, int radius) => ModernButton.RoundedRect(r, radius);
+    private GraphicsPath CreateRoundedPath(Rectangle r, int radius) => ModernButton.RoundedRect(r, radius);
 
     /// <summary>
     /// Bounds of the selected cells on screen.
     /// </summary>
-    private Rectangle SerObjectInfoCachePARAMFLAGFOPT(int left, int cellWidth, int cellHeight, int top)
+    private Rectangle GetSelectionBounds(int left, int cellWidth, int cellHeight, int top)
     {
         int firstColumn = SelectedCells.Min(p => p.X), lastColumn = SelectedCells.Max(p => p.X);
         int firstRow = SelectedCells.Min(p => p.Y), lastRow = SelectedCells.Max(p => p.Y);
@@ -157,9 +157,9 @@ public partial class Modern2DMap : Control
     /// <summary>
     /// Draws one 30 x 30 button with a "+" or a "-".
     /// </summary>
-    private void ImportPathStringMaker(Graphics g, int x, int y, bool enabled, bool isPlus, bool active)
+    private void DrawAdjustButton(Graphics g, int x, int y, bool enabled, bool isPlus, bool active)
     {
-        using (GraphicsPath path = SetAuditRuleProtectionEnumeratorDropIndices(new Rectangle(x, y, 30, 30), AxisBubbleRadius))
+        using (GraphicsPath path = CreateRoundedPath(new Rectangle(x, y, 30, 30), AxisBubbleRadius))
         using (var brush = new SolidBrush(active ? HoverColor : SurfaceColor))
         using (var pen = new Pen(enabled ? TextColor : HoverColor, 2f))
         {
@@ -173,14 +173,14 @@ public partial class Modern2DMap : Control
     /// <summary>
     /// Cell colour: blue at min, green half way, red at max. A flat grid (max == min) is green.
     /// </summary>
-    private Color getConstructionExceptionObsoleteAttribute(double value, double min, double max)
+    private Color GetCellColor(double value, double min, double max)
     {
         double ratio = max > min ? Math.Max(0, Math.Min(1, (value - min) / (max - min))) : 0.5;
         Color low = Color.FromArgb(52, 120, 200), middle = Color.FromArgb(50, 160, 90), high = Color.FromArgb(205, 65, 55);
-        return ratio < 0.5 ? AllocByRef(low, middle, ratio * 2) : AllocByRef(middle, high, ratio * 2 - 1);
+        return ratio < 0.5 ? BlendColors(low, middle, ratio * 2) : BlendColors(middle, high, ratio * 2 - 1);
     }
 
-    private Color AllocByRef(Color a, Color b, double t)
+    private Color BlendColors(Color a, Color b, double t)
     {
         return Color.FromArgb((int)(a.R + (b.R - a.R) * t), (int)(a.G + (b.G - a.G) * t), (int)(a.B + (b.B - a.B) * t));
     }
@@ -197,27 +197,27 @@ public partial class Modern2DMap : Control
         string format = "F" + decimalPlaces;
         var center = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter;
 
-        using (GraphicsPath backgroundPath = SetAuditRuleProtectionEnumeratorDropIndices(new Rectangle(0, 0, Width, Height), BorderRadius))
+        using (GraphicsPath backgroundPath = CreateRoundedPath(new Rectangle(0, 0, Width, Height), BorderRadius))
         using (var backgroundBrush = new SolidBrush(BaseColor))
             g.FillPath(backgroundBrush, backgroundPath);
 
         for (int column = 0; column < columnCount; column++)
         {
             var bounds = new Rectangle(left + column * cellWidth + 2, top / 2 - 15, cellWidth - 4, 30);
-            using (GraphicsPath path = SetAuditRuleProtectionEnumeratorDropIndices(bounds, AxisBubbleRadius))
+            using (GraphicsPath path = CreateRoundedPath(bounds, AxisBubbleRadius))
             using (var brush = new SolidBrush(hoverCell.X == column ? HoverColor : SurfaceColor))
                 g.FillPath(brush, path);
             TextRenderer.DrawText(g, XLabels[column], Font, bounds, TextColor, center);
         }
 
         int buttonX = left + columnCount * cellWidth + 12;
-        ImportPathStringMaker(g, buttonX, top / 2 - 15, true, true, ExportableJaggedOffset == 1);
-        ImportPathStringMaker(g, buttonX + 34, top / 2 - 15, true, false, ExportableJaggedOffset == 2);
+        DrawAdjustButton(g, buttonX, top / 2 - 15, true, true, hoveredButton == 1);
+        DrawAdjustButton(g, buttonX + 34, top / 2 - 15, true, false, hoveredButton == 2);
 
         for (int row = 0; row < rowCount; row++)
         {
             var bounds = new Rectangle(12, top + row * cellHeight + 2, left - 20, cellHeight - 4);
-            using (GraphicsPath path = SetAuditRuleProtectionEnumeratorDropIndices(bounds, AxisBubbleRadius))
+            using (GraphicsPath path = CreateRoundedPath(bounds, AxisBubbleRadius))
             using (var brush = new SolidBrush(hoverCell.Y == row ? HoverColor : SurfaceColor))
                 g.FillPath(brush, path);
             TextRenderer.DrawText(g, YLabels[row], Font, bounds, TextColor, center);
@@ -229,9 +229,9 @@ public partial class Modern2DMap : Control
             {
                 double value = mapData[row, column];
                 var bounds = new Rectangle(left + column * cellWidth + 2, top + row * cellHeight + 2, cellWidth - 4, cellHeight - 4);
-                using (GraphicsPath path = SetAuditRuleProtectionEnumeratorDropIndices(bounds, 6))
+                using (GraphicsPath path = CreateRoundedPath(bounds, 6))
                 {
-                    using (var brush = new SolidBrush(getConstructionExceptionObsoleteAttribute(value, minValue, maxValue)))
+                    using (var brush = new SolidBrush(GetCellColor(value, minValue, maxValue)))
                         g.FillPath(brush, path);
                     if (SelectedCells.Contains(new Point(column, row)))
                     {
@@ -253,14 +253,14 @@ public partial class Modern2DMap : Control
         if (isDragging && SelectedCells.Count > 0)
         {
             using (var pen = new Pen(AccentColor, 2f) { DashStyle = DashStyle.Dash })
-                g.DrawRectangle(pen, SerObjectInfoCachePARAMFLAGFOPT(left, cellWidth, cellHeight, top));
+                g.DrawRectangle(pen, GetSelectionBounds(left, cellWidth, cellHeight, top));
         }
     }
 
     protected override void OnResize(EventArgs e)
     {
         base.OnResize(e);
-        using (GraphicsPath path = SetAuditRuleProtectionEnumeratorDropIndices(new Rectangle(0, 0, Width, Height), BorderRadius))
+        using (GraphicsPath path = CreateRoundedPath(new Rectangle(0, 0, Width, Height), BorderRadius))
             Region = new Region(path);
     }
 
@@ -270,7 +270,7 @@ public partial class Modern2DMap : Control
         pointerLocation = e.Location;
         Rectangle grid = GetLayout(e.Location, out int row, out int column, out _, out _);
         int buttonX = grid.Right + 12, buttonY = grid.Y / 2 - 15;
-        ExportableJaggedOffset = e.Y < buttonY || e.Y >= buttonY + 30 ? 0
+        hoveredButton = e.Y < buttonY || e.Y >= buttonY + 30 ? 0
             : e.X >= buttonX && e.X < buttonX + 30 ? 1
             : e.X >= buttonX + 34 && e.X < buttonX + 64 ? 2 : 0;
         hoverCell = grid.Contains(e.Location) ? new Point(column, row) : new Point(-1, -1);
@@ -288,9 +288,9 @@ public partial class Modern2DMap : Control
     {
         base.OnMouseDown(e);
         Focus();
-        if (ExportableJaggedOffset != 0)
+        if (hoveredButton != 0)
         {
-            CurrentCultureIgnoreCaseFileSecurityStateAccess(ExportableJaggedOffset == 1 ? 1 : -1);
+            AdjustSelectedCells(hoveredButton == 1 ? 1 : -1);
             return;
         }
         Rectangle grid = GetLayout(e.Location, out int row, out int column, out _, out _);
@@ -316,7 +316,7 @@ public partial class Modern2DMap : Control
     {
         base.OnMouseLeave(e);
         hoverCell = new Point(-1, -1);
-        ExportableJaggedOffset = 0;
+        hoveredButton = 0;
         Invalidate();
     }
 
@@ -325,7 +325,7 @@ public partial class Modern2DMap : Control
         base.OnMouseDoubleClick(e);
         Rectangle grid = GetLayout(e.Location, out int row, out int column, out _, out _);
         if (grid.Contains(e.Location))
-            LastImmediateValueGetContextNameObject(row, column);
+            BeginEdit(row, column);
     }
 
     protected override void OnKeyDown(KeyEventArgs e)
@@ -334,9 +334,9 @@ public partial class Modern2DMap : Control
         if (!e.Control)
             return;
         if (e.KeyCode == Keys.C)
-            RuntimeConstructorInfoDomainCompressedStack();
+            CopySelection();
         else if (e.KeyCode == Keys.V && Clipboard.ContainsText())
-            ReleaseSharedStringMakergetDomainPolicy(this, Clipboard.GetText());
+            PasteText(this, Clipboard.GetText());
         else if (e.KeyCode == Keys.A)
             SelectAll();
         Invalidate();
@@ -354,7 +354,7 @@ public partial class Modern2DMap : Control
     /// <summary>
     /// Copies the selected cells to the clipboard: one line per row, cells split by tabs.
     /// </summary>
-    private void RuntimeConstructorInfoDomainCompressedStack()
+    private void CopySelection()
     {
         if (SelectedCells.Count == 0)
             return;
@@ -368,21 +368,21 @@ public partial class Modern2DMap : Control
     /// <summary>
     /// Adds `step` to every selected cell (the "+" and "-" buttons).
     /// </summary>
-    private void CurrentCultureIgnoreCaseFileSecurityStateAccess(int step)
+    private void AdjustSelectedCells(int step)
     {
         foreach (Point cell in SelectedCells)
             mapData[cell.Y, cell.X] += step;
         Invalidate();
     }
 
-    private void HideBySiggetPersistKeyInCsp(int step) => CurrentCultureIgnoreCaseFileSecurityStateAccess(step);
+    private void AdjustSelectedCells2(int step) => AdjustSelectedCells(step);
 
-    private void InvalidHebrewNumberDateTimeOffsetMarshaler(int step) => CurrentCultureIgnoreCaseFileSecurityStateAccess(step);
+    private void AdjustSelectedCells3(int step) => AdjustSelectedCells(step);
 
     /// <summary>
     /// Opens cellEditor over the cell with its value selected.
     /// </summary>
-    private void LastImmediateValueGetContextNameObject(int row, int column)
+    private void BeginEdit(int row, int column)
     {
         Rectangle grid = GetLayout(Point.Empty, out _, out _, out int cellWidth, out int cellHeight);
         editRow = row;
@@ -399,20 +399,20 @@ public partial class Modern2DMap : Control
     /// Commits the edited cell (Enter or leaving the editor). Text that does not parse keeps the
     /// old value.
     /// </summary>
-    private void getRootScopegetPkcs(object sender, EventArgs e)
+    private void CommitEdit(object sender, EventArgs e)
     {
         if (!isEditing)
             return;
         isEditing = false;
         if (double.TryParse(cellEditor.Text.Trim(), out double value))
             mapData[editRow, editColumn] = value;
-        DateTimeTypeInfogetIsNestedPublic();
+        CloseEditor();
     }
 
     /// <summary>
     /// Hides the editor and gives focus back to the map.
     /// </summary>
-    private void DateTimeTypeInfogetIsNestedPublic()
+    private void CloseEditor()
     {
         cellEditor.Visible = false;
         Focus();
