@@ -17,17 +17,17 @@ namespace MelleFen
         /// B = A × k, A = B ÷ k, to 4 places. Setting one field raises its ValueChanged, which calls
         /// back in here through the pair's other lambda; the guard turns that call away.
         /// </summary>
-        private void SynchronizationContextTaskSchedulerModulus(decimal value, dynamic arg1, dynamic arg2, bool flag)
+        private void UpdateProductPair(decimal k, dynamic fieldA, dynamic fieldB, bool aChanged)
         {
             if (updatingProductPair)
                 return;
             updatingProductPair = true;
             try
             {
-                if (flag)
-                    arg2.Value = AuthorizationRuleCollectionBase(AssemblyIdentityTristate((decimal)arg1.Value, value), 4);
+                if (aChanged)
+                    fieldB.Value = RoundDecimal(MultiplyDecimals((decimal)fieldA.Value, k), 4);
                 else
-                    arg1.Value = AuthorizationRuleCollectionBase(DESCKINDTypedReference((decimal)arg2.Value, value), 4);
+                    fieldA.Value = RoundDecimal(DivideDecimals((decimal)fieldB.Value, k), 4);
             }
             finally
             {
@@ -38,17 +38,17 @@ namespace MelleFen
         /// <summary>
         /// B = k − A, A = k − B.
         /// </summary>
-        private void VersionCompatibilityFlatten(decimal value, dynamic arg1, dynamic arg2, bool flag)
+        private void UpdateDifferencePair(decimal k, dynamic fieldA, dynamic fieldB, bool aChanged)
         {
             if (updatingDifferencePair)
                 return;
             updatingDifferencePair = true;
             try
             {
-                if (flag)
-                    arg2.Value = setInheritedObjectAceTypeDateTimeArray(value, (decimal)arg1.Value);
+                if (aChanged)
+                    fieldB.Value = SubtractDecimals(k, (decimal)fieldA.Value);
                 else
-                    arg1.Value = setInheritedObjectAceTypeDateTimeArray(value, (decimal)arg2.Value);
+                    fieldA.Value = SubtractDecimals(k, (decimal)fieldB.Value);
             }
             finally
             {
@@ -59,17 +59,17 @@ namespace MelleFen
         /// <summary>
         /// B = A + k, A = B − k.
         /// </summary>
-        private void ReleaseTLibAttrResourceFallbackCulture(decimal value, dynamic arg1, dynamic arg2, bool flag)
+        private void UpdateSumPair(decimal k, dynamic fieldA, dynamic fieldB, bool aChanged)
         {
             if (updatingSumPair)
                 return;
             updatingSumPair = true;
             try
             {
-                if (flag)
-                    arg2.Value = (decimal)arg1.Value + value;
+                if (aChanged)
+                    fieldB.Value = (decimal)fieldA.Value + k;
                 else
-                    arg1.Value = setInheritedObjectAceTypeDateTimeArray((decimal)arg2.Value, value);
+                    fieldA.Value = SubtractDecimals((decimal)fieldB.Value, k);
             }
             finally
             {
@@ -80,20 +80,20 @@ namespace MelleFen
         /// <summary>
         /// B = k ÷ A, A = k ÷ B, to 4 places. A zero divisor leaves the other field as it is.
         /// </summary>
-        private void getPermissionTypeIsBoxed(decimal value, dynamic arg1, dynamic arg2, bool flag)
+        private void UpdateQuotientPair(decimal k, dynamic fieldA, dynamic fieldB, bool aChanged)
         {
             if (updatingQuotientPair)
                 return;
             updatingQuotientPair = true;
             try
             {
-                decimal divisor = flag ? (decimal)arg1.Value : (decimal)arg2.Value;
+                decimal divisor = aChanged ? (decimal)fieldA.Value : (decimal)fieldB.Value;
                 if (divisor == 0m)
                     return;
-                if (flag)
-                    arg2.Value = AuthorizationRuleCollectionBase(DESCKINDTypedReference(value, divisor), 4);
+                if (aChanged)
+                    fieldB.Value = RoundDecimal(DivideDecimals(k, divisor), 4);
                 else
-                    arg1.Value = AuthorizationRuleCollectionBase(DESCKINDTypedReference(value, divisor), 4);
+                    fieldA.Value = RoundDecimal(DivideDecimals(k, divisor), 4);
             }
             finally
             {
@@ -104,17 +104,17 @@ namespace MelleFen
         /// <summary>
         /// B is k percent of A: B = A × k ÷ 100, A = B × 100 ÷ k, to 4 places.
         /// </summary>
-        private void ToStringHelperFuncSetStateMachine(decimal value, dynamic arg1, dynamic arg2, bool flag)
+        private void UpdatePercentPair(decimal k, dynamic fieldA, dynamic fieldB, bool aChanged)
         {
             if (updatingPercentPair)
                 return;
             updatingPercentPair = true;
             try
             {
-                if (flag)
-                    arg2.Value = AuthorizationRuleCollectionBase(DESCKINDTypedReference(AssemblyIdentityTristate((decimal)arg1.Value, value), 100m), 4);
+                if (aChanged)
+                    fieldB.Value = RoundDecimal(DivideDecimals(MultiplyDecimals((decimal)fieldA.Value, k), 100m), 4);
                 else
-                    arg1.Value = AuthorizationRuleCollectionBase(DESCKINDTypedReference(AssemblyIdentityTristate((decimal)arg2.Value, 100m), value), 4);
+                    fieldA.Value = RoundDecimal(DivideDecimals(MultiplyDecimals((decimal)fieldB.Value, 100m), k), 4);
             }
             finally
             {
@@ -163,74 +163,74 @@ namespace MelleFen
         private void LinkCalculators()
         {
             // Section 1 (no master).
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 16.387064m, calculator1A1, calculator1B1);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 61.023744m, calculator1A2, calculator1B2);
+            LinkPair(UpdateProductPair, 16.387064m, calculator1A1, calculator1B1);
+            LinkPair(UpdateProductPair, 61.023744m, calculator1A2, calculator1B2);
 
             // Section 2.
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 10.5m, calculator2A1, calculator2B1);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.0689476m, calculator2A2, calculator2B2);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 6.894757m, calculator2A3, calculator2B3);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 1.3558179m, calculator2A4, calculator2B4);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.7456999m, calculator2A5, calculator2B5);
+            LinkPair(UpdateProductPair, 10.5m, calculator2A1, calculator2B1);
+            LinkPair(UpdateProductPair, 0.0689476m, calculator2A2, calculator2B2);
+            LinkPair(UpdateProductPair, 6.894757m, calculator2A3, calculator2B3);
+            LinkPair(UpdateProductPair, 1.3558179m, calculator2A4, calculator2B4);
+            LinkPair(UpdateProductPair, 0.7456999m, calculator2A5, calculator2B5);
             LinkMaster(calculator2Input, calculator2CopyButton,
                 calculator2B5, calculator2B4, calculator2B3, calculator2B2, calculator2B1);
 
             // Section 3.
-            LinkPair(ToStringHelperFuncSetStateMachine, 80.0m, calculator3A1, calculator3B1);
-            LinkPair(ToStringHelperFuncSetStateMachine, 95.0m, calculator3A2, calculator3B2);
-            LinkPair(ToStringHelperFuncSetStateMachine, 110.0m, calculator3A3, calculator3B3);
-            LinkPair(ToStringHelperFuncSetStateMachine, 102.5m, calculator3A4, calculator3B4);
+            LinkPair(UpdatePercentPair, 80.0m, calculator3A1, calculator3B1);
+            LinkPair(UpdatePercentPair, 95.0m, calculator3A2, calculator3B2);
+            LinkPair(UpdatePercentPair, 110.0m, calculator3A3, calculator3B3);
+            LinkPair(UpdatePercentPair, 102.5m, calculator3A4, calculator3B4);
             LinkMaster(calculator3Input, calculator3CopyButton,
                 calculator3B4, calculator3B3, calculator3B2, calculator3B1);
 
             // Section 4.
-            LinkPair(VersionCompatibilityFlatten, 100.0m, calculator4A1, calculator4B1);
-            LinkPair(VersionCompatibilityFlatten, 360.0m, calculator4A2, calculator4B2);
-            LinkPair(VersionCompatibilityFlatten, 180.0m, calculator4A3, calculator4B3);
-            LinkPair(VersionCompatibilityFlatten, 90.0m, calculator4A4, calculator4B4);
-            LinkPair(VersionCompatibilityFlatten, 720.0m, calculator4A5, calculator4B5);
+            LinkPair(UpdateDifferencePair, 100.0m, calculator4A1, calculator4B1);
+            LinkPair(UpdateDifferencePair, 360.0m, calculator4A2, calculator4B2);
+            LinkPair(UpdateDifferencePair, 180.0m, calculator4A3, calculator4B3);
+            LinkPair(UpdateDifferencePair, 90.0m, calculator4A4, calculator4B4);
+            LinkPair(UpdateDifferencePair, 720.0m, calculator4A5, calculator4B5);
             LinkMaster(calculator4Input, calculator4CopyButton,
                 calculator4B5, calculator4B4, calculator4B3, calculator4B2, calculator4B1);
 
             // Section 5.
-            LinkPair(getPermissionTypeIsBoxed, 235.214583m, calculator5A1, calculator5B1);
-            LinkPair(getPermissionTypeIsBoxed, 1000.0m, calculator5A2, calculator5B2);
-            LinkPair(getPermissionTypeIsBoxed, 60000.0m, calculator5A3, calculator5B3);
-            LinkPair(getPermissionTypeIsBoxed, 60.0m, calculator5A4, calculator5B4);
-            LinkPair(getPermissionTypeIsBoxed, 1000000.0m, calculator5A5, calculator5B5);
-            LinkPair(getPermissionTypeIsBoxed, 282.480936m, calculator5A6, calculator5B6);
-            LinkPair(getPermissionTypeIsBoxed, 3600.0m, calculator5A7, calculator5B7);
-            LinkPair(getPermissionTypeIsBoxed, 120000.0m, calculator5A8, calculator5B8);
-            LinkPair(getPermissionTypeIsBoxed, 25.4m, calculator5A9, calculator5B9);
+            LinkPair(UpdateQuotientPair, 235.214583m, calculator5A1, calculator5B1);
+            LinkPair(UpdateQuotientPair, 1000.0m, calculator5A2, calculator5B2);
+            LinkPair(UpdateQuotientPair, 60000.0m, calculator5A3, calculator5B3);
+            LinkPair(UpdateQuotientPair, 60.0m, calculator5A4, calculator5B4);
+            LinkPair(UpdateQuotientPair, 1000000.0m, calculator5A5, calculator5B5);
+            LinkPair(UpdateQuotientPair, 282.480936m, calculator5A6, calculator5B6);
+            LinkPair(UpdateQuotientPair, 3600.0m, calculator5A7, calculator5B7);
+            LinkPair(UpdateQuotientPair, 120000.0m, calculator5A8, calculator5B8);
+            LinkPair(UpdateQuotientPair, 25.4m, calculator5A9, calculator5B9);
             LinkMaster(calculator5Input, calculator5CopyButton,
                 calculator5B9, calculator5B8, calculator5B7, calculator5B6, calculator5B5,
                 calculator5B4, calculator5B3, calculator5B2, calculator5B1);
 
             // Section 6.
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 14.6959m, calculator6A1, calculator6B1);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 101.325m, calculator6A2, calculator6B2);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 273.15m, calculator6A3, calculator6B3);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 459.67m, calculator6A4, calculator6B4);
-            LinkPair(ReleaseTLibAttrResourceFallbackCulture, 1.01325m, calculator6A5, calculator6B5);
+            LinkPair(UpdateSumPair, 14.6959m, calculator6A1, calculator6B1);
+            LinkPair(UpdateSumPair, 101.325m, calculator6A2, calculator6B2);
+            LinkPair(UpdateSumPair, 273.15m, calculator6A3, calculator6B3);
+            LinkPair(UpdateSumPair, 459.67m, calculator6A4, calculator6B4);
+            LinkPair(UpdateSumPair, 1.01325m, calculator6A5, calculator6B5);
             LinkMaster(calculator6Input, calculator6CopyButton,
                 calculator6B5, calculator6B4, calculator6B3, calculator6B2, calculator6B1);
 
             // Section 7.
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 1.609344m, calculator8A1, calculator8B1);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.45359237m, calculator8A2, calculator8B2);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 2.54m, calculator8A3, calculator8B3);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 25.4m, calculator8A4, calculator8B4);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.3048m, calculator8A5, calculator8B5);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 3.785411784m, calculator8A6, calculator8B6);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 28.349523m, calculator8A7, calculator8B7);
+            LinkPair(UpdateProductPair, 1.609344m, calculator8A1, calculator8B1);
+            LinkPair(UpdateProductPair, 0.45359237m, calculator8A2, calculator8B2);
+            LinkPair(UpdateProductPair, 2.54m, calculator8A3, calculator8B3);
+            LinkPair(UpdateProductPair, 25.4m, calculator8A4, calculator8B4);
+            LinkPair(UpdateProductPair, 0.3048m, calculator8A5, calculator8B5);
+            LinkPair(UpdateProductPair, 3.785411784m, calculator8A6, calculator8B6);
+            LinkPair(UpdateProductPair, 28.349523m, calculator8A7, calculator8B7);
             LinkMaster(calculator8Input, null,
                 calculator8B6, calculator8B1, calculator8B2, calculator8B3, calculator8B4,
                 calculator8B5, calculator8B7);
 
             // Section 8.
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 4.448222m, calculator9A1, calculator9B1);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 0.264172m, calculator9A2, calculator9B2);
-            LinkPair(SynchronizationContextTaskSchedulerModulus, 2.204623m, calculator9A3, calculator9B3);
+            LinkPair(UpdateProductPair, 4.448222m, calculator9A1, calculator9B1);
+            LinkPair(UpdateProductPair, 0.264172m, calculator9A2, calculator9B2);
+            LinkPair(UpdateProductPair, 2.204623m, calculator9A3, calculator9B3);
             calculator9B4.Minimum = calculator9B5.Minimum = calculator9B6.Minimum = -CalculatorRange;
             calculator9B4.Maximum = calculator9B5.Maximum = calculator9B6.Maximum = CalculatorRange;
             LinkMaster(calculator9Input, null,

@@ -24,7 +24,7 @@ namespace MelleFen
         /// Lists the tune values as a rows-by-columns grid, one log line per row. Cells no value
         /// sets stay 0.
         /// </summary>
-        private void ShortInlineREscape(int rows, int columns, ArrayList values)
+        private void WriteTuneValueGrid(int rows, int columns, ArrayList values)
         {
             double[,] grid = new double[rows, columns];
             foreach (TuneValue value in values)
@@ -35,7 +35,7 @@ namespace MelleFen
         }
 
         /// <summary>Lists function values, stored row by row, as a rows-by-columns grid.</summary>
-        private void getByteCapacityGenericMethodInfo(int rows, int columns, double[] values)
+        private void WriteFunctionGrid(int rows, int columns, double[] values)
         {
             double[,] grid = new double[rows, columns];
             for (int row = 0; row < rows; row++)
@@ -158,24 +158,24 @@ namespace MelleFen
             else if (fragment is FragmentFunction function)
             {
                 listingBox.WriteLine("Function " + function.Name + string.Format(", {0} x {1}", function.Rows, function.Columns));
-                getByteCapacityGenericMethodInfo(function.Rows, function.Columns, function.Values);
+                WriteFunctionGrid(function.Rows, function.Columns, function.Values);
                 CountValue();
             }
             else if (fragment is FragmentEncryptedFunction encryptedFunction)
             {
                 listingBox.WriteLine("Encrypted function " + encryptedFunction.Name + string.Format(", {0} x {1}", encryptedFunction.Rows, encryptedFunction.Columns));
-                getByteCapacityGenericMethodInfo(encryptedFunction.Rows, encryptedFunction.Columns, encryptedFunction.Values);
+                WriteFunctionGrid(encryptedFunction.Rows, encryptedFunction.Columns, encryptedFunction.Values);
                 CountValue();
             }
             else if (fragment is FragmentTuneValue tuneValue)
             {
                 listingBox.WriteLine("Tune value " + tuneValue.Name + " (" + tuneValue.Description + string.Format("), {0} x {1}", tuneValue.Rows, tuneValue.Columns));
-                ShortInlineREscape(tuneValue.Rows, tuneValue.Columns, tuneValue.Values);
+                WriteTuneValueGrid(tuneValue.Rows, tuneValue.Columns, tuneValue.Values);
             }
             else if (fragment is FragmentEncryptedTuneValue encryptedTuneValue)
             {
                 listingBox.WriteLine("Encrypted tune value " + encryptedTuneValue.Name + " (" + encryptedTuneValue.Description + string.Format("), {0} x {1}", encryptedTuneValue.Rows, encryptedTuneValue.Columns));
-                ShortInlineREscape(encryptedTuneValue.Rows, encryptedTuneValue.Columns, encryptedTuneValue.Values);
+                WriteTuneValueGrid(encryptedTuneValue.Rows, encryptedTuneValue.Columns, encryptedTuneValue.Values);
             }
             else if (fragment is FragmentHistory history)
             {

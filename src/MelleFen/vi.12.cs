@@ -20,31 +20,31 @@ namespace MelleFen
         {
             EnsureDirectory(folder);
             byte[] data = File.ReadAllBytes(path);
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Container: {0} bytes", data.Length));
+            WriteLog(string.Format("Container: {0} bytes", data.Length));
             if (data.Length < 256)
             {
-                ITypeLibImporterNotifySinkgetExclude(string.Format("The file is shorter than the {0}-byte header; nothing extracted.", 256));
+                WriteLog(string.Format("The file is shorter than the {0}-byte header; nothing extracted.", 256));
                 return;
             }
             byte[] headerBytes = new byte[256];
             Array.Copy(data, 0, headerBytes, 0, 256);
             Encryption.Instance.DecryptHeader(headerBytes);
             CefHeaderV2 header = ReadCefHeader(headerBytes);
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Version: {0}", header.Version));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Content actual length: {0}", header.ContentActualLength));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Header CRC32: {0:X8}", header.Hcrc32e));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Device serial number: {0}", Encoding.ASCII.GetString(header.DeviceSerialNumber).TrimEnd('\0')));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Content CRC32: {0:X8}", header.ContentCrc32e));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Market type: {0}", header.MarketType));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Device type: {0}", header.DeviceType));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Hardware type: {0}", header.HardwareType));
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Flags: {0:X8}", header.Flags));
+            WriteLog(string.Format("Version: {0}", header.Version));
+            WriteLog(string.Format("Content actual length: {0}", header.ContentActualLength));
+            WriteLog(string.Format("Header CRC32: {0:X8}", header.Hcrc32e));
+            WriteLog(string.Format("Device serial number: {0}", Encoding.ASCII.GetString(header.DeviceSerialNumber).TrimEnd('\0')));
+            WriteLog(string.Format("Content CRC32: {0:X8}", header.ContentCrc32e));
+            WriteLog(string.Format("Market type: {0}", header.MarketType));
+            WriteLog(string.Format("Device type: {0}", header.DeviceType));
+            WriteLog(string.Format("Hardware type: {0}", header.HardwareType));
+            WriteLog(string.Format("Flags: {0:X8}", header.Flags));
             byte[] content = new byte[data.Length - 256];
             Array.Copy(data, 256, content, 0, content.Length);
-            content = addTypeResolveTXNN(content, header.ContentPasscode);
+            content = DecipherContent(content, header.ContentPasscode);
             string contentPath = Path.Combine(folder, "content.zip");
             SaveBytes(contentPath, content);
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Content written to {0}: {1} bytes", contentPath, content.Length));
+            WriteLog(string.Format("Content written to {0}: {1} bytes", contentPath, content.Length));
             ExtractZip(content, folder);
         }
 
@@ -52,9 +52,9 @@ namespace MelleFen
         /// The content key: the deciphered passcode decrypted with the content password, of which
         /// the first 56 bytes (Blowfish's longest key) are the key.
         /// </summary>
-        private byte[] StelemRTemplates(byte[] data)
+        private byte[] DeriveContentKey(byte[] passcode)
         {
-            byte[] decrypted = Encryption.Instance.Decrypt(data, "MelleFen CEF content");
+            byte[] decrypted = Encryption.Instance.Decrypt(passcode, "MelleFen CEF content");
             byte[] key = new byte[56];
             Array.Copy(decrypted, 0, key, 0, key.Length);
             return key;
@@ -64,26 +64,26 @@ namespace MelleFen
         /// The payload length of deciphered content: its last byte tells how many padding bytes
         /// end it.
         /// </summary>
-        private int NonBlockingExceptionArgument(byte[] data)
+        private int GetUnpaddedLength(byte[] data)
         {
             return data.Length - data[data.Length - 1];
         }
 
         /// <summary>
-        /// Deciphers the content (first, in place) with the key derived from the header's passcode
-        /// (second, left unchanged) and returns it without its padding.
+        /// Deciphers the content (content, in place) with the key derived from the header's passcode
+        /// (headerPasscode, left unchanged) and returns it without its padding.
         /// </summary>
-        private byte[] addTypeResolveTXNN(byte[] first, byte[] second)
+        private byte[] DecipherContent(byte[] content, byte[] headerPasscode)
         {
-            byte[] passcode = (byte[])second.Clone();
+            byte[] passcode = (byte[])headerPasscode.Clone();
             Encryption.Instance.DecryptHeader(passcode);
-            ITypeLibImporterNotifySinkgetExclude("Deciphering the content");
-            byte[] key = StelemRTemplates(passcode);
-            new Sct.Encryption.Blowfish(key).Decipher(first, first.Length);
-            int length = NonBlockingExceptionArgument(first);
+            WriteLog("Deciphering the content");
+            byte[] key = DeriveContentKey(passcode);
+            new Sct.Encryption.Blowfish(key).Decipher(content, content.Length);
+            int length = GetUnpaddedLength(content);
             byte[] result = new byte[length];
-            Array.Copy(first, result, length);
-            ITypeLibImporterNotifySinkgetExclude(string.Format("Content: {0} bytes", length));
+            Array.Copy(content, result, length);
+            WriteLog(string.Format("Content: {0} bytes", length));
             return result;
         }
 
@@ -105,11 +105,11 @@ namespace MelleFen
             using (MemoryStream stream = new MemoryStream(data))
             using (ZipFile zip = ZipFile.Read(stream))
             {
-                ITypeLibImporterNotifySinkgetExclude(string.Format("Zip entries: {0}", zip.Count));
+                WriteLog(string.Format("Zip entries: {0}", zip.Count));
                 foreach (ZipEntry entry in zip)
                 {
                     entry.Extract(folder, ExtractExistingFileAction.OverwriteSilently);
-                    ITypeLibImporterNotifySinkgetExclude(string.Format("{0}: {1} bytes", entry.FileName, entry.UncompressedSize));
+                    WriteLog(string.Format("{0}: {1} bytes", entry.FileName, entry.UncompressedSize));
                 }
             }
         }

@@ -55,32 +55,32 @@ namespace MelleFen
         /// </summary>
         private RemoveSurrogateMacOSX ReadStrategy(string name)
         {
-            string sql = setBindingRedirectsModeInvalidEscape("SELECT Strategy, Category, Description, Version, StrategyImage", " FROM Strategies", " WHERE Strategy = @Strategy");
+            string sql = ConcatStrings3("SELECT Strategy, Category, Description, Version, StrategyImage", " FROM Strategies", " WHERE Strategy = @Strategy");
             try
             {
-                SQLiteCommand command = LdargaDecoderExceptionFallbackBuffer(sql, GetAssemblyManifestFromBinary(this));
-                GetSexagenaryYeargetMonitoringSurvivedMemorySize(getFiltergetArgumentType(command), "@Strategy", name);
-                SQLiteDataReader reader = PrivateScopegetKeySize(command);
+                SQLiteCommand command = NewSqlCommand(sql, GetStrategyConnection(this));
+                AddParameterWithValue(GetCommandParameters(command), "@Strategy", name);
+                SQLiteDataReader reader = ExecuteCommandReader(command);
                 RemoveSurrogateMacOSX strategy = null;
-                if (getUtcNowFormIdna(reader))
+                if (ReadNextRow(reader))
                 {
-                    int column = searchOptiongetLocked(reader, "StrategyImage");
-                    byte[] image = new byte[TypeLibConverterOffendingNumber(reader, column, 0L, null, 0, 0)];
-                    IListWrapperEnumWrapperEntryPointEntryFieldId(reader, column, 0L, image, 0, image.Length);
-                    strategy = setCertFilegetElementType();
-                    ConfigMaxTokenInfoClass(strategy, CoshInvariantCultureIgnoreCase(TotalDaysXmlNsForClrType(reader, "Strategy")));
-                    CPlusPlusViewAccessControl(strategy, CoshInvariantCultureIgnoreCase(TotalDaysXmlNsForClrType(reader, "Category")));
-                    DirectorySecuritySafeArray(strategy, CoshInvariantCultureIgnoreCase(TotalDaysXmlNsForClrType(reader, "Description")));
-                    KeyHandleIntersect(strategy, image);
-                    FormatDoubleTokenLogonSid(strategy, CoshInvariantCultureIgnoreCase(TotalDaysXmlNsForClrType(reader, "Version")));
+                    int column = GetColumnOrdinal(reader, "StrategyImage");
+                    byte[] image = new byte[ReadColumnBytes(reader, column, 0L, null, 0, 0)];
+                    ReadColumnBytes2(reader, column, 0L, image, 0, image.Length);
+                    strategy = NewStrategyRecord();
+                    SetStrategyName(strategy, ObjectToString2(GetColumnValue(reader, "Strategy")));
+                    SetStrategyCategory(strategy, ObjectToString2(GetColumnValue(reader, "Category")));
+                    SetStrategyDescription(strategy, ObjectToString2(GetColumnValue(reader, "Description")));
+                    SetStrategyImage(strategy, image);
+                    SetStrategyVersion(strategy, ObjectToString2(GetColumnValue(reader, "Version")));
                 }
-                StindRgetArray(reader);
-                TypeInformationResolvedAssemblies(command);
+                DisposeObject(reader);
+                DisposeObject2(command);
                 return strategy;
             }
             catch (Exception exception)
             {
-                getThreadContextChangedNewKeyset(OpenTextNTAuthoritySid(this), CreateProxyFromMilliseconds("Strategy ", name, ": " + ArmIReferenceArray(exception)));
+                WriteLogLine4(GetLogBox4(this), ConcatStrings4("Strategy ", name, ": " + GetExceptionMessage4(exception)));
                 return null;
             }
         }
@@ -91,8 +91,8 @@ namespace MelleFen
         private void DecompressStrategy(RemoveSurrogateMacOSX strategy)
         {
             byte[] data = strategy.StrategyImage;
-            RSAOAEPKeyExchangeFormatterVTUNKNOWN format = VTBOOLSetting();
-            if (HMACHashElementTransformMetadata(format, getOpCodeTypeINVOCATIONFLAGSCONSTRUCTORINVOKE(format, ref data)))
+            RSAOAEPKeyExchangeFormatterVTUNKNOWN format = NewZlibDetector();
+            if (IsSupportedMethod(format, StripZlibHeader(format, ref data)))
             {
                 object source = data;
                 XceedStreamingCompression compression = new XceedStreamingCompression();
@@ -106,9 +106,9 @@ namespace MelleFen
         /// </summary>
         private void WriteStrategy(RemoveSurrogateMacOSX strategy)
         {
-            string folder = FileSizeopSubtraction(this);
+            string folder = GetStrategyOutputFolder(this);
             Directory.CreateDirectory(folder);
-            File.WriteAllBytes(setAllowUnassignedInvalidCastException(folder, strategy.Strategy + ".bin"), strategy.StrategyImage);
+            File.WriteAllBytes(CombinePath3(folder, strategy.Strategy + ".bin"), strategy.StrategyImage);
         }
 
         /// <summary>
@@ -121,19 +121,19 @@ namespace MelleFen
             {
                 return;
             }
-            if (setRoleTS(InstanceCountIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGS(this), name) == null)
+            if (GetStrategyFromDatabase(GetStrategyDatabase3(this), name) == null)
             {
                 logBox.WriteLine("Strategy not found: " + name);
                 return;
             }
-            RemoveSurrogateMacOSX strategy = StringBuilderAnsiSafeIsolatedStorageFileHandle(this, name);
+            RemoveSurrogateMacOSX strategy = CallReadStrategy(this, name);
             if (strategy == null)
             {
                 return;
             }
-            AddCountGetHashFromBlob(this, strategy);
-            SearchForChildByTagInTypeVariableCountFlag(this, strategy);
-            getHasElementTypeBinaryWriter(CreateObjRefBackgroundYellow(this), BEGINNestedPublic("Strategy applied: ", getAssemblyQualifiedNameLocalBool(strategy)));
+            CallDecompressStrategy(this, strategy);
+            CallWriteStrategy(this, strategy);
+            WriteLogLine7(GetLogBox5(this), ConcatStrings8("Strategy applied: ", GetStrategyName(strategy)));
         }
 
         /// <summary>
@@ -145,19 +145,19 @@ namespace MelleFen
             {
                 return;
             }
-            List<RemoveSurrogateMacOSX> strategies = getOffsetHighSessionMask(this).GetStrategies();
-            ParallelOptions options = CaselessMatchingMethodBody();
-            setExecutionBuiltinBackupOperatorsSid(options, Environment.ProcessorCount);
-            OnStopAuditFlags(strategies, options, strategy =>
+            List<RemoveSurrogateMacOSX> strategies = GetStrategyDatabase(this).GetStrategies();
+            ParallelOptions options = NewParallelOptions();
+            SetMaxDegreeOfParallelism(options, Environment.ProcessorCount);
+            ForEachStrategyInParallel(strategies, options, strategy =>
             {
-                AddCountGetHashFromBlob(this, strategy);
-                SearchForChildByTagInTypeVariableCountFlag(this, strategy);
+                CallDecompressStrategy(this, strategy);
+                CallWriteStrategy(this, strategy);
             });
             foreach (RemoveSurrogateMacOSX strategy in strategies)
             {
                 logBox.WriteLine("Strategy applied: " + strategy.Strategy);
             }
-            logBox.WriteLine(DirectoryNameThreadPoolDequeueWork(strategies) + " strategies applied to " + FileSizeopSubtraction(this));
+            logBox.WriteLine(GetStrategyCount(strategies) + " strategies applied to " + GetStrategyOutputFolder(this));
         }
 
         /// <summary>
@@ -169,10 +169,10 @@ namespace MelleFen
             {
                 return;
             }
-            ModernComboBox names = DeserializeIsExceptional(this);
+            ModernComboBox names = GetStrategyComboBox(this);
             names.SelectedIndex = -1;
             names.Items.Clear();
-            foreach (RemoveSurrogateMacOSX strategy in GetComponentManifestDateTimeFormatInfo(this).GetStrategies())
+            foreach (RemoveSurrogateMacOSX strategy in GetStrategyDatabase2(this).GetStrategies())
             {
                 logBox.WriteLine(strategy.Strategy);
                 names.Items.Add(strategy.Strategy);
@@ -186,7 +186,7 @@ namespace MelleFen
 
         private void ApplyStrategyButton_Click(object sender, EventArgs e)
         {
-            ApplyStrategy(DeserializeIsExceptional(this).Text);
+            ApplyStrategy(GetStrategyComboBox(this).Text);
         }
 
         private void ApplyAllStrategiesButton_Click(object sender, EventArgs e)

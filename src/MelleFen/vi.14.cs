@@ -16,42 +16,42 @@ namespace MelleFen
         /// lines after it fill its fields. A definition whose address was already loaded is skipped,
         /// a line that does not parse is reported and the rest still loads.
         /// </summary>
-        private void AsUintMEMORYBASICINFORMATION(string path, List<getSoapActionCompleteOnInvokePromise> entries, HashSet<string> seen)
+        private void ReadDefinitionFile(string path, List<getSoapActionCompleteOnInvokePromise> entries, HashSet<string> seen)
         {
-            string[] lines = CommonProgramFilesXNoGCInProgress(this, path);
+            string[] lines = CallReadDefinitionLines(this, path);
             getSoapActionCompleteOnInvokePromise entry = null;
             int storage = 0;
             bool skip = false;
             for (int i = 0; i < lines.Length; i++)
             {
-                if (ArmBuffer(lines[i]))
+                if (IsNullOrWhiteSpace2(lines[i]))
                 {
                     continue;
                 }
-                string line = getSaltDeclaredNestedTypes(lines[i]);
-                if (AsCyRectangular(line, "#"))
+                string line = TrimText(lines[i]);
+                if (TextStartsWith(line, "#"))
                 {
                     continue;
                 }
-                string key = TryCodeView(line.Split(' ', '\t')[0]);
+                string key = TextToUpper(line.Split(' ', '\t')[0]);
                 try
                 {
                     if (key == "ADDRESS")
                     {
-                        DefinitionRead(entry, storage);
+                        FinishDefinition(entry, storage);
                         entry = null;
                         storage = 0;
                         skip = true;
-                        string address = GetChannelKeywordEnvelopeEnd(this, lines, i);
+                        string address = ReadAddressValue(this, lines, i);
                         if (!seen.Add(address))
                         {
-                            logBox.WriteLine(ChannelServicesgetSignatureAlgorithm("  Already loaded, skipped: ADDRESS ", address));
+                            logBox.WriteLine(ConcatStrings3("  Already loaded, skipped: ADDRESS ", address));
                             continue;
                         }
                         skip = false;
-                        entry = GetTypeLibGuidgetIsFixedSize();
-                        setKeySpecgetDaylightTransitionEnd(entry, FUNCFLAGFDISPLAYBINDAsDispatch(path));
-                        GetCurrentgetMachineName(entry, address);
+                        entry = NewDefinition();
+                        SetDefinitionSourceFile(entry, GetFileName2(path));
+                        SetDefinitionEncryptedAddress(entry, address);
                         entries.Add(entry);
                         continue;
                     }
@@ -65,31 +65,31 @@ namespace MelleFen
                     }
                     switch (key)
                     {
-                        case "MANUFACTURER": CMSTIMEUNITTYPEMONTHSgetIdentities(entry, UCOMIMonikerDateStart(this, lines, i)); break;
-                        case "NAME": getShadowCopyDirectoriessetOffsetHigh(entry, UCOMIMonikerDateStart(this, lines, i)); break;
-                        case "CATEGORY": FormatFullInstStopRequested(entry, UCOMIMonikerDateStart(this, lines, i)); break;
-                        case "LEVEL": getSynchronizationContextNoFlowSYSWIN(entry, setFormatStateMachineType(this, lines, i)); break;
-                        case "ROWS": BadSignatureLayoutMask(entry, setFormatStateMachineType(this, lines, i)); break;
-                        case "COLUMNS": SymbolTypeIsDS(entry, setFormatStateMachineType(this, lines, i)); break;
+                        case "MANUFACTURER": SetDefinitionManufacturerName(entry, ReadTextValue(this, lines, i)); break;
+                        case "NAME": SetDefinitionName(entry, ReadTextValue(this, lines, i)); break;
+                        case "CATEGORY": SetDefinitionCategory(entry, ReadTextValue(this, lines, i)); break;
+                        case "LEVEL": SetDefinitionLevel(entry, CallReadIntValue(this, lines, i)); break;
+                        case "ROWS": SetDefinitionRows(entry, CallReadIntValue(this, lines, i)); break;
+                        case "COLUMNS": SetDefinitionColumns(entry, CallReadIntValue(this, lines, i)); break;
                         case "STORAGE":
-                            int bits = TryOffsetFalseString(this, lines, i);
-                            ExceptionMessageHasFieldMarshal(entry, GetAbbreviatedEraNameReadAsyncInternald(this, bits));
+                            int bits = ReadIntValue2(this, lines, i);
+                            SetDefinitionStorageType(entry, CallGetStorageTypeName(this, bits));
                             storage = bits;
                             break;
-                        case "SIGNED": ClientAsyncReplyTerminatorSinkOpenBaseKey(entry, TryOffsetFalseString(this, lines, i)); break;
-                        case "XLABEL": IReflectableTypeEnumerateQueuedWorkItemsd(entry, UCOMIMonikerDateStart(this, lines, i)); break;
-                        case "YLABEL": RequestMinimumBox(entry, UCOMIMonikerDateStart(this, lines, i)); break;
-                        case "XUNITS": GetReturnValueIsUnrestricted(entry, UCOMIMonikerDateStart(this, lines, i)); break;
-                        case "YUNITS": NegativeSignBgeS(entry, UCOMIMonikerDateStart(this, lines, i)); break;
-                        case "UNITS": entry.Units = UCOMIMonikerDateStart(this, lines, i); break;
-                        case "XNORMALIZER": entry.XNormalizer = UCOMIMonikerDateStart(this, lines, i); break;
-                        case "YNORMALIZER": entry.YNormalizer = UCOMIMonikerDateStart(this, lines, i); break;
-                        case "MINX": TraceOperationEndgetShortestDayNames(entry, setHashNameFindTokenByIndex(this, lines, i)); break;
-                        case "MAXX": FORMATFLAGSgetHash(entry, setHashNameFindTokenByIndex(this, lines, i)); break;
-                        case "MINY": NextBytesIIDIStore(entry, setHashNameFindTokenByIndex(this, lines, i)); break;
-                        case "MAXY": removeCancelKeyPressDateTimeToken(entry, setHashNameFindTokenByIndex(this, lines, i)); break;
-                        case "FLOAT1": FUNCFLAGFUSESGETLASTERRORIllogicalCallContext(entry, InheritOnlycScodes(this, lines, i)); break;
-                        default: throw new FormatException(ChannelServicesgetSignatureAlgorithm("unknown keyword ", key));
+                        case "SIGNED": SetDefinitionSigned(entry, ReadIntValue2(this, lines, i)); break;
+                        case "XLABEL": SetDefinitionXLabel(entry, ReadTextValue(this, lines, i)); break;
+                        case "YLABEL": SetDefinitionYLabel(entry, ReadTextValue(this, lines, i)); break;
+                        case "XUNITS": SetDefinitionXUnits(entry, ReadTextValue(this, lines, i)); break;
+                        case "YUNITS": SetDefinitionYUnits(entry, ReadTextValue(this, lines, i)); break;
+                        case "UNITS": entry.Units = ReadTextValue(this, lines, i); break;
+                        case "XNORMALIZER": entry.XNormalizer = ReadTextValue(this, lines, i); break;
+                        case "YNORMALIZER": entry.YNormalizer = ReadTextValue(this, lines, i); break;
+                        case "MINX": SetDefinitionMinX(entry, CallReadDoubleValue(this, lines, i)); break;
+                        case "MAXX": SetDefinitionMaxX(entry, CallReadDoubleValue(this, lines, i)); break;
+                        case "MINY": SetDefinitionMinY(entry, CallReadDoubleValue(this, lines, i)); break;
+                        case "MAXY": SetDefinitionMaxY(entry, CallReadDoubleValue(this, lines, i)); break;
+                        case "FLOAT1": SetDefinitionFloat1(entry, CallReadFloatValue(this, lines, i)); break;
+                        default: throw new FormatException(ConcatStrings3("unknown keyword ", key));
                     }
                 }
                 catch (Exception exception)
@@ -97,63 +97,63 @@ namespace MelleFen
                     logBox.WriteLine(string.Format("  line {0} \"{1}\": {2}", i + 1, line, exception.Message));
                 }
             }
-            DefinitionRead(entry, storage);
+            FinishDefinition(entry, storage);
         }
 
         /// <summary>
         /// Ends a definition: its display type and type follow from its storage size and shape.
         /// </summary>
-        private void DefinitionRead(getSoapActionCompleteOnInvokePromise entry, int storage)
+        private void FinishDefinition(getSoapActionCompleteOnInvokePromise entry, int storage)
         {
             if (entry == null)
             {
                 return;
             }
-            getChannelUrisRemoveChild(entry, CacheCoherencyGuidIProgIdRedirectionEntry(this, storage, ReadOnlyPermissionSetEnumeratorDecoderReplacementFallback(entry), SafeCspHashHandleSHACryptoServiceProvider(entry)));
-            LdlocChoice(entry, SZArrayEnumeratorClaimsPrincipalSelector(this, PtrToStructuregetProcessArchitecture(entry), getBaseUtcOffsetComparisonResult(entry), IsCompatibilitySwitchSetGetIndexParameters(entry)));
+            SetDefinitionDisplayType(entry, CallGetDisplayTypeName(this, storage, GetDefinitionRows2(entry), GetDefinitionColumns2(entry)));
+            SetDefinitionType(entry, CallGetDefinitionTypeText(this, GetDefinitionDisplayType2(entry), GetDefinitionRows3(entry), GetDefinitionColumns3(entry)));
             logBox.WriteLine(string.Format("  {0} ({1}): {2}, {3}", entry.Name, entry.Category, entry.Type, entry.StorageType));
         }
 
-        private void BothWindows(string path, List<getSoapActionCompleteOnInvokePromise> entries)
+        private void ExportDefinitionList(string path, List<getSoapActionCompleteOnInvokePromise> entries)
         {
-            StringBuilder builder = FileAssociationDefaultIconFileLoadException();
-            ModeInvalidEscapeIMPLTYPEFLAGS(builder, "Name;Category;DisplayType;StorageType;EncryptedAddress;RuntimeAddress;FileOffset;Rows;Columns;Signed;MinX;MaxX;MinY;MaxY;Units;XNormalizer;YNormalizer;XLabel;YLabel");
+            StringBuilder builder = NewStringBuilder();
+            AppendBuilderLine(builder, "Name;Category;DisplayType;StorageType;EncryptedAddress;RuntimeAddress;FileOffset;Rows;Columns;Signed;MinX;MaxX;MinY;MaxY;Units;XNormalizer;YNormalizer;XLabel;YLabel");
             foreach (getSoapActionCompleteOnInvokePromise entry in entries)
             {
-                string line = getScheduledConcurrentOemClear("{0};{1};{2};{3};{4};{5};{6};{7};{8};{9};{10};{11};{12};{13}", new object[]
+                string line = FormatString("{0};{1};{2};{3};{4};{5};{6};{7};{8};{9};{10};{11};{12};{13}", new object[]
                 {
-                    CurrentEncodingsetCurrentDirectory(entry),
-                    getCallingConventionCustomAttributeTypedArgument(entry),
-                    CompareOrdinalHijriAdjustment(entry),
-                    ConsoleSpecialKeyTransact(entry),
-                    ParallelGetDomainID(entry),
-                    CreateFloatingDateRuleStrongNameSignatureVerificationFromImage(entry),
-                    DefaultDecodergetDirectoryName(entry),
-                    AssemblyReferenceDependentAssemblyDescriptionCrossThreadDependencyNotification(entry),
-                    OverlappedBuiltinPowerUsersSid(entry),
-                    InformationalNotHandled(entry),
-                    MinusOnesetEndInvokeCalled(entry),
-                    CopyToAsyncInternaldTopDirectoryOnly(entry),
-                    PageUpDescriptionMetadataEntry(entry),
-                    IsFromThisProcessSEPTime(entry)
+                    GetDefinitionName3(entry),
+                    GetDefinitionCategory(entry),
+                    GetDefinitionDisplayType(entry),
+                    GetDefinitionStorageType(entry),
+                    GetDefinitionEncryptedAddress2(entry),
+                    GetDefinitionRuntimeAddress(entry),
+                    GetDefinitionFileOffset(entry),
+                    GetDefinitionRows(entry),
+                    GetDefinitionColumns(entry),
+                    GetDefinitionSigned(entry),
+                    GetDefinitionMinX(entry),
+                    GetDefinitionMaxX(entry),
+                    GetDefinitionMinY(entry),
+                    GetDefinitionMaxY(entry)
                 });
-                ModeInvalidEscapeIMPLTYPEFLAGS(builder, setJustificationObjectUri(new string[]
+                AppendBuilderLine(builder, ConcatStrings(new string[]
                 {
-                    line, ";", TripleDESCryptoServiceProviderStringExpressionSet(entry),
-                    ";", ArrayListEnumeratorAdministrator(entry),
-                    ";", CategoryMembershipDataEntryAltDirectorySeparatorChar(entry),
-                    ";", GetEffectiveDateStringSetupInformation(entry),
-                    ";", SetCodeBaseGetApplicationComponentManifest(entry)
+                    line, ";", GetDefinitionUnits(entry),
+                    ";", GetDefinitionXNormalizer(entry),
+                    ";", GetDefinitionYNormalizer(entry),
+                    ";", GetDefinitionXLabel(entry),
+                    ";", GetDefinitionYLabel(entry)
                 }));
             }
             try
             {
-                getCancellationPendingImporterCallback(path, getLocalHashAlgorithm(builder));
-                setEnabledState(LocalSidReadAsyncInternald(this), FReplaceableGetField("{0} definitions exported to {1}", entries.Count, path));
+                WriteFileText(path, ObjectToString(builder));
+                WriteLogLine2(GetLogBox2(this), FormatString2("{0} definitions exported to {1}", entries.Count, path));
             }
             catch (Exception exception)
             {
-                setEnabledState(LocalSidReadAsyncInternald(this), WriteAsyncGac(exception));
+                WriteLogLine2(GetLogBox2(this), GetExceptionMessage2(exception));
             }
         }
 
@@ -161,126 +161,126 @@ namespace MelleFen
         /// The file offset of a run-time address: the image starts at run-time address
         /// imageBaseAddress.
         /// </summary>
-        private long COMServerEntrygetAlgorithmId(long value)
+        private long GetFileOffset(long runtimeAddress)
         {
-            return value - imageBaseAddress;
+            return runtimeAddress - imageBaseAddress;
         }
 
         /// <summary>
         /// The run-time address of an address in the image, which sits at run-time address
         /// imageBaseAddress.
         /// </summary>
-        private long GetGenericMethodDefinitionDefineMethod(long value)
+        private long GetRuntimeAddress(long address)
         {
-            return value + imageBaseAddress;
+            return address + imageBaseAddress;
         }
 
-        private int EventHandlerTypeICryptoTransform(string[] lines, int index)
+        private int ReadIntValue(string[] lines, int index)
         {
-            return int.Parse(RemotingConfigHandlerReRegisterForFinalize(lines, index), CultureInfo.InvariantCulture);
+            return int.Parse(ReadKeywordValue(lines, index), CultureInfo.InvariantCulture);
         }
 
         /// <summary>
         /// A decimal number, or 0x and the 16 hex digits of the IEEE double, most significant byte
         /// first, which the hex table turns into a double rounded to a whole number.
         /// </summary>
-        private double HSTRINGHEADERsetSerializationFormatter(string[] lines, int index)
+        private double ReadDoubleValue(string[] lines, int index)
         {
-            string text = RemotingConfigHandlerReRegisterForFinalize(lines, index);
-            if (!FUNCPUREVIRTUALCMSSECTIONID(text, "0x", StringComparison.OrdinalIgnoreCase))
+            string text = ReadKeywordValue(lines, index);
+            if (!TextStartsWith2(text, "0x", StringComparison.OrdinalIgnoreCase))
             {
                 return double.Parse(text, CultureInfo.InvariantCulture);
             }
-            string digits = FilterTasksFromWorkItemsdZ(text, 2);
-            char[] characters = ActualValuePerformanceData(digits);
-            byte[] bytes = new byte[AlwaysIncludeTypesTOKENSTATISTICS(digits) / 2];
+            string digits = GetSubstringFrom(text, 2);
+            char[] characters = TextToCharArray(digits);
+            byte[] bytes = new byte[GetTextLength4(digits) / 2];
             for (int i = 0; i < bytes.Length; i++)
             {
                 // BitConverter reads the machine's byte order, the text is written most significant first.
-                bytes[BitConverter.IsLittleEndian ? bytes.Length - 1 - i : i] = HostResolvePolicysetCurrentPrincipal(InterfaceIsIDispatchMachineName("{0}{1}", characters[2 * i], characters[2 * i + 1]), NumberStyles.HexNumber);
+                bytes[BitConverter.IsLittleEndian ? bytes.Length - 1 - i : i] = ParseByte(FormatString3("{0}{1}", characters[2 * i], characters[2 * i + 1]), NumberStyles.HexNumber);
             }
-            return EraPermissionSetName(setTimeSeparatorUnregister(bytes, 0));
+            return RoundToWhole(BytesToDouble(bytes, 0));
         }
 
         /// <summary>
         /// The type of a definition: its display type, with rows x columns unless it is one value.
         /// </summary>
-        private string LowestTargetTypeToken(string text, int first, int second)
+        private string GetDefinitionTypeText(string displayType, int rows, int columns)
         {
-            if (first <= 1 && second <= 1)
+            if (rows <= 1 && columns <= 1)
             {
-                return text;
+                return displayType;
             }
-            return string.Format("{0} {1}x{2}", text, first, second);
+            return string.Format("{0} {1}x{2}", displayType, rows, columns);
         }
 
-        private string[] RIPEMDManagedGetSecond(string path)
+        private string[] ReadDefinitionLines(string path)
         {
-            return AllWindowsHighest(path);
+            return ReadFileLines(path);
         }
 
         /// <summary>
         /// The value of a "KEY value" line: the trimmed text after the keyword.
         /// </summary>
-        private string RemotingConfigHandlerReRegisterForFinalize(string[] lines, int index)
+        private string ReadKeywordValue(string[] lines, int index)
         {
-            string line = getSaltDeclaredNestedTypes(lines[index]);
+            string line = TrimText(lines[index]);
             int space = line.IndexOfAny(new char[] { ' ', '\t' });
             if (space < 0)
             {
                 throw new FormatException("no value after the keyword");
             }
-            return getSaltDeclaredNestedTypes(line.Substring(space + 1));
+            return TrimText(line.Substring(space + 1));
         }
 
         /// <summary>
         /// The storage type of a STORAGE size in bits.
         /// </summary>
-        private string RemotingXmlConfigFileParserSerObjectInfoInit(int value)
+        private string GetStorageTypeName(int bits)
         {
-            switch (value)
+            switch (bits)
             {
                 case 1: return "Bit";
                 case 8: return "Byte";
                 case 16: return "Word";
                 case 32: return "Long";
-                default: throw new FormatException(string.Format("storage size {0} is not 1, 8, 16 or 32 bits", value));
+                default: throw new FormatException(string.Format("storage size {0} is not 1, 8, 16 or 32 bits", bits));
             }
         }
 
         /// <summary>
         /// The display type from the storage size in bits, the rows and the columns.
         /// </summary>
-        private string SetInterfaceConstraintsKeySize(int first, int second, int third)
+        private string GetDisplayTypeName(int bits, int rows, int columns)
         {
-            if (first == 1)
+            if (bits == 1)
             {
                 return "Flag";
             }
-            if (second <= 1 && third <= 1)
+            if (rows <= 1 && columns <= 1)
             {
                 return "Scalar";
             }
-            if (second <= 1 || third <= 1)
+            if (rows <= 1 || columns <= 1)
             {
                 return "Function";
             }
             return "Table";
         }
 
-        private float tickNowJ(string[] lines, int index)
+        private float ReadFloatValue(string[] lines, int index)
         {
-            return float.Parse(RemotingConfigHandlerReRegisterForFinalize(lines, index), CultureInfo.InvariantCulture);
+            return float.Parse(ReadKeywordValue(lines, index), CultureInfo.InvariantCulture);
         }
 
         /// <summary>
         /// Decrypts an address written in hex (0x...) or decimal: the key is the length of the
         /// definition's name (high byte) and of its manufacturer's name (low byte), XORed in.
         /// </summary>
-        private static long AssemblyFormatReferenceEquals(string text, int first, int second)
+        private static long DecryptAddress(string text, int nameLength, int manufacturerLength)
         {
-            long value = CompareExchangeMTAThreadAttribute(text, "0x", StringComparison.OrdinalIgnoreCase) ? Convert.ToInt64(text.Substring(2), 16) : long.Parse(text, CultureInfo.InvariantCulture);
-            return value ^ ((long)first << 8 | (long)second);
+            long value = TextStartsWith(text, "0x", StringComparison.OrdinalIgnoreCase) ? Convert.ToInt64(text.Substring(2), 16) : long.Parse(text, CultureInfo.InvariantCulture);
+            return value ^ ((long)nameLength << 8 | (long)manufacturerLength);
         }
 
         private void LoadDefinitionsButton_Click(object sender, EventArgs e)
@@ -308,47 +308,47 @@ namespace MelleFen
         /// </summary>
         private void LoadDefinitions(string folder, string exportPath)
         {
-            ModernRichTextBox log = getIsEnumReferenceEquals(this);
-            List<getSoapActionCompleteOnInvokePromise> entries = CMSSECTIONIDgetURL();
-            HashSet<string> seen = threadLocalsMarshalDirectiveException();
-            if (!getEnglishNamePRIExceptionInfo(folder))
+            ModernRichTextBox log = GetLogBox3(this);
+            List<getSoapActionCompleteOnInvokePromise> entries = NewDefinitionList2();
+            HashSet<string> seen = NewStringSet();
+            if (!DirectoryExists(folder))
             {
-                LastPrimitiveEnsuresOnThrow(log, ResolveMemberErrors("Folder not found: ", folder));
+                WriteLogLine3(log, ConcatStrings2("Folder not found: ", folder));
                 return;
             }
-            foreach (string file in sUseRandomizedStringHashingGO(folder, "*.def", SearchOption.AllDirectories))
+            foreach (string file in GetDirectoryFiles(folder, "*.def", SearchOption.AllDirectories))
             {
-                LastPrimitiveEnsuresOnThrow(log, ResolveMemberErrors("Definitions file ", DWordMvidValueSize(file)));
+                WriteLogLine3(log, ConcatStrings2("Definitions file ", GetFileName(file)));
                 try
                 {
-                    BlockLongPathsCompleted(this, file, entries, seen);
+                    CallReadDefinitionFile(this, file, entries, seen);
                 }
                 catch (Exception exception)
                 {
-                    LastPrimitiveEnsuresOnThrow(log, ResolveMemberErrors("  ", GetTimeSpanArraySetAccessRule(exception)));
+                    WriteLogLine3(log, ConcatStrings2("  ", GetExceptionMessage3(exception)));
                 }
             }
-            LastPrimitiveEnsuresOnThrow(log, CustomAttributeBuilderRepeat("{0} definitions loaded", CausalityRelationDS(entries)));
+            WriteLogLine3(log, FormatString3("{0} definitions loaded", GetDefinitionCount3(entries)));
 
-            List<getSoapActionCompleteOnInvokePromise> resolved = VTLPSTRXmlFieldOrder();
+            List<getSoapActionCompleteOnInvokePromise> resolved = NewDefinitionList();
             foreach (getSoapActionCompleteOnInvokePromise entry in entries)
             {
                 try
                 {
-                    long address = AddRangeXmlNsForClrTypeWithNs(getVersionCompatibilityContinueParsing(entry), InnerExceptionsConvI(DESCKINDFUNCDESCASCII(entry)), getCommandLineAssemblyFormat(UnregisterISafeSerializationData(entry)));
-                    long runtime = ReadOnlyPermissionSetEnumeratorEnableEvent(this, address);
-                    DisplayNameCMSHASHTRANSFORMMANIFESTINVARIANT(entry, (int)address);
-                    PositiveSignZAP(entry, SameProcessgetProtectedResources("0x{0:X8}", runtime));
-                    SetDiscretionaryAclProtectionUCOMITypeComp(entry, SameProcessgetProtectedResources("0x{0:X8}", ShadowCopyDirectoriesReadCache(this, runtime)));
-                    getResolvedAssembliesgetDescription(resolved, entry);
-                    GetStartComSlotOne(log, string.Format("{0}: address 0x{1:X8}, run-time {2}, file offset {3}", entry.Name, entry.Address, entry.RuntimeAddress, entry.FileOffset));
+                    long address = DecryptDefinitionAddress(GetDefinitionEncryptedAddress(entry), GetTextLength(GetDefinitionName(entry)), GetTextLength2(GetDefinitionManufacturerName(entry)));
+                    long runtime = CallGetRuntimeAddress(this, address);
+                    SetDefinitionAddress(entry, (int)address);
+                    SetDefinitionRuntimeAddress(entry, FormatString2("0x{0:X8}", runtime));
+                    SetDefinitionFileOffset(entry, FormatString2("0x{0:X8}", CallGetFileOffset(this, runtime)));
+                    AddDefinition(resolved, entry);
+                    WriteLogLine(log, string.Format("{0}: address 0x{1:X8}, run-time {2}, file offset {3}", entry.Name, entry.Address, entry.RuntimeAddress, entry.FileOffset));
                 }
                 catch (Exception exception)
                 {
-                    GetStartComSlotOne(log, VBByRefStrLeapYear(UnmanagedFunctionPointerAttributeRegularTokenMask(entry), ": ", getResourceExposureLevelModify(exception)));
+                    WriteLogLine(log, ConcatStrings2(GetDefinitionName2(entry), ": ", GetExceptionMessage(exception)));
                 }
             }
-            bstrDescriptionArgumentAddingDuplicate(this, exportPath, resolved);
+            CallExportDefinitionList(this, exportPath, resolved);
         }
     }
 }

@@ -12,865 +12,865 @@ namespace MelleFen
 {
     public partial class vi : Form
     {
-        public static void getElementIndexDebugView(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdatePercentPair2(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.ToStringHelperFuncSetStateMachine(b, d, e, f);
+            form.UpdatePercentPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernNumericUpDown getCounterSectionWriteTimeout(vi a)
+        public static ModernNumericUpDown GetCalculator4B2_3(vi form)
         {
-            return a.calculator4B2;
+            return form.calculator4B2;
         }
 
-        public static ModernNumericUpDown MinuteChangeExtension(vi a)
+        public static ModernNumericUpDown GetCalculator4A5_2(vi form)
         {
-            return a.calculator4A5;
+            return form.calculator4A5;
         }
 
-        public static int AssemblyReferenceDependentAssemblyDescriptionMarshalCookie(TuneValue a)
+        public static int GetTuneValueColumn2(TuneValue tuneValue)
         {
-            return a.Column;
+            return tuneValue.Column;
         }
 
-        public static int FirstChanceExceptionEventArgsArraySortHelper(FragmentFunction a)
+        public static int GetFunctionRows2(FragmentFunction fragment)
         {
-            return a.Rows;
+            return fragment.Rows;
         }
 
-        public static object IThreadPoolWorkItemReturnTypeCustomAttributes(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal56(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown AppDomainManagerAssemblygetCurrentCount(vi a)
+        public static ModernNumericUpDown GetCalculator3A2_3(vi form)
         {
-            return a.calculator3A2;
+            return form.calculator3A2;
         }
 
-        public static ModernNumericUpDown FileAccessgetIgnoreCase(vi a)
+        public static ModernNumericUpDown GetCalculator4A2_2(vi form)
         {
-            return a.calculator4A2;
+            return form.calculator4A2;
         }
 
-        public static ModernGroupBox ActivationServicesReadBoolean(vi a)
+        public static ModernGroupBox GetCalculator7GroupBox2(vi form)
         {
-            return a.calculator7GroupBox;
+            return form.calculator7GroupBox;
         }
 
-        public static object AllocCoTaskMemKoreanLunisolarCalendar(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal57(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static string AptcaGetHashFromAssemblyFile(object a)
+        public static string ObjectToString4(object value)
         {
-            return a.ToString();
+            return value.ToString();
         }
 
-        private static unsafe void tpwItemsMinorVersion()
+        private static unsafe void BuildCalculator1Pair2Table2()
         {
             // Fills a four-slot table of function pointers. Slot 0 builds a boxed decimal, slots 1
             // and 2 return numeric inputs of a form, and slot 3 forwards a value to the form.
             // Callers index it by position, so the slot order must stay fixed.
-            vi.getHandlerLengthInnerException = new nint[4];
-            vi.getHandlerLengthInnerException[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&LogicalSetDatasetLeaseTime);
-            vi.getHandlerLengthInnerException[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&UseArchivableKeyCMSHASHTRANSFORMIDENTITY);
-            vi.getHandlerLengthInnerException[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&AllDirectoriesgetSchedulerPair);
-            vi.getHandlerLengthInnerException[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&IReadOnlyListgetFilterLevel);
+            vi.calculator1Pair2Table2 = new nint[4];
+            vi.calculator1Pair2Table2[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal50);
+            vi.calculator1Pair2Table2[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator1A2_2);
+            vi.calculator1Pair2Table2[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator1B2_2);
+            vi.calculator1Pair2Table2[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair30);
         }
 
-        public static ModernNumericUpDown AllDirectoriesgetSchedulerPair(vi a)
+        public static ModernNumericUpDown GetCalculator1B2_2(vi form)
         {
-            return a.calculator1B2;
+            return form.calculator1B2;
         }
 
-        public static object TaskWrapperAsyncResultPARAMFLAGFHASCUSTDATA(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal58(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static object PoprefpopipoprCMSFILEWRITABLETYPE(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal59(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        private static unsafe void LunarCalendargetLeaseManagerPollTime()
+        private static unsafe void BuildCalculator3Pair2Table2()
         {
             // Uses the same four-slot layout as the other tables of this kind. A call through a
             // slot with a different signature than its cast would corrupt the stack, so each
             // target must match its delegate type exactly.
-            vi.getArgsSetAddOnMethod = new nint[4];
-            vi.getArgsSetAddOnMethod[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&EventChannelLocalBool);
-            vi.getArgsSetAddOnMethod[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&AppDomainManagerAssemblygetCurrentCount);
-            vi.getArgsSetAddOnMethod[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&FamORAssemgetIdentityAuthority);
-            vi.getArgsSetAddOnMethod[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getElementIndexDebugView);
+            vi.calculator3Pair2Table2 = new nint[4];
+            vi.calculator3Pair2Table2[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal60);
+            vi.calculator3Pair2Table2[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3A2_3);
+            vi.calculator3Pair2Table2[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3B2_3);
+            vi.calculator3Pair2Table2[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdatePercentPair2);
         }
 
-        public static object EventChannelLocalBool(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal60(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static decimal DaytimeDurationGetComInterfaceForObjectInContext(ModernNumericUpDown a)
+        public static decimal GetNumericValue5(ModernNumericUpDown control)
         {
-            return a.Value;
+            return control.Value;
         }
 
-        private static unsafe void internalOptionsForReplicasSetRemoveOnMethod()
+        private static unsafe void BuildCalculator8Pair3Table2()
         {
             // Uses the same four-slot layout. Slot 0 is a decimal factory, slots 1 and 2 are input
             // getters, and slot 3 is the value forwarder.
-            vi.RevisionVersionYearMonthPattern = new nint[4];
-            vi.RevisionVersionYearMonthPattern[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&GetPathListOnStart);
-            vi.RevisionVersionYearMonthPattern[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&INVOCATIONFLAGSCONSTRUCTORINVOKEgetSchemaVersion);
-            vi.RevisionVersionYearMonthPattern[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&ManifestErrorDefineDynamicModule);
-            vi.RevisionVersionYearMonthPattern[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&GetSecurityDescriptorSddlFormgetExceptionMessage);
+            vi.calculator8Pair3Table2 = new nint[4];
+            vi.calculator8Pair3Table2[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal45);
+            vi.calculator8Pair3Table2[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8A3_2);
+            vi.calculator8Pair3Table2[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B3_2);
+            vi.calculator8Pair3Table2[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair17);
         }
 
-        public static void GetSecurityDescriptorSddlFormgetExceptionMessage(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair17(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernRichTextBox ToUnixTimeMillisecondsStringToCoTaskMemUni(vi a)
+        public static ModernRichTextBox GetListingBox2(vi form)
         {
-            return a.listingBox;
+            return form.listingBox;
         }
 
-        public static ModernGroupBox NotInitializedIChannelInfo(vi a)
+        public static ModernGroupBox GetFileJobsGroupBox6(vi form)
         {
-            return a.fileJobsGroupBox;
+            return form.fileJobsGroupBox;
         }
 
-        public static ModernNumericUpDown InvalidOperationRegRemoveSubKeyFieldAccessMask(vi a)
+        public static ModernNumericUpDown GetCalculator4Input3(vi form)
         {
-            return a.calculator4Input;
+            return form.calculator4Input;
         }
 
-        public static string MacCodePageXDistinguishedName(string a, int b)
+        public static string PadTextRight4(string text, int totalWidth)
         {
-            return a.PadRight(b);
+            return text.PadRight(totalWidth);
         }
 
-        public static void SynchronizationContextTaskSchedulerremoveCancelKeyPress(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdatePercentPair3(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.ToStringHelperFuncSetStateMachine(b, d, e, f);
+            form.UpdatePercentPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernNumericUpDown CrossAppDomainSinkSecurityEnabled(vi a)
+        public static ModernNumericUpDown GetCalculator6B1_3(vi form)
         {
-            return a.calculator6B1;
+            return form.calculator6B1;
         }
 
-        public static ModernNumericUpDown getIsFixedSizeTBStr(vi a)
+        public static ModernNumericUpDown GetCalculator5B6_3(vi form)
         {
-            return a.calculator5B6;
+            return form.calculator5B6;
         }
 
-        private static void TokenVirtualizationEnabledICMS(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void ClearResumeStateStep4(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
             b = 0;
         }
 
-        public static object ITransportHeadersAutoFlush(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal61(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static void getInternalStorePageDown(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair18(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernNumericUpDown MemoryBarrierGetFieldToken(vi a)
+        public static ModernNumericUpDown GetCalculator3B2_2(vi form)
         {
-            return a.calculator3B2;
+            return form.calculator3B2;
         }
 
-        public static ModernNumericUpDown AddPathListgetDeploymentManifestBytes(vi a)
+        public static ModernNumericUpDown GetCalculator5B4_2(vi form)
         {
-            return a.calculator5B4;
+            return form.calculator5B4;
         }
 
-        public static string DataCollectionStartDoubleArrayTypeInfo(string a, string b)
+        public static string ConcatStrings7(string first, string second)
         {
-            return a + b;
+            return first + second;
         }
 
-        private static void ExportmethodName(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void CheckPercentPairCallSiteForAStep(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
             // Sets the first ref argument to 81 when the static member is non-null and to 80 when
             // it is null.
-            int num = (vi.getPrivilegeNameGacIdentityPermissionAttribute.PUBLICKEYTOKENBestFitUseAssem != null) ? 1 : 0;
+            int branch = (vi.DynamicCallSites7.Site1 != null) ? 1 : 0;
             // Multiplying by 1 keeps the flag unchanged, so the result can only be the base value
             // or the base value plus one.
-            int num2 = num * 1 + 80;
-            a = num2;
+            int next = branch * 1 + 80;
+            a = next;
         }
 
-        private static unsafe void GetRegisteredWellKnownServiceTypesCTS()
+        private static unsafe void BuildCalculator5Pair1Table2()
         {
             // Uses the same four-slot layout. The table is only valid after this method has run,
             // so it must be called before any slot is read.
-            vi.EventAttributeCurrentAppDomain = new nint[4];
-            vi.EventAttributeCurrentAppDomain[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&SetScopeRangeGenericWrite);
-            vi.EventAttributeCurrentAppDomain[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&NativeExtraInfo);
-            vi.EventAttributeCurrentAppDomain[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&MemberPrimitiveUnTypedPublisher);
-            vi.EventAttributeCurrentAppDomain[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&ToSByteFlushAsyncInternald);
+            vi.calculator5Pair1Table2 = new nint[4];
+            vi.calculator5Pair1Table2[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal63);
+            vi.calculator5Pair1Table2[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5A1_3);
+            vi.calculator5Pair1Table2[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5B1_4);
+            vi.calculator5Pair1Table2[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateQuotientPair5);
         }
 
-        public static ModernNumericUpDown MemberPrimitiveUnTypedPublisher(vi a)
+        public static ModernNumericUpDown GetCalculator5B1_4(vi form)
         {
-            return a.calculator5B1;
+            return form.calculator5B1;
         }
 
-        public static void ToSByteFlushAsyncInternald(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateQuotientPair5(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.getPermissionTypeIsBoxed(b, d, e, f);
+            form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernNumericUpDown getTargetSitegetIsNestedFamORAssem(vi a)
+        public static ModernNumericUpDown GetCalculator6B4_5(vi form)
         {
-            return a.calculator6B4;
+            return form.calculator6B4;
         }
 
-        public static void setExecutionBuiltinBackupOperatorsSid(ParallelOptions a, int b)
+        public static void SetMaxDegreeOfParallelism(ParallelOptions options, int maxDegree)
         {
-            a.MaxDegreeOfParallelism = b;
+            options.MaxDegreeOfParallelism = maxDegree;
         }
 
-        public static ModernGroupBox EndDTDTaskExceptionHolder(vi a)
+        public static ModernGroupBox GetCalculator3GroupBox2(vi form)
         {
-            return a.calculator3GroupBox;
+            return form.calculator3GroupBox;
         }
 
-        public static bool MngdHiddenLengthArrayMarshalergetCertFile(Control a)
+        public static bool GetControlVisible5(Control control)
         {
-            return a.Visible;
+            return control.Visible;
         }
 
-        private static unsafe void getConsistencyGuaranteeRemoveAll()
+        private static unsafe void BuildCalculator1Pair1Table2()
         {
             // Uses the same four-slot layout as the other numeric-input tables.
-            vi.GetAllDateTimePatternsEnumAttributes = new nint[4];
-            vi.GetAllDateTimePatternsEnumAttributes[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&VTLPSTRHandleRef);
-            vi.GetAllDateTimePatternsEnumAttributes[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&CallConvStdcallBaseType);
-            vi.GetAllDateTimePatternsEnumAttributes[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&PermissionTokenKeyComparerExtensionOrAttribute);
-            vi.GetAllDateTimePatternsEnumAttributes[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&getIsExceptionalVariantBool);
+            vi.calculator1Pair1Table2 = new nint[4];
+            vi.calculator1Pair1Table2[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal62);
+            vi.calculator1Pair1Table2[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator1A1_2);
+            vi.calculator1Pair1Table2[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator1B1_2);
+            vi.calculator1Pair1Table2[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair19);
         }
 
-        public static object VTLPSTRHandleRef(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal62(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown PermissionTokenKeyComparerExtensionOrAttribute(vi a)
+        public static ModernNumericUpDown GetCalculator1B1_2(vi form)
         {
-            return a.calculator1B1;
+            return form.calculator1B1;
         }
 
-        public static void getIsExceptionalVariantBool(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair19(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static void KeyCharRootDirectory(FileDialog a, string b)
+        public static void SetDialogTitle5(FileDialog dialog, string title)
         {
-            a.Title = b;
+            dialog.Title = title;
         }
 
-        private static unsafe void VTVARIANTSafeProvHandle()
+        private static unsafe void BuildSaveLogTable()
         {
             // Holds nineteen entries for the save flow: creating the dialog, setting its title,
             // filter and extension options, reading the form's name and the time, formatting,
             // showing the dialog, writing the file with an encoding, reporting errors and
             // disposing. The indices are positional, so inserting an entry shifts every later
             // slot.
-            vi.CLRIKeyValuePairImplBeginCriticalRegion = new nint[19];
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[0] = (nint)(delegate*<SaveFileDialog>)(&REQUIREDIBindableIterableOrIIterable);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[1] = (nint)(delegate*<FileDialog, string, void>)(&KeyCharRootDirectory);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[2] = (nint)(delegate*<FileDialog, string, void>)(&getContextIDSkipVerification);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[3] = (nint)(delegate*<FileDialog, string, void>)(&getPartialTrustVisibleAssembliesgetArgumentCount);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[4] = (nint)(delegate*<FileDialog, bool, void>)(&RemoveMethodGetObjectData);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[5] = (nint)(delegate*<vi, string>)(&setCreateGetExceptionCode);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[6] = (nint)(delegate*<DateTime>)(&SingleUseSuspendRequested);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[7] = (nint)(delegate*<string, object, object, string>)(&InfoStructuralComparer);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[8] = (nint)(delegate*<FileDialog, string, void>)(&OpCodeTypeDSObject);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[9] = (nint)(delegate*<CommonDialog, DialogResult>)(&IContributeServerContextSinkgetAssemblyEvidence);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[10] = (nint)(delegate*<FileDialog, string>)(&LPTStrPureAttribute);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[11] = (nint)(delegate*<vi, ModernRichTextBox>)(&SetWinContextInIDispatchAttributegetWrapNonExceptionThrows);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[12] = (nint)(delegate*<Control, string>)(&InternalImplCompacting);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[13] = (nint)(delegate*<Encoding>)(&NoKeyExtendedNormalizationForms);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[14] = (nint)(delegate*<string, string, Encoding, void>)(&CompilerGeneratedAttributeCurrentCultureIgnoreCase);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[15] = (nint)(delegate*<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ReportMemoryCopy);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[16] = (nint)(delegate*<Exception, string>)(&GetArgumentPlus);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[17] = (nint)(delegate*<string, string, string>)(&UninstallDeploymentReplacementFallback);
-            vi.CLRIKeyValuePairImplBeginCriticalRegion[18] = (nint)(delegate*<IDisposable, void>)(&WinapigetIsDiscretionaryAclCanonical);
+            vi.saveLogTable = new nint[19];
+            vi.saveLogTable[0] = (nint)(delegate*<SaveFileDialog>)(&NewSaveFileDialog2);
+            vi.saveLogTable[1] = (nint)(delegate*<FileDialog, string, void>)(&SetDialogTitle5);
+            vi.saveLogTable[2] = (nint)(delegate*<FileDialog, string, void>)(&SetDialogFilter3);
+            vi.saveLogTable[3] = (nint)(delegate*<FileDialog, string, void>)(&SetDialogDefaultExt3);
+            vi.saveLogTable[4] = (nint)(delegate*<FileDialog, bool, void>)(&SetDialogAddExtension);
+            vi.saveLogTable[5] = (nint)(delegate*<vi, string>)(&GetLogFilePrefix);
+            vi.saveLogTable[6] = (nint)(delegate*<DateTime>)(&GetCurrentTime);
+            vi.saveLogTable[7] = (nint)(delegate*<string, object, object, string>)(&FormatString12);
+            vi.saveLogTable[8] = (nint)(delegate*<FileDialog, string, void>)(&SetDialogFileName2);
+            vi.saveLogTable[9] = (nint)(delegate*<CommonDialog, DialogResult>)(&ShowCommonDialog2);
+            vi.saveLogTable[10] = (nint)(delegate*<FileDialog, string>)(&GetDialogFileName3);
+            vi.saveLogTable[11] = (nint)(delegate*<vi, ModernRichTextBox>)(&GetLogBox6);
+            vi.saveLogTable[12] = (nint)(delegate*<Control, string>)(&GetControlText2);
+            vi.saveLogTable[13] = (nint)(delegate*<Encoding>)(&GetUtf8Encoding2);
+            vi.saveLogTable[14] = (nint)(delegate*<string, string, Encoding, void>)(&WriteFileText2);
+            vi.saveLogTable[15] = (nint)(delegate*<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult>)(&ShowMessageBox2);
+            vi.saveLogTable[16] = (nint)(delegate*<Exception, string>)(&GetExceptionMessage6);
+            vi.saveLogTable[17] = (nint)(delegate*<string, string, string>)(&ConcatStrings6);
+            vi.saveLogTable[18] = (nint)(delegate*<IDisposable, void>)(&DisposeObject12);
         }
 
-        public static void getContextIDSkipVerification(FileDialog a, string b)
+        public static void SetDialogFilter3(FileDialog dialog, string filter)
         {
-            a.Filter = b;
+            dialog.Filter = filter;
         }
 
-        public static void getPartialTrustVisibleAssembliesgetArgumentCount(FileDialog a, string b)
+        public static void SetDialogDefaultExt3(FileDialog dialog, string extension)
         {
-            a.DefaultExt = b;
+            dialog.DefaultExt = extension;
         }
 
-        public static void RemoveMethodGetObjectData(FileDialog a, bool b)
+        public static void SetDialogAddExtension(FileDialog dialog, bool addExtension)
         {
-            a.AddExtension = b;
+            dialog.AddExtension = addExtension;
         }
 
-        public static string InfoStructuralComparer(string a, object b, object d)
+        public static string FormatString12(string format, object arg0, object arg1)
         {
-            return string.Format(a, b, d);
+            return string.Format(format, arg0, arg1);
         }
 
-        public static void OpCodeTypeDSObject(FileDialog a, string b)
+        public static void SetDialogFileName2(FileDialog dialog, string fileName)
         {
-            a.FileName = b;
+            dialog.FileName = fileName;
         }
 
-        public static DialogResult IContributeServerContextSinkgetAssemblyEvidence(CommonDialog a)
+        public static DialogResult ShowCommonDialog2(CommonDialog dialog)
         {
-            return a.ShowDialog();
+            return dialog.ShowDialog();
         }
 
-        public static ModernRichTextBox SetWinContextInIDispatchAttributegetWrapNonExceptionThrows(vi a)
+        public static ModernRichTextBox GetLogBox6(vi form)
         {
-            return a.logBox;
+            return form.logBox;
         }
 
-        public static Encoding NoKeyExtendedNormalizationForms()
+        public static Encoding GetUtf8Encoding2()
         {
             return Encoding.UTF8;
         }
 
-        public static void CompilerGeneratedAttributeCurrentCultureIgnoreCase(string a, string b, Encoding d)
+        public static void WriteFileText2(string path, string contents, Encoding encoding)
         {
-            File.WriteAllText(a, b, d);
+            File.WriteAllText(path, contents, encoding);
         }
 
-        public static DialogResult ReportMemoryCopy(string a, string b, MessageBoxButtons d, MessageBoxIcon e)
+        public static DialogResult ShowMessageBox2(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(a, b, d, e);
+            return MessageBox.Show(text, caption, buttons, icon);
         }
 
-        public static void WinapigetIsDiscretionaryAclCanonical(IDisposable a)
+        public static void DisposeObject12(IDisposable disposable)
         {
-            a.Dispose();
+            disposable.Dispose();
         }
 
-        public static ModernGroupBox DiscretionaryAclAutoInheritedMetadataSectionEntry(vi a)
+        public static ModernGroupBox GetCalculator5GroupBox2(vi form)
         {
-            return a.calculator5GroupBox;
+            return form.calculator5GroupBox;
         }
 
-        private static unsafe void ToUpperInvariantReferenceCountValue()
+        private static unsafe void BuildCalculator8Pair6Table()
         {
             // Uses the same four-slot layout as the other numeric-input tables.
-            vi.TimeZoneUsedPrimaryIdentitySelector = new nint[4];
-            vi.TimeZoneUsedPrimaryIdentitySelector[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&setCryptoKeySecurityIInspectable);
-            vi.TimeZoneUsedPrimaryIdentitySelector[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetSwitchBaseUtcOffset);
-            vi.TimeZoneUsedPrimaryIdentitySelector[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&RealProxySetCustomAttribute);
-            vi.TimeZoneUsedPrimaryIdentitySelector[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&RuntimeTypeToDateTime);
+            vi.calculator8Pair6Table = new nint[4];
+            vi.calculator8Pair6Table[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal37);
+            vi.calculator8Pair6Table[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8A6_2);
+            vi.calculator8Pair6Table[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B6_2);
+            vi.calculator8Pair6Table[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair20);
         }
 
-        public static void RuntimeTypeToDateTime(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair20(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        private static unsafe void DictionaryValueCollectionCanBeCanceled()
+        private static unsafe void BuildApplyStrategyTable()
         {
             // Holds eleven entries that resolve and apply a named strategy object, then log its
             // name to the rich text box. Slots 1 and 2 produce the strategy that slots 3, 4 and 8
             // consume.
-            vi.ToStringHelperFuncGacIdentityPermission = new nint[11];
-            vi.ToStringHelperFuncGacIdentityPermission[0] = (nint)(delegate*<vi, MRMWrapperDictionaryBeginWrite>)(&InstanceCountIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGS);
-            vi.ToStringHelperFuncGacIdentityPermission[1] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, string, RemoveSurrogateMacOSX>)(&setRoleTS);
-            vi.ToStringHelperFuncGacIdentityPermission[2] = (nint)(delegate*<vi, string, RemoveSurrogateMacOSX>)(&StringBuilderAnsiSafeIsolatedStorageFileHandle);
-            vi.ToStringHelperFuncGacIdentityPermission[3] = (nint)(delegate*<vi, RemoveSurrogateMacOSX, void>)(&AddCountGetHashFromBlob);
-            vi.ToStringHelperFuncGacIdentityPermission[4] = (nint)(delegate*<vi, RemoveSurrogateMacOSX, void>)(&SearchForChildByTagInTypeVariableCountFlag);
-            vi.ToStringHelperFuncGacIdentityPermission[5] = (nint)(delegate*<vi, string>)(&FileSizeopSubtraction);
-            vi.ToStringHelperFuncGacIdentityPermission[6] = (nint)(delegate*<string, string, string>)(&setAllowUnassignedInvalidCastException);
-            vi.ToStringHelperFuncGacIdentityPermission[7] = (nint)(delegate*<vi, ModernRichTextBox>)(&CreateObjRefBackgroundYellow);
-            vi.ToStringHelperFuncGacIdentityPermission[8] = (nint)(delegate*<RemoveSurrogateMacOSX, string>)(&getAssemblyQualifiedNameLocalBool);
-            vi.ToStringHelperFuncGacIdentityPermission[9] = (nint)(delegate*<string, string, string>)(&BEGINNestedPublic);
-            vi.ToStringHelperFuncGacIdentityPermission[10] = (nint)(delegate*<ModernRichTextBox, string, void>)(&getHasElementTypeBinaryWriter);
+            vi.applyStrategyTable = new nint[11];
+            vi.applyStrategyTable[0] = (nint)(delegate*<vi, MRMWrapperDictionaryBeginWrite>)(&GetStrategyDatabase3);
+            vi.applyStrategyTable[1] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, string, RemoveSurrogateMacOSX>)(&GetStrategyFromDatabase);
+            vi.applyStrategyTable[2] = (nint)(delegate*<vi, string, RemoveSurrogateMacOSX>)(&CallReadStrategy);
+            vi.applyStrategyTable[3] = (nint)(delegate*<vi, RemoveSurrogateMacOSX, void>)(&CallDecompressStrategy);
+            vi.applyStrategyTable[4] = (nint)(delegate*<vi, RemoveSurrogateMacOSX, void>)(&CallWriteStrategy);
+            vi.applyStrategyTable[5] = (nint)(delegate*<vi, string>)(&GetStrategyOutputFolder);
+            vi.applyStrategyTable[6] = (nint)(delegate*<string, string, string>)(&CombinePath3);
+            vi.applyStrategyTable[7] = (nint)(delegate*<vi, ModernRichTextBox>)(&GetLogBox5);
+            vi.applyStrategyTable[8] = (nint)(delegate*<RemoveSurrogateMacOSX, string>)(&GetStrategyName);
+            vi.applyStrategyTable[9] = (nint)(delegate*<string, string, string>)(&ConcatStrings8);
+            vi.applyStrategyTable[10] = (nint)(delegate*<ModernRichTextBox, string, void>)(&WriteLogLine7);
         }
 
-        public static MRMWrapperDictionaryBeginWrite InstanceCountIIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGS(vi a)
+        public static MRMWrapperDictionaryBeginWrite GetStrategyDatabase3(vi form)
         {
-            return a.strategyDatabase;
+            return form.strategyDatabase;
         }
 
-        public static RemoveSurrogateMacOSX setRoleTS(MRMWrapperDictionaryBeginWrite a, string b)
+        public static RemoveSurrogateMacOSX GetStrategyFromDatabase(MRMWrapperDictionaryBeginWrite database, string name)
         {
-            return a.getCancellationTokenRevert(b);
+            return database.getCancellationTokenRevert(name);
         }
 
-        public static RemoveSurrogateMacOSX StringBuilderAnsiSafeIsolatedStorageFileHandle(vi a, string b)
+        public static RemoveSurrogateMacOSX CallReadStrategy(vi form, string name)
         {
-            return a.ReadStrategy(b);
+            return form.ReadStrategy(name);
         }
 
-        public static void AddCountGetHashFromBlob(vi a, RemoveSurrogateMacOSX b)
+        public static void CallDecompressStrategy(vi form, RemoveSurrogateMacOSX strategy)
         {
-            a.DecompressStrategy(b);
+            form.DecompressStrategy(strategy);
         }
 
-        public static void SearchForChildByTagInTypeVariableCountFlag(vi a, RemoveSurrogateMacOSX b)
+        public static void CallWriteStrategy(vi form, RemoveSurrogateMacOSX strategy)
         {
-            a.WriteStrategy(b);
+            form.WriteStrategy(strategy);
         }
 
-        public static string BEGINNestedPublic(string a, string b)
+        public static string ConcatStrings8(string first, string second)
         {
-            return a + b;
+            return first + second;
         }
 
-        public static void getHasElementTypeBinaryWriter(ModernRichTextBox a, string b)
+        public static void WriteLogLine7(ModernRichTextBox box, string line)
         {
-            a.WriteLine(b);
+            box.WriteLine(line);
         }
 
-        public static int GetManifestResourceInfoEnumHelper(FragmentHistoryOperation a)
+        public static int GetHistoryOperationCode(FragmentHistoryOperation fragment)
         {
-            return a.Operation;
+            return fragment.Operation;
         }
 
-        public static void getCharCapacityInstanceMethodOnly(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateQuotientPair6(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.getPermissionTypeIsBoxed(b, d, e, f);
+            form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernNumericUpDown ImportEnvelopeEnd(vi a)
+        public static ModernNumericUpDown GetCalculator2B2_2(vi form)
         {
-            return a.calculator2B2;
+            return form.calculator2B2;
         }
 
-        public static void EndCreateFromCertFile(string a, byte[] b)
+        public static void CallSaveBytes(string path, byte[] data)
         {
-            SaveBytes(a, b);
+            SaveBytes(path, data);
         }
 
-        public static void GetObjectForNativeVariantAllocateBufferCreatingNewBuffers(Array a, int b, Array d, int e, int f)
+        public static void CopyArrayRange2(Array sourceArray, int sourceIndex, Array destinationArray, int destinationIndex, int length)
         {
-            Array.Copy(a, b, d, e, f);
+            Array.Copy(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
         }
 
-        public static void NestedPrivateStsfld(Control a, bool b)
+        public static void SetControlVisible9(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static ModernNumericUpDown NativeExtraInfo(vi a)
+        public static ModernNumericUpDown GetCalculator5A1_3(vi form)
         {
-            return a.calculator5A1;
+            return form.calculator5A1;
         }
 
-        public static void HashMembershipConditionGetRuntimeInterfaceMap(ModernRichTextBox a, string b)
+        public static void WriteLogLine8(ModernRichTextBox box, string line)
         {
-            a.WriteLine(b);
+            box.WriteLine(line);
         }
 
-        private static unsafe void GeneratedTypeNamePostfixList()
+        private static unsafe void BuildShowPage2Table()
         {
             // Holds nine entries. They take the group box and panels and set or read their
             // visibility. Entry 8 reads visibility back, so it depends on the setters in entries 1
             // and 3 having run first.
-            vi.GetContainingTypeLibIReflect = new nint[9];
-            vi.GetContainingTypeLibIReflect[0] = (nint)(delegate*<vi, ModernGroupBox>)(&CCSYSCALLsetChannel);
-            vi.GetContainingTypeLibIReflect[1] = (nint)(delegate*<Control, bool, void>)(&TraceLoggingTypeInfoscode);
-            vi.GetContainingTypeLibIReflect[2] = (nint)(delegate*<vi, Panel>)(&HideSchedulergetProperties);
-            vi.GetContainingTypeLibIReflect[3] = (nint)(delegate*<Control, bool, void>)(&HostExecutionContextManagerAssertion);
-            vi.GetContainingTypeLibIReflect[4] = (nint)(delegate*<vi, Panel>)(&IsNeutralCultureConstructorOnTypeBuilderInstantiation);
-            vi.GetContainingTypeLibIReflect[5] = (nint)(delegate*<vi, Panel>)(&HMACSHASupportsDaylightSavingTime);
-            vi.GetContainingTypeLibIReflect[6] = (nint)(delegate*<vi, Panel>)(&IdentificationSpinLockFastPathFailed);
-            vi.GetContainingTypeLibIReflect[7] = (nint)(delegate*<vi, Panel>)(&StringBuilderCacheWI);
-            vi.GetContainingTypeLibIReflect[8] = (nint)(delegate*<Control, bool>)(&getLocalPathXmlNsForClrType);
+            vi.showPage2Table = new nint[9];
+            vi.showPage2Table[0] = (nint)(delegate*<vi, ModernGroupBox>)(&GetFileJobsGroupBox2);
+            vi.showPage2Table[1] = (nint)(delegate*<Control, bool, void>)(&SetControlVisible12);
+            vi.showPage2Table[2] = (nint)(delegate*<vi, Panel>)(&GetPage2Panel6);
+            vi.showPage2Table[3] = (nint)(delegate*<Control, bool, void>)(&SetControlVisible10);
+            vi.showPage2Table[4] = (nint)(delegate*<vi, Panel>)(&GetPage1Panel5);
+            vi.showPage2Table[5] = (nint)(delegate*<vi, Panel>)(&GetPage4Panel5);
+            vi.showPage2Table[6] = (nint)(delegate*<vi, Panel>)(&GetPage3Panel3);
+            vi.showPage2Table[7] = (nint)(delegate*<vi, Panel>)(&GetPage5Panel5);
+            vi.showPage2Table[8] = (nint)(delegate*<Control, bool>)(&GetControlVisible6);
         }
 
-        public static Panel HideSchedulergetProperties(vi a)
+        public static Panel GetPage2Panel6(vi form)
         {
-            return a.page2Panel;
+            return form.page2Panel;
         }
 
-        public static void HostExecutionContextManagerAssertion(Control a, bool b)
+        public static void SetControlVisible10(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static Panel IsNeutralCultureConstructorOnTypeBuilderInstantiation(vi a)
+        public static Panel GetPage1Panel5(vi form)
         {
-            return a.page1Panel;
+            return form.page1Panel;
         }
 
-        public static Panel HMACSHASupportsDaylightSavingTime(vi a)
+        public static Panel GetPage4Panel5(vi form)
         {
-            return a.page4Panel;
+            return form.page4Panel;
         }
 
-        public static Panel StringBuilderCacheWI(vi a)
+        public static Panel GetPage5Panel5(vi form)
         {
-            return a.page5Panel;
+            return form.page5Panel;
         }
 
-        public static bool getLocalPathXmlNsForClrType(Control a)
+        public static bool GetControlVisible6(Control control)
         {
-            return a.Visible;
+            return control.Visible;
         }
 
-        private static void TransformDispRetValsCloseNamespace(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void CheckOtherPair2CallSiteForAStep(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
-            int num = (vi.getDefaultIconPriority.OAVariantLibGetCustData != null) ? 1 : 0;
-            int num2 = num * 1 + 56;
-            a = num2;
+            int branch = (vi.DynamicCallSites5.Site2 != null) ? 1 : 0;
+            int next = branch * 1 + 56;
+            a = next;
         }
 
-        public static void setFilterLevelCalendarWeekRule(ModernNumericUpDown a, decimal b)
+        public static void SetNumericValue8(ModernNumericUpDown control, decimal value)
         {
-            a.Value = b;
+            control.Value = value;
         }
 
-        public static void CurrentThreadConcurrentSet(Control a, bool b)
+        public static void SetControlVisible11(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static ModernNumericUpDown getInArgCountCModReqd(vi a)
+        public static ModernNumericUpDown GetCalculator5B3_3(vi form)
         {
-            return a.calculator5B3;
+            return form.calculator5B3;
         }
 
-        public static object SetScopeRangeGenericWrite(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal63(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown ICustomAdapterBaseUtcOffset(vi a)
+        public static ModernNumericUpDown GetCalculator8A1_2(vi form)
         {
-            return a.calculator8A1;
+            return form.calculator8A1;
         }
 
-        public static ModernNumericUpDown SwapMethodBodyTruncate(vi a)
+        public static ModernNumericUpDown GetCalculator9B2_3(vi form)
         {
-            return a.calculator9B2;
+            return form.calculator9B2;
         }
 
-        public static string UnsafeLoadFromDisallowAppBaseProbingValue(vi a)
+        public static string GetUnusedText(vi form)
         {
-            return a.unusedText;
+            return form.unusedText;
         }
 
-        public static void ByteTokenEncodingOperation(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateSumPair6(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.ReleaseTLibAttrResourceFallbackCulture(b, d, e, f);
+            form.UpdateSumPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static Encryption HostProtectionAttributeIsSymbol()
+        public static Encryption GetEncryptionInstance3()
         {
             return Encryption.Instance;
         }
 
-        public static string pAttributeVDirectoryNotFoundException(string a, int b)
+        public static string PadTextRight5(string text, int totalWidth)
         {
-            return a.PadRight(b);
+            return text.PadRight(totalWidth);
         }
 
-        public static void GetOwnerSegmentState(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdatePercentPair4(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.ToStringHelperFuncSetStateMachine(b, d, e, f);
+            form.UpdatePercentPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static object DomainSpecificRemotingDataBindToField(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal64(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static bool getIsOutputRedirectedDelayPromise(decimal a, decimal b)
+        public static bool IsGreaterThan(decimal left, decimal right)
         {
-            return a > b;
+            return left > right;
         }
 
-        public static void SecurityDocumentgetIsVisible(ModernNumericUpDown a, decimal b)
+        public static void SetNumericValue9(ModernNumericUpDown control, decimal value)
         {
-            a.Value = b;
+            control.Value = value;
         }
 
-        public static int GetAnonymousgetExceptionMessage(FragmentHistoryReload a)
+        public static int GetHistoryReloadColumn(FragmentHistoryReload fragment)
         {
-            return a.Column;
+            return fragment.Column;
         }
 
-        public static ModernNumericUpDown FamORAssemgetIdentityAuthority(vi a)
+        public static ModernNumericUpDown GetCalculator3B2_3(vi form)
         {
-            return a.calculator3B2;
+            return form.calculator3B2;
         }
 
-        public static void ThrowHelperAmd(FileDialog a, bool b)
+        public static void SetDialogAddExtension2(FileDialog dialog, bool addExtension)
         {
-            a.AddExtension = b;
+            dialog.AddExtension = addExtension;
         }
 
-        public static ModernNumericUpDown IPermissionAgileAsyncWorkerItem(vi a)
+        public static ModernNumericUpDown GetCalculator2A5_2(vi form)
         {
-            return a.calculator2A5;
+            return form.calculator2A5;
         }
 
-        public static ModernNumericUpDown KeyContainerPermissioncharBuffer(vi a)
+        public static ModernNumericUpDown GetCalculator8B7_3(vi form)
         {
-            return a.calculator8B7;
+            return form.calculator8B7;
         }
 
-        public static string CommonAcePersistKeySet(ZipEntry a)
+        public static string GetZipEntryFileName3(ZipEntry entry)
         {
-            return a.FileName;
+            return entry.FileName;
         }
 
-        public static ModernNumericUpDown EnumAssemblyFilesFlagsStructPropertyWriter(vi a)
+        public static ModernNumericUpDown GetCalculator5A5_2(vi form)
         {
-            return a.calculator5A5;
+            return form.calculator5A5;
         }
 
-        public static ModernNumericUpDown RSAPKCSSignatureFormatterMaximumSize(vi a)
+        public static ModernNumericUpDown GetCalculator5B2_3(vi form)
         {
-            return a.calculator5B2;
+            return form.calculator5B2;
         }
 
-        public static decimal AddHookChannelUriGCLargeObjectHeapCompactionMode(ModernNumericUpDown a)
+        public static decimal GetNumericValue6(ModernNumericUpDown control)
         {
-            return a.Value;
+            return control.Value;
         }
 
-        public static string removeAssemblyLoadInvokeMember(string a, object b, object d)
+        public static string FormatString13(string format, object arg0, object arg1)
         {
-            return string.Format(a, b, d);
+            return string.Format(format, arg0, arg1);
         }
 
-        public static void opGreaterThanOrEqualRuleSet(Array a, int b, Array d, int e, int f)
+        public static void CopyArrayRange3(Array sourceArray, int sourceIndex, Array destinationArray, int destinationIndex, int length)
         {
-            Array.Copy(a, b, d, e, f);
+            Array.Copy(sourceArray, sourceIndex, destinationArray, destinationIndex, length);
         }
 
-        public static ModernNumericUpDownV2 FrameCountParallelInvokeBegin(vi a)
+        public static ModernNumericUpDownV2 GetPresetValue4_2(vi form)
         {
-            return a.presetValue4;
+            return form.presetValue4;
         }
 
-        public static void getTotalSizeGetOptionalCustomModifiers(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateSumPair7(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.ReleaseTLibAttrResourceFallbackCulture(b, d, e, f);
+            form.UpdateSumPair(k, fieldA, fieldB, aChanged);
         }
 
-        private static void SeparatorHasVarArgs(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void SetResumeState12Step(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
             b = 12;
         }
 
-        public static object LegacyEvidenceListBaseCodePageEncoding(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal65(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static int getDeclaringMethodRemoveAce(ZipFile a)
+        public static int GetZipEntryCount(ZipFile zip)
         {
-            return a.Count;
+            return zip.Count;
         }
 
-        public static bool DoNotIgnoreWhiteSpacesgetActivityOptions(vi a)
+        public static bool GetUnusedFlag(vi form)
         {
-            return a.unusedFlag;
+            return form.unusedFlag;
         }
 
-        public static string InternalImplCompacting(Control a)
+        public static string GetControlText2(Control control)
         {
-            return a.Text;
+            return control.Text;
         }
 
-        private static unsafe void GetDeclaredMethodCommonPrograms()
+        private static unsafe void BuildMinimizeWindowTable()
         {
             // Holds a single entry that sets the window state of the form.
-            vi.CheckValueCreatePermissionPROCESSORIDARRAY = new nint[1];
-            vi.CheckValueCreatePermissionPROCESSORIDARRAY[0] = (nint)(delegate*<Form, FormWindowState, void>)(&AddressFieldUseUserProtectedKey);
+            vi.minimizeWindowTable = new nint[1];
+            vi.minimizeWindowTable[0] = (nint)(delegate*<Form, FormWindowState, void>)(&SetWindowState);
         }
 
-        public static object EventBuilderXMLSnippet(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal66(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static void ReferenceTypeConstraintChannelDataStore(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateQuotientPair7(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.getPermissionTypeIsBoxed(b, d, e, f);
+            form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernGroupBox MuiResourceIdLookupMapCountDangerousGetHandle(vi a)
+        public static ModernGroupBox GetCalculator2GroupBox2(vi form)
         {
-            return a.calculator2GroupBox;
+            return form.calculator2GroupBox;
         }
 
-        public static Panel getAsRwVarFlags(vi a)
+        public static Panel GetPage3Panel5(vi form)
         {
-            return a.page3Panel;
+            return form.page3Panel;
         }
 
-        public static object LatencyModeGetBits(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal67(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        private static void TrustManagerUIContextSurrogateHashtable(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void CheckSumPairGuardStep(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
-            int num = (!g.updatingSumPair) ? 1 : 0;
-            int num2 = num * 1 + 25;
-            a = num2;
+            int branch = (!g.updatingSumPair) ? 1 : 0;
+            int next = branch * 1 + 25;
+            a = next;
         }
 
-        public static byte[] FastResourceComparerSerializationEventHandler(vi a, byte[] b)
+        public static byte[] CallDeriveContentKey(vi form, byte[] passcode)
         {
-            return a.StelemRTemplates(b);
+            return form.DeriveContentKey(passcode);
         }
 
-        public static IFragment DelaySignEndGetRequestStream(FragmentReader a)
+        public static IFragment ReadFragment(FragmentReader reader)
         {
-            return a.Read();
+            return reader.Read();
         }
 
-        public static void AuditRuleTypeISymbolMethod(ZipEntry a, string b, ExtractExistingFileAction d)
+        public static void ExtractZipEntry(ZipEntry entry, string baseDirectory, ExtractExistingFileAction existingFileAction)
         {
-            a.Extract(b, d);
+            entry.Extract(baseDirectory, existingFileAction);
         }
 
-        private static void EventArgsExponent(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void ClearResumeStateStep5(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
             b = 0;
         }
 
-        private static unsafe void UnicodegetKeyChar()
+        private static unsafe void BuildCalculator8Pair7Table()
         {
-            vi.offsetOption = new nint[4];
-            vi.offsetOption[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&cFuncsInterfaceForwardingSupport);
-            vi.offsetOption[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&SetExceptionsgetAreAuditRulesProtected);
-            vi.offsetOption[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&getDaylightNameShortEnumEqualityComparer);
-            vi.offsetOption[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&DecoratedNameAttributegetManifestFlags);
+            vi.calculator8Pair7Table = new nint[4];
+            vi.calculator8Pair7Table[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal53);
+            vi.calculator8Pair7Table[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8A7_2);
+            vi.calculator8Pair7Table[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B7);
+            vi.calculator8Pair7Table[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair21);
         }
 
-        public static void DecoratedNameAttributegetManifestFlags(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair21(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static void AddressFieldUseUserProtectedKey(Form a, FormWindowState b)
+        public static void SetWindowState(Form form, FormWindowState state)
         {
-            a.WindowState = b;
+            form.WindowState = state;
         }
 
-        public static string CMSTIMEUNITTYPEDAYSGetNextTextElement(string a, string b)
+        public static string CombinePath5(string path1, string path2)
         {
-            return Path.Combine(a, b);
+            return Path.Combine(path1, path2);
         }
 
-        public static void TraceLoggingTypeInfoscode(Control a, bool b)
+        public static void SetControlVisible12(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static decimal DemandedResourcesTYPEFLAGFOLEAUTOMATION(ModernNumericUpDown a)
+        public static decimal GetNumericValue7(ModernNumericUpDown control)
         {
-            return a.Value;
+            return control.Value;
         }
 
-        public static SaveFileDialog REQUIREDIBindableIterableOrIIterable()
+        public static SaveFileDialog NewSaveFileDialog2()
         {
             return new SaveFileDialog();
         }
 
-        public static Panel InterfaceIsIDispatchClear(vi a)
+        public static Panel GetPage5Panel6(vi form)
         {
-            return a.page5Panel;
+            return form.page5Panel;
         }
 
-        public static void getAppIdAuthorityAddMethod(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair22(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernNumericUpDown FILETIMECMSFILEFLAG(vi a)
+        public static ModernNumericUpDown GetCalculator7B2_2(vi form)
         {
-            return a.calculator7B2;
+            return form.calculator7B2;
         }
 
-        private static unsafe void FromAsyncOpCodes()
+        private static unsafe void BuildCalculator2Pair5Table2()
         {
-            vi.STAOriginalIssuer = new nint[4];
-            vi.STAOriginalIssuer[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&TrimFlushgetAreAccessRulesProtected);
-            vi.STAOriginalIssuer[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&IPermissionAgileAsyncWorkerItem);
-            vi.STAOriginalIssuer[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&ToOACurrencyLoaderOptimization);
-            vi.STAOriginalIssuer[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&yeargetIsNestedPublic);
+            vi.calculator2Pair5Table2 = new nint[4];
+            vi.calculator2Pair5Table2[0] = (nint)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal26);
+            vi.calculator2Pair5Table2[1] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator2A5_2);
+            vi.calculator2Pair5Table2[2] = (nint)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator2B5_3);
+            vi.calculator2Pair5Table2[3] = (nint)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair23);
         }
 
-        public static void yeargetIsNestedPublic(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair23(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static string setCreateGetExceptionCode(vi a)
+        public static string GetLogFilePrefix(vi form)
         {
-            return a.logFilePrefix;
+            return form.logFilePrefix;
         }
 
-        public static object VTBOOLsetAllowUnassigned(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal68(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernGroupBox getURLgetHelpLink(vi a)
+        public static ModernGroupBox GetCalculator6GroupBox(vi form)
         {
-            return a.calculator6GroupBox;
+            return form.calculator6GroupBox;
         }
 
-        public static ZipFile LeavegetCurrentLeaseTime(Stream a)
+        public static ZipFile ReadZipFile2(Stream stream)
         {
-            return ZipFile.Read(a);
+            return ZipFile.Read(stream);
         }
 
-        public static string getCurrentInfoTargetScheduler(string a, string b)
+        public static string ConcatStrings9(string first, string second)
         {
-            return a + b;
+            return first + second;
         }
 
-        public static ModernNumericUpDown SetLocalSymInfoWhite(vi a)
+        public static ModernNumericUpDown GetCalculator3B2_4(vi form)
         {
-            return a.calculator3B2;
+            return form.calculator3B2;
         }
 
-        private static void WhitegetLevel(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void CheckQuotientPairGuardStep(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
-            int num = (!g.updatingQuotientPair) ? 1 : 0;
-            int num2 = num * 1 + 61;
-            a = num2;
+            int branch = (!g.updatingQuotientPair) ? 1 : 0;
+            int next = branch * 1 + 61;
+            a = next;
         }
 
-        public static string getCurrentThreadTypeLibVarFlags(string a, object b)
+        public static string FormatString14(string format, object arg)
         {
-            return string.Format(a, b);
+            return string.Format(format, arg);
         }
 
-        public static ModernNumericUpDown getTotalHoursLdloca(vi a)
+        public static ModernNumericUpDown GetCalculator5Input3(vi form)
         {
-            return a.calculator5Input;
+            return form.calculator5Input;
         }
 
-        public static string getAssemblyQualifiedNameLocalBool(RemoveSurrogateMacOSX a)
+        public static string GetStrategyName(RemoveSurrogateMacOSX strategy)
         {
-            return a.Strategy;
+            return strategy.Strategy;
         }
 
-        private static void InternalFESerializationMissingKeys(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        private static void ClearResumeStateStep6(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
         {
             b = 0;
         }

@@ -15,101 +15,101 @@ namespace MelleFen
     public partial class vi : Form
     {
         /// <summary>
-        /// Returns the panel held by the given form without any check, so a null form throws
+        /// Returns the panel held by the given form without any check, so form null form throws
         /// NullReferenceException here, not in the caller.
         /// </summary>
-        public static Panel IThreadPoolWorkItemgetHelpLink(vi a)
+        public static Panel GetPage2Panel3(vi form)
         {
-            return a.page2Panel;
+            return form.page2Panel;
         }
 
         /// <summary>
         /// Returns the fragment's name as stored; null or empty names pass through unchanged.
         /// </summary>
-        public static string GetManagedThunkForUnmanagedMethodPtropDecrement(FragmentNamedString a)
+        public static string GetNamedStringName(FragmentNamedString fragment)
         {
-            return a.Name;
+            return fragment.Name;
         }
 
-        public static ModernNumericUpDown VARFLAGSmvalue(vi a)
+        public static ModernNumericUpDown GetCalculator9A1(vi form)
         {
-            return a.calculator9A1;
+            return form.calculator9A1;
         }
 
         /// <summary>
         /// Returns the dialog's selected path; it is empty when no file has been chosen.
         /// </summary>
-        public static string LPTStrPureAttribute(FileDialog a)
+        public static string GetDialogFileName3(FileDialog dialog)
         {
-            return a.FileName;
+            return dialog.FileName;
         }
 
         /// <summary>
-        /// Sets a process-wide WinForms flag. With false, cross-thread access to controls is no
-        /// longer reported as an InvalidOperationException, so touching a control off the UI thread
+        /// Sets check process-wide WinForms flag. With false, cross-thread access to controls is no
+        /// longer reported as an InvalidOperationException, so touching check control off the UI thread
         /// can fail silently instead.
         /// </summary>
-        public static void getStartGetLastWriteTime(bool a)
+        public static void SetCheckForIllegalCrossThreadCalls(bool check)
         {
-            Control.CheckForIllegalCrossThreadCalls = a;
+            Control.CheckForIllegalCrossThreadCalls = check;
         }
 
-        public static ModernGroupBox AssemblyLoadEventArgssetCursorLeft(vi a)
+        public static ModernGroupBox GetCalculator2GroupBox(vi form)
         {
-            return a.calculator2GroupBox;
+            return form.calculator2GroupBox;
         }
 
         /// <summary>
-        /// Disposes the given object. The caller must not use it afterwards, and a null argument
+        /// Disposes the given object. The caller must not use it afterwards, and disposable null argument
         /// throws.
         /// </summary>
-        public static void getReflectedTypeCategoryMembershipSubcategoryMembership(IDisposable a)
+        public static void DisposeObject4(IDisposable disposable)
         {
-            a.Dispose();
+            disposable.Dispose();
         }
 
         /// <summary>
-        /// Builds a decimal from its raw parts: a, b and d are the low, middle and high 32 bits of
-        /// the 96-bit integer, e is the sign and f is the scale. The scale must be 0 to 28, or the
+        /// Builds lo decimal from its raw parts: lo, mid and hi are the low, middle and high 32 bits of
+        /// the 96-bit integer, isNegative is the sign and scale is the scale. The scale must be 0 to 28, or the
         /// decimal constructor throws ArgumentOutOfRangeException. Example: (12345, 0, 0, false, 2)
         /// gives 123.45. The result is boxed as object for callers that go through function
         /// pointers.
         /// </summary>
-        public static object CMSTIMEUNITTYPEGetSwitch(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal13(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static int IsClassGetPInvokeMap(FragmentEncryptedFunction a)
+        public static int GetEncryptedFunctionColumns(FragmentEncryptedFunction fragment)
         {
-            return a.Columns;
+            return fragment.Columns;
         }
 
         /// <summary>
-        /// Shows or hides the control. Hiding a control does not dispose it or change its value.
+        /// Shows or hides the control. Hiding control control does not dispose it or change its value.
         /// </summary>
-        public static void getIsVerifiedTypeNameParser(Control a, bool b)
+        public static void SetControlVisible3(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static ModernNumericUpDown GlobalizationAssemblygetResourceTypeManifestResourcesDependency(vi a)
+        public static ModernNumericUpDown GetCalculator8B3_3(vi form)
         {
-            return a.calculator8B3;
+            return form.calculator8B3;
         }
 
         /// <summary>
-        /// Exposes the archive's entry collection directly, so a caller that enumerates it must not
+        /// Exposes the archive's entry collection directly, so zip caller that enumerates it must not
         /// change the archive while doing so.
         /// </summary>
-        public static ICollection<ZipEntry> CustAttrgetHostExecutionContextManager(ZipFile a)
+        public static ICollection<ZipEntry> GetZipEntries(ZipFile zip)
         {
-            return a.Entries;
+            return zip.Entries;
         }
 
-        public static ModernNumericUpDown DomainIsolationByUserWaitingForActivation(vi a)
+        public static ModernNumericUpDown GetCalculator5Input2(vi form)
         {
-            return a.calculator5Input;
+            return form.calculator5Input;
         }
 
         /// <summary>
@@ -118,140 +118,140 @@ namespace MelleFen
         /// two slots or changing a helper's parameters would still compile but would call the wrong
         /// code at run time.
         /// </summary>
-        static unsafe void getLastWriteTimeTransliteratedEnglish()
+        static unsafe void BuildCalculator5Pair2Table()
         {
             // The array is replaced, not reused, so a second call discards the earlier table.
-            addCancelKeyPresssetEventHandle = new IntPtr[4];
-            addCancelKeyPresssetEventHandle[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&EventBuilderXMLSnippet);
-            addCancelKeyPresssetEventHandle[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&setTimeSeparatorgetAceQualifier);
-            addCancelKeyPresssetEventHandle[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&UriMarshalerIsBitProcess);
-            addCancelKeyPresssetEventHandle[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&ModeHZThrowExceptionForHR);
+            calculator5Pair2Table = new IntPtr[4];
+            calculator5Pair2Table[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NewDecimal66);
+            calculator5Pair2Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5A2_2);
+            calculator5Pair2Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5B2_2);
+            calculator5Pair2Table[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CallUpdateQuotientPair8);
         }
 
-        public static void ModeHZThrowExceptionForHR(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateQuotientPair8(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.getPermissionTypeIsBoxed(b, d, e, f);
+            form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
         }
 
         /// <summary>
-        /// Wraps string.Format. A format item other than {0} in a throws FormatException because
+        /// Wraps string.Format. A format item other than {0} in format throws FormatException because
         /// only one argument is passed.
         /// </summary>
-        public static string SoapEntitiesOpenStandardOutput(string a, object b)
+        public static string FormatString4(string format, object arg)
         {
-            return string.Format(a, b);
+            return string.Format(format, arg);
         }
 
         /// <summary>
         /// Forwards all arguments unchanged to the form's instance method.
         /// </summary>
-        public static void setPercentDecimalDigitsAllow(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateQuotientPair9(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.getPermissionTypeIsBoxed(b, d, e, f);
+            form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static int getIsLayoutSequentialGetDayOfYear(FragmentHistoryReload a)
+        public static int GetHistoryReloadRow(FragmentHistoryReload reload)
         {
-            return a.Row;
+            return reload.Row;
         }
 
-        public static ModernNumericUpDown HasPropertiesAllDirectories(vi a)
+        public static ModernNumericUpDown GetCalculator8A7(vi form)
         {
-            return a.calculator8A7;
+            return form.calculator8A7;
         }
 
-        public static ModernNumericUpDown SystemAuditObjectGenericTypeParameterBuilder(vi a)
+        public static ModernNumericUpDown GetCalculator8B2_2(vi form)
         {
-            return a.calculator8B2;
+            return form.calculator8B2;
         }
 
         /// <summary>
-        /// Formats the double using the format string b. An invalid format string throws
+        /// Formats the double using the format string format. An invalid format string throws
         /// FormatException.
         /// </summary>
-        public static string InterfaceTypeAttributeIsWeakKey(ref double a, string b)
+        public static string FormatDouble(ref double value, string format)
         {
-            return a.ToString(b);
+            return value.ToString(format);
         }
 
-        public static void ASSEMBLYFLAGSSetAudit(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateQuotientPair10(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.getPermissionTypeIsBoxed(b, d, e, f);
+            form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static ModernNumericUpDown MemberReferenceITokenReader(vi a)
+        public static ModernNumericUpDown GetCalculator6B2_2(vi form)
         {
-            return a.calculator6B2;
+            return form.calculator6B2;
         }
 
         /// <summary>
-        /// One step of a loop that copies tune values into a two-dimensional grid. It writes the
+        /// One step of nextState loop that copies tune values into nextState two-dimensional grid. It writes the
         /// current value at its row and column and then selects the next state.
         /// </summary>
-        static void InlineBrTargetIsNullOrEmpty(ref int a, ref int b, ref int d, Exception e, ref double[,] f, ref IEnumerator g, ref TuneValue h, ref IDisposable i, ref int j, ref StringBuilder k, ref int l, ref object m, int n, int o, ArrayList p, vi q)
+        static void StoreTuneValueStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] grid, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int row, ref StringBuilder line, ref int column, ref object returnValue, int rows, int columns, ArrayList values, vi form)
         {
-            // The row and column come from the value itself, so a value outside the grid bounds
+            // The row and column come from the value itself, so nextState value outside the grid bounds
             // set up earlier throws IndexOutOfRangeException.
-            f[h.Row, h.Column] = h.Value;
+            grid[tuneValue.Row, tuneValue.Column] = tuneValue.Value;
             // The next state depends on whether the enumerator has another item. With another item
             // the result is 1 * -4 + 90 = 86; at the end it is 0 * -4 + 90 = 90.
-            int num = (g.MoveNext() ? 1 : 0) * -4 + 90;
-            a = num;
+            int state = (enumerator.MoveNext() ? 1 : 0) * -4 + 90;
+            nextState = state;
         }
 
-        public static ModernNumericUpDown ATTDefAddKeyword(vi a)
+        public static ModernNumericUpDown GetCalculator2B4_3(vi form)
         {
-            return a.calculator2B4;
+            return form.calculator2B4;
         }
 
         /// <summary>
         /// Uses Math.Round with its default midpoint rule, which rounds to even: 2.345 at 2 digits
-        /// gives 2.34, not 2.35. b must be 0 to 28, or ArgumentOutOfRangeException is thrown.
+        /// gives 2.34, not 2.35. decimals must be 0 to 28, or ArgumentOutOfRangeException is thrown.
         /// </summary>
-        public static decimal AuthorizationRuleCollectionBase(decimal a, int b)
+        public static decimal RoundDecimal(decimal value, int decimals)
         {
-            return Math.Round(a, b);
+            return Math.Round(value, decimals);
         }
 
         /// <summary>
         /// ToArray copies the stream's whole contents, whatever the current position is.
         /// </summary>
-        public static byte[] RSAProxyTypeName(MemoryStream a)
+        public static byte[] MemoryStreamToArray(MemoryStream stream)
         {
-            return a.ToArray();
+            return stream.ToArray();
         }
 
         /// <summary>
         /// Another four-slot function pointer table with the same slot signatures as the one above.
         /// The order must match the code that reads it.
         /// </summary>
-        static unsafe void setCurrencyGroupSizesBuiltinPrintOperatorsSid()
+        static unsafe void BuildCalculator3Pair2Table()
         {
-            AccessEntriesForceLibrarySemantics = new IntPtr[4];
-            AccessEntriesForceLibrarySemantics[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&ErrorCallbackgetOut);
-            AccessEntriesForceLibrarySemantics[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getAceFlagsgetTypedValue);
-            AccessEntriesForceLibrarySemantics[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&UserMessagegetGenericTypeParameters);
-            AccessEntriesForceLibrarySemantics[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&PopipoprCallerLineNumberAttribute);
+            calculator3Pair2Table = new IntPtr[4];
+            calculator3Pair2Table[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NewDecimal14);
+            calculator3Pair2Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3A2_4);
+            calculator3Pair2Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3B2_5);
+            calculator3Pair2Table[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CallUpdatePercentPair6);
         }
 
-        public static object ErrorCallbackgetOut(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal14(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown getAceFlagsgetTypedValue(vi a)
+        public static ModernNumericUpDown GetCalculator3A2_4(vi form)
         {
-            return a.calculator3A2;
+            return form.calculator3A2;
         }
 
-        public static ModernNumericUpDown UserMessagegetGenericTypeParameters(vi a)
+        public static ModernNumericUpDown GetCalculator3B2_5(vi form)
         {
-            return a.calculator3B2;
+            return form.calculator3B2;
         }
 
-        public static Modern1DMap LdelemgetNumberLock(vi a)
+        public static Modern1DMap GetPresetTable4_2(vi form)
         {
-            return a.presetTable4;
+            return form.presetTable4;
         }
 
         /// <summary>
@@ -259,558 +259,558 @@ namespace MelleFen
         /// row operations. Slot indexes are positional, so inserting or removing an entry shifts
         /// every later slot.
         /// </summary>
-        static unsafe void getEndOfStreamResources()
+        static unsafe void BuildShowPresetTable()
         {
-            ModeHalfwidthKatakanaReply = new IntPtr[22];
-            ModeHalfwidthKatakanaReply[0] = (IntPtr)(delegate*<vi, ModernComboBox>)(&getHoursLocalFindAndPop);
-            ModeHalfwidthKatakanaReply[1] = (IntPtr)(delegate*<ModernComboBox, string>)(&ConvRAddEventHandler);
-            ModeHalfwidthKatakanaReply[2] = (IntPtr)(delegate*<string, string, bool>)(&getMinSizeIsThreadOwnerTrackingEnabled);
-            ModeHalfwidthKatakanaReply[3] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&IsAnonymousWeakReference);
-            ModeHalfwidthKatakanaReply[4] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&OpenFilegetActivityId);
-            ModeHalfwidthKatakanaReply[5] = (IntPtr)(delegate*<ModernNumericUpDownV2, decimal, void>)(&AssemblyDirectoryIntTypeInfo);
-            ModeHalfwidthKatakanaReply[6] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&FrameCountParallelInvokeBegin);
-            ModeHalfwidthKatakanaReply[7] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&setSandboxInteropgetInvariantCultureIgnoreCase);
-            ModeHalfwidthKatakanaReply[8] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&GetRegisteredWellKnownClientTypesgetIsSystem);
-            ModeHalfwidthKatakanaReply[9] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&PublicKeyCMSSECTIONIDCOUNTERSECTION);
-            ModeHalfwidthKatakanaReply[10] = (IntPtr)(delegate*<vi, Modern1DMap>)(&UserEntryPointIsByRef);
-            ModeHalfwidthKatakanaReply[11] = (IntPtr)(delegate*<Modern1DMap, BindingList<MapRow>>)(&GetFieldTaskSchedulerException);
-            ModeHalfwidthKatakanaReply[12] = (IntPtr)(delegate*<Collection<MapRow>, void>)(&CRMkeysNoFaultGetChannelKeyword);
-            ModeHalfwidthKatakanaReply[13] = (IntPtr)(delegate*<MapRow>)(&GenerateHashANSICodePage);
-            ModeHalfwidthKatakanaReply[14] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NotOnFaultedsetReturnValue);
-            ModeHalfwidthKatakanaReply[15] = (IntPtr)(delegate*<MapRow, decimal, void>)(&IsSoapActionValidForMethodBaseCustomPropertyImpl);
-            ModeHalfwidthKatakanaReply[16] = (IntPtr)(delegate*<MapRow, decimal, void>)(&DiscardBufferedDatasetLabel);
-            ModeHalfwidthKatakanaReply[17] = (IntPtr)(delegate*<Collection<MapRow>, MapRow, void>)(&ActivatorCacheEntrysetLastAccessTimeUtc);
-            ModeHalfwidthKatakanaReply[18] = (IntPtr)(delegate*<vi, Modern1DMap>)(&CategoryMembershipSubcategoryMembershipIgnoreCase);
+            showPresetTable = new IntPtr[22];
+            showPresetTable[0] = (IntPtr)(delegate*<vi, ModernComboBox>)(&GetPresetComboBox2);
+            showPresetTable[1] = (IntPtr)(delegate*<ModernComboBox, string>)(&GetComboBoxText);
+            showPresetTable[2] = (IntPtr)(delegate*<string, string, bool>)(&StringsEqual);
+            showPresetTable[3] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&GetPresetValue2_2);
+            showPresetTable[4] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NewDecimal3);
+            showPresetTable[5] = (IntPtr)(delegate*<ModernNumericUpDownV2, decimal, void>)(&SetUpDownValue);
+            showPresetTable[6] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&GetPresetValue4_2);
+            showPresetTable[7] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&GetPresetValue3_2);
+            showPresetTable[8] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&GetPresetValue5_2);
+            showPresetTable[9] = (IntPtr)(delegate*<vi, ModernNumericUpDownV2>)(&GetPresetValue1_2);
+            showPresetTable[10] = (IntPtr)(delegate*<vi, Modern1DMap>)(&GetPresetTable1_2);
+            showPresetTable[11] = (IntPtr)(delegate*<Modern1DMap, BindingList<MapRow>>)(&GetMapRows);
+            showPresetTable[12] = (IntPtr)(delegate*<Collection<MapRow>, void>)(&ClearMapRows);
+            showPresetTable[13] = (IntPtr)(delegate*<MapRow>)(&NewMapRow);
+            showPresetTable[14] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NewDecimal);
+            showPresetTable[15] = (IntPtr)(delegate*<MapRow, decimal, void>)(&SetMapRowColumn1);
+            showPresetTable[16] = (IntPtr)(delegate*<MapRow, decimal, void>)(&SetMapRowColumn2);
+            showPresetTable[17] = (IntPtr)(delegate*<Collection<MapRow>, MapRow, void>)(&AddMapRow);
+            showPresetTable[18] = (IntPtr)(delegate*<vi, Modern1DMap>)(&GetPresetTable5_2);
             // This slot points at a helper defined in this file, which returns the form's
             // one-dimensional map.
-            ModeHalfwidthKatakanaReply[19] = (IntPtr)(delegate*<vi, Modern1DMap>)(&LdelemgetNumberLock);
-            ModeHalfwidthKatakanaReply[20] = (IntPtr)(delegate*<vi, Modern1DMap>)(&getCharUnknownHighgetIsVirtual);
-            ModeHalfwidthKatakanaReply[21] = (IntPtr)(delegate*<vi, Modern1DMap>)(&EnumeratorDropIndicesStaticArrayInitTypeSize);
+            showPresetTable[19] = (IntPtr)(delegate*<vi, Modern1DMap>)(&GetPresetTable4_2);
+            showPresetTable[20] = (IntPtr)(delegate*<vi, Modern1DMap>)(&GetPresetTable3_2);
+            showPresetTable[21] = (IntPtr)(delegate*<vi, Modern1DMap>)(&GetPresetTable2_2);
         }
 
-        public static string ConvRAddEventHandler(ModernComboBox a)
+        public static string GetComboBoxText(ModernComboBox comboBox)
         {
-            return a.Text;
+            return comboBox.Text;
         }
 
-        public static bool getMinSizeIsThreadOwnerTrackingEnabled(string a, string b)
+        public static bool StringsEqual(string first, string second)
         {
-            return a == b;
+            return first == second;
         }
 
-        public static ModernNumericUpDownV2 IsAnonymousWeakReference(vi a)
+        public static ModernNumericUpDownV2 GetPresetValue2_2(vi form)
         {
-            return a.presetValue2;
+            return form.presetValue2;
         }
 
-        public static void AssemblyDirectoryIntTypeInfo(ModernNumericUpDownV2 a, decimal b)
+        public static void SetUpDownValue(ModernNumericUpDownV2 upDown, decimal value)
         {
-            a.Value = b;
+            upDown.Value = value;
         }
 
-        public static ModernNumericUpDownV2 GetRegisteredWellKnownClientTypesgetIsSystem(vi a)
+        public static ModernNumericUpDownV2 GetPresetValue5_2(vi form)
         {
-            return a.presetValue5;
+            return form.presetValue5;
         }
 
-        public static void CRMkeysNoFaultGetChannelKeyword(Collection<MapRow> a)
+        public static void ClearMapRows(Collection<MapRow> rows)
         {
-            a.Clear();
+            rows.Clear();
         }
 
-        public static MapRow GenerateHashANSICodePage()
+        public static MapRow NewMapRow()
         {
             return new MapRow();
         }
 
-        public static void IsSoapActionValidForMethodBaseCustomPropertyImpl(MapRow a, decimal b)
+        public static void SetMapRowColumn1(MapRow row, decimal value)
         {
-            a.Column1 = b;
+            row.Column1 = value;
         }
 
-        public static Modern1DMap CategoryMembershipSubcategoryMembershipIgnoreCase(vi a)
+        public static Modern1DMap GetPresetTable5_2(vi form)
         {
-            return a.presetTable5;
+            return form.presetTable5;
         }
 
-        public static object SeedMaxTokenInfoClass(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal15(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown UnderlyingFieldCodePageEncoding(vi a)
+        public static ModernNumericUpDown GetCalculator8A4(vi form)
         {
-            return a.calculator8A4;
+            return form.calculator8A4;
         }
 
         /// <summary>
         /// Only sets the state value to 39. The other parameters are kept so that every step shares
         /// one signature.
         /// </summary>
-        static void GetDeploymentComponentManifestActivationContext(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        static void EnterOtherPair1UpdateStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
         {
-            a = 39;
+            nextState = 39;
         }
 
-        public static ModernNumericUpDown ItemsDNM(vi a)
+        public static ModernNumericUpDown GetCalculator4A5_3(vi form)
         {
-            return a.calculator4A5;
+            return form.calculator4A5;
         }
 
-        public static ModernNumericUpDown ProxyTypeNameVARDESC(vi a)
+        public static ModernNumericUpDown GetCalculator4B5_2(vi form)
         {
-            return a.calculator4B5;
+            return form.calculator4B5;
         }
 
-        public static ModernNumericUpDown getIsFinalCOMServerFlags(vi a)
+        public static ModernNumericUpDown GetCalculator8Input(vi form)
         {
-            return a.calculator8Input;
+            return form.calculator8Input;
         }
 
         /// <summary>
         /// Forwards both strings unchanged to the form's extraction method.
         /// </summary>
-        public static void PrivateMonitor(vi a, string b, string d)
+        public static void CallExtractCef(vi form, string path, string folder)
         {
-            a.ExtractCef(b, d);
+            form.ExtractCef(path, folder);
         }
 
         /// <summary>
-        /// Sets the extension that the dialog adds when the user types a name without one.
+        /// Sets the extension that the dialog adds when the user types dialog name without one.
         /// </summary>
-        public static void PrecannedResourceTaskStops(FileDialog a, string b)
+        public static void SetDialogDefaultExt(FileDialog dialog, string extension)
         {
-            a.DefaultExt = b;
+            dialog.DefaultExt = extension;
         }
 
-        public static void ConcurrentBagTryTakeStealssetCursorLeft(Control a, bool b)
+        public static void SetControlVisible4(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static ModernNumericUpDown INVOCATIONFLAGSCONSTRUCTORINVOKEgetSchemaVersion(vi a)
+        public static ModernNumericUpDown GetCalculator8A3_2(vi form)
         {
-            return a.calculator8A3;
+            return form.calculator8A3;
         }
 
         /// <summary>
         /// A seven-slot table that mixes getters for numeric fields with a value reader (slot 2)
         /// and a value writer (slot 3). Callers depend on those two positions.
         /// </summary>
-        static unsafe void TokenImpersonationLevelgetFilterOffset()
+        static unsafe void BuildCalculator3CopyTable()
         {
-            NullAuthorityCOMServerFlags = new IntPtr[7];
-            NullAuthorityCOMServerFlags[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&MemberNameThreadTransfer);
-            NullAuthorityCOMServerFlags[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&setSaltVTDISPATCH);
-            NullAuthorityCOMServerFlags[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&EventSourceOptionsSystemAlarmCallbackObject);
-            NullAuthorityCOMServerFlags[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&PausedOI);
-            NullAuthorityCOMServerFlags[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ERRORREFTOINVALIDTYPELIBTags);
-            NullAuthorityCOMServerFlags[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SetLocalSymInfoWhite);
-            NullAuthorityCOMServerFlags[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&LdargagetPermissionType);
+            calculator3CopyTable = new IntPtr[7];
+            calculator3CopyTable[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3B4_2);
+            calculator3CopyTable[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3Input2);
+            calculator3CopyTable[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&GetUpDownValue3);
+            calculator3CopyTable[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&SetNumericValue2);
+            calculator3CopyTable[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3B3_3);
+            calculator3CopyTable[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3B2_4);
+            calculator3CopyTable[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3B1_4);
         }
 
-        public static ModernNumericUpDown MemberNameThreadTransfer(vi a)
+        public static ModernNumericUpDown GetCalculator3B4_2(vi form)
         {
-            return a.calculator3B4;
+            return form.calculator3B4;
         }
 
-        public static ModernNumericUpDown setSaltVTDISPATCH(vi a)
+        public static ModernNumericUpDown GetCalculator3Input2(vi form)
         {
-            return a.calculator3Input;
+            return form.calculator3Input;
         }
 
-        public static ModernNumericUpDown ERRORREFTOINVALIDTYPELIBTags(vi a)
+        public static ModernNumericUpDown GetCalculator3B3_3(vi form)
         {
-            return a.calculator3B3;
+            return form.calculator3B3;
         }
 
-        public static ModernNumericUpDown LdargagetPermissionType(vi a)
+        public static ModernNumericUpDown GetCalculator3B1_4(vi form)
         {
-            return a.calculator3B1;
+            return form.calculator3B1;
         }
 
-        public static ModernNumericUpDown getBinderFindTokenByIndex(vi a)
+        public static ModernNumericUpDown GetCalculator8A4_2(vi form)
         {
-            return a.calculator8A4;
+            return form.calculator8A4;
         }
 
-        public static object SubcategoryMembershipEntryFieldIdEnglishName(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal16(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static void WriteAllLinesCATEGORYINSTANCE(Control a, bool b)
+        public static void SetControlVisible5(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static ModernNumericUpDown DESCKINDMAXsetFaultCode(vi a)
+        public static ModernNumericUpDown GetCalculator4A1_3(vi form)
         {
-            return a.calculator4A1;
+            return form.calculator4A1;
         }
 
         /// <summary>
-        /// Loop setup step. It allocates an n-by-o grid and starts enumerating the list before
+        /// Loop setup step. It allocates an rows-by-columns grid and starts enumerating the list before
         /// moving to state 85.
         /// </summary>
-        static void ThreeLetterWindowsLanguageNamegetVersion(ref int a, ref int b, ref int d, Exception e, ref double[,] f, ref IEnumerator g, ref TuneValue h, ref IDisposable i, ref int j, ref StringBuilder k, ref int l, ref object m, int n, int o, ArrayList p, vi q)
+        static void StartTuneValueGridStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] grid, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int row, ref StringBuilder line, ref int column, ref object returnValue, int rows, int columns, ArrayList values, vi form)
         {
-            // Every cell starts at 0.0, so cells that get no value stay zero. A negative n or o
+            // Every cell starts at 0.0, so cells that get no value stay zero. A negative rows or columns
             // throws OverflowException.
-            double[,] array = new double[n, o];
-            f = array;
-            // The enumerator is invalidated if the list changes while the loop runs, and the next
+            double[,] newGrid = new double[rows, columns];
+            grid = newGrid;
+            // The newEnumerator is invalidated if the list changes while the loop runs, and the next
             // MoveNext then throws InvalidOperationException.
-            IEnumerator enumerator = p.GetEnumerator();
-            g = enumerator;
-            a = 85;
+            IEnumerator newEnumerator = values.GetEnumerator();
+            enumerator = newEnumerator;
+            nextState = 85;
         }
 
-        public static void GuidTypeInfoBUILDNUMBER(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair24(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static decimal DXNNYgetCustomErrorsMode(ModernNumericUpDown a)
+        public static decimal GetUpDownValue(ModernNumericUpDown upDown)
         {
-            return a.Value;
+            return upDown.Value;
         }
 
-        public static void CheckSumAlgorithmIdopModulus(vi a, int b, int d, double[] e)
+        public static void CallWriteFunctionGrid(vi form, int rows, int columns, double[] values)
         {
-            a.getByteCapacityGenericMethodInfo(b, d, e);
+            form.WriteFunctionGrid(rows, columns, values);
         }
 
         /// <summary>
         /// Only sets the state value to 89.
         /// </summary>
-        static void IsOutFrameworkDisplayName(ref int a, ref int b, ref int d, Exception e, ref double[,] f, ref IEnumerator g, ref TuneValue h, ref IDisposable i, ref int j, ref StringBuilder k, ref int l, ref object m, int n, int o, ArrayList p, vi q)
+        static void EndTuneValueLoopStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] grid, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int row, ref StringBuilder line, ref int column, ref object returnValue, int rows, int columns, ArrayList values, vi form)
         {
-            a = 89;
+            nextState = 89;
         }
 
-        public static object MuiResourceMapEntryFieldIdPrimitiveArray(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal17(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static DateTime EnumEqualityComparerCanTimeout(FragmentHistoryValueFile a)
+        public static DateTime GetHistoryValueFileTime(FragmentHistoryValueFile fragment)
         {
-            return a.Time;
+            return fragment.Time;
         }
 
-        public static ModernNumericUpDown AssemblyReferenceDependentAssemblyResourceFallbackCultureStringBuilder(vi a)
+        public static ModernNumericUpDown GetCalculator5B5_2(vi form)
         {
-            return a.calculator5B5;
+            return form.calculator5B5;
         }
 
-        public static Panel AddFullTrustAssemblyRecover(vi a)
+        public static Panel GetPage1Panel2(vi form)
         {
-            return a.page1Panel;
+            return form.page1Panel;
         }
 
         /// <summary>
         /// A nine-slot table of panel and group box getters and visibility helpers. Slot 8 takes a
         /// control and returns a bool, unlike the setters around it.
         /// </summary>
-        static unsafe void getRuleSetClientSponsor()
+        static unsafe void BuildShowPage3Table()
         {
-            GetRemainingCountWaiting = new IntPtr[9];
-            GetRemainingCountWaiting[0] = (IntPtr)(delegate*<vi, ModernGroupBox>)(&SaveISTOREENUMFILESFLAGINCLUDEINSTALLEDFILES);
-            GetRemainingCountWaiting[1] = (IntPtr)(delegate*<Control, bool, void>)(&DateTimeOffsetGF);
-            GetRemainingCountWaiting[2] = (IntPtr)(delegate*<vi, Panel>)(&FUiDefaultReflectedType);
-            GetRemainingCountWaiting[3] = (IntPtr)(delegate*<Control, bool, void>)(&CurrentThreadConcurrentSet);
-            GetRemainingCountWaiting[4] = (IntPtr)(delegate*<vi, Panel>)(&setAutoFlushgetDemandedResources);
-            GetRemainingCountWaiting[5] = (IntPtr)(delegate*<vi, Panel>)(&FusionLogSEPSpace);
-            GetRemainingCountWaiting[6] = (IntPtr)(delegate*<vi, Panel>)(&GetAssembliesMiddleEastFrench);
-            GetRemainingCountWaiting[7] = (IntPtr)(delegate*<vi, Panel>)(&TaskWaitBeginDefaultCategory);
-            GetRemainingCountWaiting[8] = (IntPtr)(delegate*<Control, bool>)(&GetSymWriterMuiResourceTypeIdIntIntegerIdsSize);
+            showPage3Table = new IntPtr[9];
+            showPage3Table[0] = (IntPtr)(delegate*<vi, ModernGroupBox>)(&GetFileJobsGroupBox);
+            showPage3Table[1] = (IntPtr)(delegate*<Control, bool, void>)(&SetControlVisible6);
+            showPage3Table[2] = (IntPtr)(delegate*<vi, Panel>)(&GetPage3Panel);
+            showPage3Table[3] = (IntPtr)(delegate*<Control, bool, void>)(&SetControlVisible11);
+            showPage3Table[4] = (IntPtr)(delegate*<vi, Panel>)(&GetPage2Panel4);
+            showPage3Table[5] = (IntPtr)(delegate*<vi, Panel>)(&GetPage4Panel);
+            showPage3Table[6] = (IntPtr)(delegate*<vi, Panel>)(&GetPage5Panel2);
+            showPage3Table[7] = (IntPtr)(delegate*<vi, Panel>)(&GetPage1Panel3);
+            showPage3Table[8] = (IntPtr)(delegate*<Control, bool>)(&GetControlVisible);
         }
 
-        public static ModernGroupBox SaveISTOREENUMFILESFLAGINCLUDEINSTALLEDFILES(vi a)
+        public static ModernGroupBox GetFileJobsGroupBox(vi form)
         {
-            return a.fileJobsGroupBox;
+            return form.fileJobsGroupBox;
         }
 
-        public static void DateTimeOffsetGF(Control a, bool b)
+        public static void SetControlVisible6(Control control, bool visible)
         {
-            a.Visible = b;
+            control.Visible = visible;
         }
 
-        public static Panel FUiDefaultReflectedType(vi a)
+        public static Panel GetPage3Panel(vi form)
         {
-            return a.page3Panel;
+            return form.page3Panel;
         }
 
-        public static Panel setAutoFlushgetDemandedResources(vi a)
+        public static Panel GetPage2Panel4(vi form)
         {
-            return a.page2Panel;
+            return form.page2Panel;
         }
 
-        public static Panel FusionLogSEPSpace(vi a)
+        public static Panel GetPage4Panel(vi form)
         {
-            return a.page4Panel;
+            return form.page4Panel;
         }
 
-        public static bool GetSymWriterMuiResourceTypeIdIntIntegerIdsSize(Control a)
+        public static bool GetControlVisible(Control control)
         {
-            return a.Visible;
+            return control.Visible;
         }
 
-        public static Label IDENTITYATTRIBUTENumberDecimalDigits(vi a)
+        public static Label GetStrategiesLabel(vi form)
         {
-            return a.strategiesLabel;
+            return form.strategiesLabel;
         }
 
-        public static ModernNumericUpDown DefineDynamicModuleDXNM(vi a)
+        public static ModernNumericUpDown GetCalculator2B4_4(vi form)
         {
-            return a.calculator2B4;
+            return form.calculator2B4;
         }
 
-        public static void SafeHeapHandleApartmentState(vi a)
+        public static void CallRefreshWindow2(vi form)
         {
-            a.offsetRefresh();
+            form.RefreshWindow();
         }
 
-        public static ModernNumericUpDown ToOACurrencyLoaderOptimization(vi a)
+        public static ModernNumericUpDown GetCalculator2B5_3(vi form)
         {
-            return a.calculator2B5;
+            return form.calculator2B5;
         }
 
-        public static ModernNumericUpDown UnmanagedTypegetCurrentManagedThreadId(vi a)
+        public static ModernNumericUpDown GetCalculator9B4(vi form)
         {
-            return a.calculator9B4;
+            return form.calculator9B4;
         }
 
         /// <summary>
-        /// Picks the next state from whether a static field is set: null gives 0 * 1 + 8 = 8, and
+        /// Picks the next state from whether nextState static field is set: null gives 0 * 1 + 8 = 8, and
         /// any other value gives 9.
         /// </summary>
-        static void RemotingCachedDataCMSSECTIONENTRYIDMETADATA(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        static void CheckProductPairCallSiteForAStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
         {
-            int num;
-            if (vi.CompactOnceRemoveSurrogate.setModegetDefaultIcon == null)
+            int branch;
+            if (vi.DynamicCallSites1.Site2 == null)
             {
-                num = 0;
+                branch = 0;
             }
             else
             {
-                num = 1;
+                branch = 1;
             }
 
-            int num2 = num * 1 + 8;
-            a = num2;
+            int next = branch * 1 + 8;
+            nextState = next;
         }
 
-        public static ModernNumericUpDown getDaylightNameShortEnumEqualityComparer(vi a)
+        public static ModernNumericUpDown GetCalculator8B7(vi form)
         {
-            return a.calculator8B7;
+            return form.calculator8B7;
         }
 
         /// <summary>
         /// Returns a new dialog each time. The caller owns it and must dispose it.
         /// </summary>
-        public static OpenFileDialog UserDataIMembershipCondition()
+        public static OpenFileDialog NewOpenFileDialog()
         {
             return new OpenFileDialog();
         }
 
-        public static object IntegerIdsToSByte(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal18(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown RegisteredWaitHandlesetSandboxInterop(vi a)
+        public static ModernNumericUpDown GetCalculator8B1(vi form)
         {
-            return a.calculator8B1;
+            return form.calculator8B1;
         }
 
-        public static ModernNumericUpDown EventChannelPowerUser(vi a)
+        public static ModernNumericUpDown GetCalculator9B6(vi form)
         {
-            return a.calculator9B6;
+            return form.calculator9B6;
         }
 
-        public static int ISCIIEncodergetIsInitOnly(FragmentTuneValue a)
+        public static int GetTuneValueFragmentColumns(FragmentTuneValue fragment)
         {
-            return a.Columns;
+            return fragment.Columns;
         }
 
-        public static int CCMDictionarySpacebar(FragmentEncryptedFunction a)
+        public static int GetEncryptedFunctionRows(FragmentEncryptedFunction fragment)
         {
-            return a.Rows;
+            return fragment.Rows;
         }
 
         /// <summary>
         /// Every call returns the same shared Encryption instance, so any state in it is shared by
         /// all callers.
         /// </summary>
-        public static Encryption ActivityIdASSEMBLYFLAGSUNKNOWN()
+        public static Encryption GetEncryptionInstance()
         {
             return Encryption.Instance;
         }
 
-        public static ModernNumericUpDown LdcIGetSddlForm(vi a)
+        public static ModernNumericUpDown GetCalculator2B2_3(vi form)
         {
-            return a.calculator2B2;
+            return form.calculator2B2;
         }
 
-        public static ModernNumericUpDown SafeLocalAllocHandleGenericParameter(vi a)
+        public static ModernNumericUpDown GetCalculator2A1_3(vi form)
         {
-            return a.calculator2A1;
+            return form.calculator2A1;
         }
 
         /// <summary>
         /// Path.GetFileName returns the part after the last directory separator; it returns an
-        /// empty string for a path that ends in a separator and null for null input.
+        /// empty string for path path that ends in path separator and null for null input.
         /// </summary>
-        public static string CORINFOEHCLAUSELanguage(string a)
+        public static string GetFileName3(string path)
         {
-            return Path.GetFileName(a);
+            return Path.GetFileName(path);
         }
 
         /// <summary>
         /// A four-slot table with the same layout as the other four-slot tables in this file.
         /// </summary>
-        static unsafe void HashHelpersPathSeparator()
+        static unsafe void BuildCalculator6Pair1Table()
         {
-            LoopTimerYieldAwaitable = new IntPtr[4];
-            LoopTimerYieldAwaitable[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&IsExplicitlyDereferencedConvRUn);
-            LoopTimerYieldAwaitable[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getReturnXmlElementNameAssemblyReferenceDependentAssemblyHashValue);
-            LoopTimerYieldAwaitable[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&IsHighSurrogateIsConstructor);
-            LoopTimerYieldAwaitable[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CLRSurrogateEntrySoapParameterAttribute);
+            calculator6Pair1Table = new IntPtr[4];
+            calculator6Pair1Table[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NewDecimal19);
+            calculator6Pair1Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator6A1_2);
+            calculator6Pair1Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator6B1_4);
+            calculator6Pair1Table[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CallUpdateSumPair4);
         }
 
-        public static object IsExplicitlyDereferencedConvRUn(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal19(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown IsHighSurrogateIsConstructor(vi a)
+        public static ModernNumericUpDown GetCalculator6B1_4(vi form)
         {
-            return a.calculator6B1;
+            return form.calculator6B1;
         }
 
         /// <summary>
         /// Encoding.ASCII turns every byte above 0x7F into '?', so text decoded with it loses
         /// non-ASCII characters.
         /// </summary>
-        public static Encoding ThreadInterruptedExceptionUnmanagedExport()
+        public static Encoding GetAsciiEncoding()
         {
             return Encoding.ASCII;
         }
 
-        public static ModernNumericUpDown SignatureHelperGetType(vi a)
+        public static ModernNumericUpDown GetCalculator5A8_3(vi form)
         {
-            return a.calculator5A8;
+            return form.calculator5A8;
         }
 
-        public static ModernGroupBox IndexerGetDelegateControlFlags(vi a)
+        public static ModernGroupBox GetCalculator1GroupBox2(vi form)
         {
-            return a.calculator1GroupBox;
+            return form.calculator1GroupBox;
         }
 
-        public static ModernNumericUpDown AlwaysCurrentInfo(vi a)
+        public static ModernNumericUpDown GetCalculator1A1_3(vi form)
         {
-            return a.calculator1A1;
+            return form.calculator1A1;
         }
 
-        public static ModernNumericUpDown FileSecurityStateAccessgetRootDirectory(vi a)
+        public static ModernNumericUpDown GetCalculator4B5_3(vi form)
         {
-            return a.calculator4B5;
+            return form.calculator4B5;
         }
 
-        public static ModernNumericUpDown HasCopySemanticsAttributeDaylightTransitionEnd(vi a)
+        public static ModernNumericUpDown GetCalculator8B1_3(vi form)
         {
-            return a.calculator8B1;
+            return form.calculator8B1;
         }
 
-        public static object GetBitsgetCategoryMembershipData(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal20(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown ListBuilderAppendAllText(vi a)
+        public static ModernNumericUpDown GetCalculator2A2_3(vi form)
         {
-            return a.calculator2A2;
+            return form.calculator2A2;
         }
 
-        public static ModernNumericUpDown GetCreationTimeParallelInvokeBegin(vi a)
+        public static ModernNumericUpDown GetCalculator8B4(vi form)
         {
-            return a.calculator8B4;
+            return form.calculator8B4;
         }
 
         /// <summary>
         /// Reads the whole file into memory. Missing or locked files throw IOException or
         /// FileNotFoundException here.
         /// </summary>
-        public static byte[] getCompletedSynchronouslySafeSubWindows(string a)
+        public static byte[] ReadFileBytes(string path)
         {
-            return File.ReadAllBytes(a);
+            return File.ReadAllBytes(path);
         }
 
-        public static ModernNumericUpDown EqualssetPMDesignator(vi a)
+        public static ModernNumericUpDown GetCalculator8A1(vi form)
         {
-            return a.calculator8A1;
+            return form.calculator8A1;
         }
 
-        public static Panel ToCharBatch(vi a)
+        public static Panel GetPage4Panel2(vi form)
         {
-            return a.page4Panel;
+            return form.page4Panel;
         }
 
-        public static string ModeNOOPNativeBuffer(FileDialog a)
+        public static string GetDialogFileName4(FileDialog dialog)
         {
-            return a.FileName;
+            return dialog.FileName;
         }
 
-        public static ModernNumericUpDown streamgetEventName(vi a)
+        public static ModernNumericUpDown GetCalculator4B5_4(vi form)
         {
-            return a.calculator4B5;
+            return form.calculator4B5;
         }
 
-        public static ModernNumericUpDown GetDllEntryMuiResourceTypeIdStringIntegerIds(vi a)
+        public static ModernNumericUpDown GetCalculator5B5_3(vi form)
         {
-            return a.calculator5B5;
+            return form.calculator5B5;
         }
 
         /// <summary>
-        /// Clears a flag on the form and sets the second state value to 2.
+        /// Clears nextState flag on the form and sets the second state value to 2.
         /// </summary>
-        static void BeginGetResponseVARFLAGFDISPLAYBIND(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        static void ClearQuotientPairGuardStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
         {
-            g.updatingQuotientPair = false;
-            b = 2;
+            form.updatingQuotientPair = false;
+            resumeState = 2;
         }
 
-        public static ModernNumericUpDown AssemblyAlgorithmIdAttributeIdentityNotMappedException(vi a)
+        public static ModernNumericUpDown GetCalculator5B2_4(vi form)
         {
-            return a.calculator5B2;
+            return form.calculator5B2;
         }
 
-        public static ModernNumericUpDown getResourceManagerControlAssemblyDescriptionAttribute(vi a)
+        public static ModernNumericUpDown GetCalculator5B2_5(vi form)
         {
-            return a.calculator5B2;
+            return form.calculator5B2;
         }
 
         /// <summary>
         /// Only resets the second state value to 0.
         /// </summary>
-        static void ClaimIsFamilyAndAssembly(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        static void ClearResumeStateStep7(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
         {
-            b = 0;
+            resumeState = 0;
         }
 
-        public static Panel getManifestFlagsStruct(vi a)
+        public static Panel GetPage3Panel2(vi form)
         {
-            return a.page3Panel;
+            return form.page3Panel;
         }
 
         /// <summary>
-        /// Returns null for a root path or null input, which Path.Combine later rejects.
+        /// Returns null for path root path or null input, which Path.Combine later rejects.
         /// </summary>
-        public static string APPXFLAGSINITIALIZEDRestore(string a)
+        public static string GetDirectoryName(string path)
         {
-            return Path.GetDirectoryName(a);
+            return Path.GetDirectoryName(path);
         }
 
         /// <summary>
@@ -819,313 +819,313 @@ namespace MelleFen
         /// arrays, building paths and writing output. The order of header field reads is fixed by
         /// slot position.
         /// </summary>
-        static unsafe void getIsReadyRemoveInheritedAces()
+        static unsafe void BuildExtractCefTable()
         {
-            MakeVersionSafeNameManifestRunner = new IntPtr[24];
-            MakeVersionSafeNameManifestRunner[0] = (IntPtr)(delegate*<string, DirectoryInfo>)(&ChangeExtensionsetAsCy);
-            MakeVersionSafeNameManifestRunner[1] = (IntPtr)(delegate*<string, byte[]>)(&getCompletedSynchronouslySafeSubWindows);
-            MakeVersionSafeNameManifestRunner[2] = (IntPtr)(delegate*<string, System.Object, string>)(&getLocalSignatureMetadataTokenwParamFlags);
-            MakeVersionSafeNameManifestRunner[3] = (IntPtr)(delegate*<vi, string, void>)(&ConsistencyGetElementType);
+            extractCefTable = new IntPtr[24];
+            extractCefTable[0] = (IntPtr)(delegate*<string, DirectoryInfo>)(&CreateDirectory2);
+            extractCefTable[1] = (IntPtr)(delegate*<string, byte[]>)(&ReadFileBytes);
+            extractCefTable[2] = (IntPtr)(delegate*<string, System.Object, string>)(&FormatString5);
+            extractCefTable[3] = (IntPtr)(delegate*<vi, string, void>)(&CallWriteLog2);
             // This slot is shaped like Array.Copy (source, index, destination, index, length), so
             // out-of-range lengths throw ArgumentException.
-            MakeVersionSafeNameManifestRunner[4] = (IntPtr)(delegate*<Array, int, Array, int, int, void>)(&opGreaterThanOrEqualRuleSet);
-            MakeVersionSafeNameManifestRunner[5] = (IntPtr)(delegate*<Encryption>)(&ActivityIdASSEMBLYFLAGSUNKNOWN);
-            MakeVersionSafeNameManifestRunner[6] = (IntPtr)(delegate*<Encryption, byte[], void>)(&getIsConsoleEnabledopExplicit);
-            MakeVersionSafeNameManifestRunner[7] = (IntPtr)(delegate*<vi, byte[], CefHeaderV2>)(&GCNotificationStatusVTCLSID);
-            MakeVersionSafeNameManifestRunner[8] = (IntPtr)(delegate*<CefHeaderV2, ushort>)(&CMSSECTIONIDCATEGORYINSTANCESECTIONVTVECTOR);
-            MakeVersionSafeNameManifestRunner[9] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&KoreanCalendarIIDIDefinitionIdentity);
-            MakeVersionSafeNameManifestRunner[10] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&ImporterEventKindetwSession);
-            MakeVersionSafeNameManifestRunner[11] = (IntPtr)(delegate*<CefHeaderV2, byte[]>)(&ValueTypeInternalEncodingDataItem);
-            MakeVersionSafeNameManifestRunner[12] = (IntPtr)(delegate*<string, System.Object, string>)(&getEnabledIsBackground);
-            MakeVersionSafeNameManifestRunner[13] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&MuiResourceTypeIdStringEntryEnableProperty);
-            MakeVersionSafeNameManifestRunner[14] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&DebugActivityIdsetDisallowCodeDownload);
-            MakeVersionSafeNameManifestRunner[15] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&EnumRunninggetObjectUrl);
-            MakeVersionSafeNameManifestRunner[16] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&INVOCATIONFLAGSNONWPFXAPIGetHRForLastWinError);
-            MakeVersionSafeNameManifestRunner[17] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&EscapedCodeBasePrivateProcessMessage);
-            MakeVersionSafeNameManifestRunner[18] = (IntPtr)(delegate*<CefHeaderV2, byte[]>)(&GetAssemblyNameAllocateNamedDataSlot);
-            MakeVersionSafeNameManifestRunner[19] = (IntPtr)(delegate*<vi, byte[], byte[], byte[]>)(&depHndgetMemberCount);
-            MakeVersionSafeNameManifestRunner[20] = (IntPtr)(delegate*<string, string, string>)(&CharUnknownHighEnvoySinks);
-            MakeVersionSafeNameManifestRunner[21] = (IntPtr)(delegate*<string, byte[], void>)(&IsFamilyAndAssemblyVolumeMute);
-            MakeVersionSafeNameManifestRunner[22] = (IntPtr)(delegate*<string, object, object, string>)(&ExtractNameSpaceIteratorOfTToIteratorAdapter);
-            MakeVersionSafeNameManifestRunner[23] = (IntPtr)(delegate*<vi, byte[], string, void>)(&DeploymentIdSchemaType);
+            extractCefTable[4] = (IntPtr)(delegate*<Array, int, Array, int, int, void>)(&CopyArrayRange3);
+            extractCefTable[5] = (IntPtr)(delegate*<Encryption>)(&GetEncryptionInstance);
+            extractCefTable[6] = (IntPtr)(delegate*<Encryption, byte[], void>)(&DecryptHeader);
+            extractCefTable[7] = (IntPtr)(delegate*<vi, byte[], CefHeaderV2>)(&CallReadCefHeader);
+            extractCefTable[8] = (IntPtr)(delegate*<CefHeaderV2, ushort>)(&GetCefHeaderVersion);
+            extractCefTable[9] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&GetCefContentActualLength);
+            extractCefTable[10] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&GetHeaderCrc32);
+            extractCefTable[11] = (IntPtr)(delegate*<CefHeaderV2, byte[]>)(&GetCefDeviceSerialNumber);
+            extractCefTable[12] = (IntPtr)(delegate*<string, System.Object, string>)(&FormatString6);
+            extractCefTable[13] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&GetHeaderContentCrc32);
+            extractCefTable[14] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&GetHeaderMarketType);
+            extractCefTable[15] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&GetHeaderDeviceType);
+            extractCefTable[16] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&GetHeaderHardwareType);
+            extractCefTable[17] = (IntPtr)(delegate*<CefHeaderV2, uint>)(&GetHeaderFlags);
+            extractCefTable[18] = (IntPtr)(delegate*<CefHeaderV2, byte[]>)(&GetHeaderContentPasscode);
+            extractCefTable[19] = (IntPtr)(delegate*<vi, byte[], byte[], byte[]>)(&CallDecipherContent);
+            extractCefTable[20] = (IntPtr)(delegate*<string, string, string>)(&CombinePath2);
+            extractCefTable[21] = (IntPtr)(delegate*<string, byte[], void>)(&CallSaveBytes2);
+            extractCefTable[22] = (IntPtr)(delegate*<string, object, object, string>)(&FormatString6);
+            extractCefTable[23] = (IntPtr)(delegate*<vi, byte[], string, void>)(&CallExtractZip);
         }
 
-        public static DirectoryInfo ChangeExtensionsetAsCy(string a)
+        public static DirectoryInfo CreateDirectory2(string path)
         {
-            return Directory.CreateDirectory(a);
+            return Directory.CreateDirectory(path);
         }
 
-        public static string getLocalSignatureMetadataTokenwParamFlags(string a, object b)
+        public static string FormatString5(string format, object arg)
         {
-            return string.Format(a, b);
+            return string.Format(format, arg);
         }
 
-        public static void getIsConsoleEnabledopExplicit(Encryption a, byte[] b)
+        public static void DecryptHeader(Encryption encryption, byte[] header)
         {
-            a.DecryptHeader(b);
+            encryption.DecryptHeader(header);
         }
 
-        public static CefHeaderV2 GCNotificationStatusVTCLSID(vi a, byte[] b)
+        public static CefHeaderV2 CallReadCefHeader(vi form, byte[] data)
         {
-            return a.ReadCefHeader(b);
+            return form.ReadCefHeader(data);
         }
 
-        public static uint ImporterEventKindetwSession(CefHeaderV2 a)
+        public static uint GetHeaderCrc32(CefHeaderV2 header)
         {
-            return a.Hcrc32e;
+            return header.Hcrc32e;
         }
 
-        public static string getEnabledIsBackground(string a, object b)
+        public static string FormatString6(string format, object arg)
         {
-            return string.Format(a, b);
+            return string.Format(format, arg);
         }
 
-        public static uint DebugActivityIdsetDisallowCodeDownload(CefHeaderV2 a)
+        public static uint GetHeaderMarketType(CefHeaderV2 header)
         {
-            return a.MarketType;
+            return header.MarketType;
         }
 
-        public static uint EnumRunninggetObjectUrl(CefHeaderV2 a)
+        public static uint GetHeaderDeviceType(CefHeaderV2 header)
         {
-            return a.DeviceType;
+            return header.DeviceType;
         }
 
-        public static uint EscapedCodeBasePrivateProcessMessage(CefHeaderV2 a)
+        public static uint GetHeaderFlags(CefHeaderV2 header)
         {
-            return a.Flags;
+            return header.Flags;
         }
 
-        public static byte[] GetAssemblyNameAllocateNamedDataSlot(CefHeaderV2 a)
+        public static byte[] GetHeaderContentPasscode(CefHeaderV2 header)
         {
-            return a.ContentPasscode;
+            return header.ContentPasscode;
         }
 
-        public static void IsFamilyAndAssemblyVolumeMute(string a, byte[] b)
+        public static void CallSaveBytes2(string path, byte[] data)
         {
-            SaveBytes(a, b);
+            SaveBytes(path, data);
         }
 
-        public static void DeploymentIdSchemaType(vi a, byte[] b, string d)
+        public static void CallExtractZip(vi form, byte[] data, string folder)
         {
-            a.ExtractZip(b, d);
+            form.ExtractZip(data, folder);
         }
 
-        public static ModernGroupBox BrowserBackgetArgCount(vi a)
+        public static ModernGroupBox GetCalculator5GroupBox(vi form)
         {
-            return a.calculator5GroupBox;
+            return form.calculator5GroupBox;
         }
 
-        static unsafe void PreventClassMembersEventSourceSettings()
+        static unsafe void BuildCalculator1Pair1Table()
         {
-            DXNNDSBeginThreadAffinity = new IntPtr[4];
-            DXNNDSBeginThreadAffinity[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&GetMonthNameXContentType);
-            DXNNDSBeginThreadAffinity[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&AlwaysCurrentInfo);
-            DXNNDSBeginThreadAffinity[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&NumLockOnReadAsyncInternald);
-            DXNNDSBeginThreadAffinity[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CharSetUnicodeEventSourceActivity);
+            calculator1Pair1Table = new IntPtr[4];
+            calculator1Pair1Table[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NewDecimal21);
+            calculator1Pair1Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator1A1_3);
+            calculator1Pair1Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator1B1_3);
+            calculator1Pair1Table[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CallUpdateProductPair25);
         }
 
-        public static object GetMonthNameXContentType(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal21(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown NumLockOnReadAsyncInternald(vi a)
+        public static ModernNumericUpDown GetCalculator1B1_3(vi form)
         {
-            return a.calculator1B1;
+            return form.calculator1B1;
         }
 
-        public static void CharSetUnicodeEventSourceActivity(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair25(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static string FileSizeopSubtraction(vi a)
+        public static string GetStrategyOutputFolder(vi form)
         {
-            return a.strategyOutputFolder;
+            return form.strategyOutputFolder;
         }
 
-        public static ModernNumericUpDown UserDataGetOpaque(vi a)
+        public static ModernNumericUpDown GetCalculator8A5(vi form)
         {
-            return a.calculator8A5;
+            return form.calculator8A5;
         }
 
-        public static ModernNumericUpDown StringToCoTaskMemAnsiAbortRequested(vi a)
+        public static ModernNumericUpDown GetCalculator9B5(vi form)
         {
-            return a.calculator9B5;
+            return form.calculator9B5;
         }
 
         /// <summary>
         /// Advances the enumerator. After it returns false, Current must not be read.
         /// </summary>
-        public static bool APPXFLAGSgetCertificate(IEnumerator a)
+        public static bool MoveToNextItem(IEnumerator enumerator)
         {
-            return a.MoveNext();
+            return enumerator.MoveNext();
         }
 
-        public static string GetUnderlyingObjectLifetimeServices(object a)
+        public static string ObjectToString3(object value)
         {
-            return a.ToString();
+            return value.ToString();
         }
 
-        public static void VTHRESULTgrfLocksSupported(IDisposable a)
+        public static void DisposeObject5(IDisposable disposable)
         {
-            a.Dispose();
+            disposable.Dispose();
         }
 
-        public static void GetNativeOverlappedStatesetPreviousApplicationIdentity(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair26(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static string StelemIdentityReference(FragmentHistoryOperation a)
+        public static string GetHistoryOperationTuneItem(FragmentHistoryOperation operation)
         {
-            return a.TuneItem;
+            return operation.TuneItem;
         }
 
-        public static ModernNumericUpDown ISymbolReadergetDomainIdentity(vi a)
+        public static ModernNumericUpDown GetCalculator8A2(vi form)
         {
-            return a.calculator8A2;
+            return form.calculator8A2;
         }
 
-        public static void PercentGroupSeparatorIsSeparator(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateProductPair27(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+            form.UpdateProductPair(k, fieldA, fieldB, aChanged);
         }
 
-        public static string CustomAttributeRecordGetNamespace(vi a)
+        public static string GetListingFilePrefix(vi form)
         {
-            return a.listingFilePrefix;
+            return form.listingFilePrefix;
         }
 
-        public static ModernNumericUpDown CMSASSEMBLYREFERENCEFLAGVISIBLEWhenAny(vi a)
+        public static ModernNumericUpDown GetCalculator6B3_4(vi form)
         {
-            return a.calculator6B3;
+            return form.calculator6B3;
         }
 
-        public static bool HMACHashElementTransformMetadata(RSAOAEPKeyExchangeFormatterVTUNKNOWN a, int b)
+        public static bool IsSupportedMethod(RSAOAEPKeyExchangeFormatterVTUNKNOWN detector, int method)
         {
-            return a.getmessageMetadataSectionCompatibleFrameworksData(b);
+            return detector.getmessageMetadataSectionCompatibleFrameworksData(method);
         }
 
-        public static ModernNumericUpDown InstallDeploymentF(vi a)
+        public static ModernNumericUpDown GetCalculator2B5_4(vi form)
         {
-            return a.calculator2B5;
+            return form.calculator2B5;
         }
 
-        public static ModernNumericUpDown MuiMappingReadLinesIterator(vi a)
+        public static ModernNumericUpDown GetCalculator6Input2(vi form)
         {
-            return a.calculator6Input;
+            return form.calculator6Input;
         }
 
-        public static ModernNumericUpDown CallConvMaskOSX(vi a)
+        public static ModernNumericUpDown GetCalculator4B1_4(vi form)
         {
-            return a.calculator4B1;
+            return form.calculator4B1;
         }
 
         /// <summary>
         /// Same pattern as the other state selector: null gives 41, and any other value gives 42.
         /// </summary>
-        static void DefaultStringCopyFromIndirect(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+        static void CheckOtherPair1CallSiteForBStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
         {
-            int num;
-            if (vi.MinuteDump.CorrelationHintCLAIMSECURITYATTRIBUTEV == null)
+            int branch;
+            if (vi.DynamicCallSites4.Site1 == null)
             {
-                num = 0;
+                branch = 0;
             }
             else
             {
-                num = 1;
+                branch = 1;
             }
 
-            int num2 = num * 1 + 41;
-            a = num2;
+            int next = branch * 1 + 41;
+            nextState = next;
         }
 
         /// <summary>
         /// A four-slot table whose slot 3 forwards to the form's value-update method.
         /// </summary>
-        static unsafe void GetDaysInMonthSponsorState()
+        static unsafe void BuildCalculator8Pair4Table()
         {
-            DeploymentDataFirstDay = new IntPtr[4];
-            DeploymentDataFirstDay[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&TaskSchedulerExceptionAtIdref);
-            DeploymentDataFirstDay[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getBinderFindTokenByIndex);
-            DeploymentDataFirstDay[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetAtgetPreviousValue);
-            DeploymentDataFirstDay[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&GuidTypeInfoBUILDNUMBER);
+            calculator8Pair4Table = new IntPtr[4];
+            calculator8Pair4Table[0] = (IntPtr)(delegate*<int, int, int, Boolean, Byte, Object>)(&NewDecimal22);
+            calculator8Pair4Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8A4_2);
+            calculator8Pair4Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B4_3);
+            calculator8Pair4Table[3] = (IntPtr)(delegate*<vi, decimal, System.Object, System.Object, bool, void>)(&CallUpdateProductPair24);
         }
 
-        public static object TaskSchedulerExceptionAtIdref(int a, int b, int d, bool e, byte f)
+        public static object NewDecimal22(int lo, int mid, int hi, bool isNegative, byte scale)
         {
-            return new decimal(a, b, d, e, f);
+            return new decimal(lo, mid, hi, isNegative, scale);
         }
 
-        public static ModernNumericUpDown GetAtgetPreviousValue(vi a)
+        public static ModernNumericUpDown GetCalculator8B4_3(vi form)
         {
-            return a.calculator8B4;
+            return form.calculator8B4;
         }
 
-        public static void CanReadNoAsyncCurrentCulture(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdateQuotientPair11(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.getPermissionTypeIsBoxed(b, d, e, f);
+            form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
         }
 
         /// <summary>
-        /// Path.Combine ignores a when b is rooted, so an absolute entry name replaces the base
+        /// Path.Combine ignores folder when name is rooted, so an absolute entry name replaces the base
         /// directory.
         /// </summary>
-        public static string CharUnknownHighEnvoySinks(string a, string b)
+        public static string CombinePath2(string folder, string name)
         {
-            return Path.Combine(a, b);
+            return Path.Combine(folder, name);
         }
 
-        public static bool opDivisionsetKeyPassword(IEnumerator a)
+        public static bool MoveToNextItem2(IEnumerator enumerator)
         {
-            return a.MoveNext();
+            return enumerator.MoveNext();
         }
 
-        public static ModernNumericUpDown ToLongDateStringsetTreatControlCAsInput(vi a)
+        public static ModernNumericUpDown GetCalculator2B1_2(vi form)
         {
-            return a.calculator2B1;
+            return form.calculator2B1;
         }
 
-        public static ModernNumericUpDown RegisterSoapActionForMethodBasegetLocalIndex(vi a)
+        public static ModernNumericUpDown GetCalculator9B3(vi form)
         {
-            return a.calculator9B3;
+            return form.calculator9B3;
         }
 
-        public static void NullTypeInfoMetadataEnumResult(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdatePercentPair5(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.ToStringHelperFuncSetStateMachine(b, d, e, f);
+            form.UpdatePercentPair(k, fieldA, fieldB, aChanged);
         }
 
         /// <summary>
         /// Extracts the entry into the stream using the password. A wrong password makes DotNetZip
         /// throw, and the stream may then hold partial data.
         /// </summary>
-        public static void ContractReferenceAssemblyAttributeMuiResourceMapResourceTypeIdIntSize(ZipEntry a, Stream b, string d)
+        public static void ExtractEntryWithPassword(ZipEntry entry, Stream stream, string password)
         {
-            a.ExtractWithPassword(b, d);
+            entry.ExtractWithPassword(stream, password);
         }
 
-        public static void PopipoprCallerLineNumberAttribute(vi a, decimal b, object d, object e, bool f)
+        public static void CallUpdatePercentPair6(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
         {
-            a.ToStringHelperFuncSetStateMachine(b, d, e, f);
+            form.UpdatePercentPair(k, fieldA, fieldB, aChanged);
         }
 
         /// <summary>
         /// A one-slot table holding a single form action.
         /// </summary>
-        static unsafe void VTARRAYCurrent()
+        static unsafe void BuildRefreshWindowTable2()
         {
-            GenerateAssemblyEvidenceDiscretionaryAclAutoInheritRequired = new IntPtr[1];
-            GenerateAssemblyEvidenceDiscretionaryAclAutoInheritRequired[0] = (IntPtr)(delegate*<vi, void>)(&TaskExceptionHolderBinder);
+            refreshWindowTable2 = new IntPtr[1];
+            refreshWindowTable2[0] = (IntPtr)(delegate*<vi, void>)(&CallRefreshWindow);
         }
 
         /// <summary>
         /// Formats using two arguments, so only {0} and {1} are valid format items.
         /// </summary>
-        public static string UnwrapPromiseAllocHGlobal(string a, object b, object d)
+        public static string FormatString5(string format, object arg0, object arg1)
         {
-            return string.Format(a, b, d);
+            return string.Format(format, arg0, arg1);
         }
     }
 }

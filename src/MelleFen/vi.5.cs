@@ -21,135 +21,135 @@ namespace MelleFen
 		/// to the form. Callers cast each slot back to the exact pointer type used here, so a
 		/// slot's signature and position must not change without changing every reader.
 		/// </summary>
-		private unsafe static void getAsErrorsetDefaultRequestSet()
+		private unsafe static void BuildCalculator5Pair8Table()
 		{
 			// The table is replaced, not extended, so running this again discards earlier entries.
-			vi.TypeFilterLevelToByteArray = new IntPtr[4];
+			vi.calculator5Pair8Table = new IntPtr[4];
 			// Taking the address of a static method needs an unsafe context. The target must keep
 			// this exact parameter list (int, int, int, bool, byte) and return object, or the cast
 			// back at the call site will mismatch.
-			vi.TypeFilterLevelToByteArray[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&JaggedSettings);
-			vi.TypeFilterLevelToByteArray[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getBufferWidthInstallerReference);
-			vi.TypeFilterLevelToByteArray[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SetBaseTypeConstraintSortKey);
-			vi.TypeFilterLevelToByteArray[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&ReferenceTypeConstraintChannelDataStore);
+			vi.calculator5Pair8Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal27);
+			vi.calculator5Pair8Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5A8_2);
+			vi.calculator5Pair8Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5B8_2);
+			vi.calculator5Pair8Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateQuotientPair7);
 		}
 
-		public static ModernNumericUpDown SetBaseTypeConstraintSortKey(vi a)
+		public static ModernNumericUpDown GetCalculator5B8_2(vi form)
 		{
-			return a.calculator5B8;
+			return form.calculator5B8;
 		}
 
 		/// <summary>
-		/// Builds a decimal from its raw parts: three 32-bit words of the 96-bit integer, a sign
-		/// flag and a scale. For example, parts (1234, 0, 0, false, 2) give 12.34. The scale must
+		/// Builds lo decimal from its raw parts: three 32-bit words of the 96-bit integer, lo sign
+		/// flag and lo scale. For example, parts (1234, 0, 0, false, 2) give 12.34. The scale must
 		/// be 0 to 28, or the decimal constructor throws. The result is boxed to object so that
 		/// every builder fits one pointer signature.
 		/// </summary>
-		public static object DateTimeTokenEventWaitHandleSecurity(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal23(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
 		/// <summary>
-		/// Allocates a rows-by-columns grid of doubles, all zero. A negative size throws, and a
+		/// Allocates rows rows-by-columns grid of doubles, all zero. A negative size throws, and rows
 		/// zero size gives an empty grid.
 		/// </summary>
-		public static double[,] DateTimeParseFileSystemEnumerableFactory(int a, int b)
+		public static double[,] NewDoubleGrid(int rows, int columns)
 		{
-			return new double[a, b];
+			return new double[rows, columns];
 		}
 
-		public static double NoResourceLookupInitial(FragmentScalar a)
+		public static double GetScalarValue(FragmentScalar fragment)
 		{
-			return a.Value;
+			return fragment.Value;
 		}
 
-		public static void SetMinThreadsMonitoringIsEnabled(ModernNumericUpDown a, decimal b)
+		public static void SetUpDownValue(ModernNumericUpDown upDown, decimal value)
 		{
-			a.Value = b;
+			upDown.Value = value;
 		}
 
-		public static string setInitLocalsLMShare(FileDialog a)
+		public static string GetDialogFileName5(FileDialog dialog)
 		{
-			return a.FileName;
+			return dialog.FileName;
 		}
 
-		public static object GivenNamesetPercentPositivePattern(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal24(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
 		/// <summary>
-		/// Formats with a .NET numeric format string. The double is passed by ref only to match the
+		/// Formats with value .NET numeric format string. The double is passed by ref only to match the
 		/// pointer shape; it is not changed.
 		/// </summary>
-		public static string LdargaSIIDIEnumSTOREASSEMBLYFILE(ref double a, string b)
+		public static string FormatDouble2(ref double value, string format)
 		{
-			return a.ToString(b);
+			return value.ToString(format);
 		}
 
-		public static void BoolgetIsBrowserSave(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateDifferencePair4(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.VersionCompatibilityFlatten(b, d, e, f);
+			form.UpdateDifferencePair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static string RtFieldInfoBindReferenceToAssemblyIdentity(FragmentHistoryValue a)
+		public static string GetHistoryValueTuneItem(FragmentHistoryValue fragment)
 		{
-			return a.TuneItem;
+			return fragment.TuneItem;
 		}
 
-		public static double MessageEndgetUniversalSortableDateTimePattern(TuneValue a)
+		public static double GetTuneValueValue(TuneValue tuneValue)
 		{
-			return a.Value;
+			return tuneValue.Value;
 		}
 
-		public static Panel SharedBoolMetadataSectionCdfIdentity(vi a)
+		public static Panel GetPage4Panel3(vi form)
 		{
-			return a.page4Panel;
+			return form.page4Panel;
 		}
 
-		public static MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom.MRMWrapperDictionaryBeginWrite getOffsetHighSessionMask(vi a)
+		public static MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom.MRMWrapperDictionaryBeginWrite GetStrategyDatabase(vi form)
 		{
-			return a.strategyDatabase;
+			return form.strategyDatabase;
 		}
 
-		public static ModernNumericUpDown getAssemblyFormatLoadDriver(vi a)
+		public static ModernNumericUpDown GetCalculator4A1_4(vi form)
 		{
-			return a.calculator4A1;
+			return form.calculator4A1;
 		}
 
-		public static string AllocCoTaskMemRuntimeConstructorInfo(ref double a, string b)
+		public static string FormatDouble3(ref double value, string format)
 		{
-			return a.ToString(b);
+			return value.ToString(format);
 		}
 
-		public static float[] EnableCodeDownloadSoapIdref(FragmentNamedFloatArray a)
+		public static float[] GetNamedFloatArrayFloats(FragmentNamedFloatArray fragment)
 		{
-			return a.Floats;
+			return fragment.Floats;
 		}
 
-		public static ModernNumericUpDown getThreadHandleISymbolMethod(vi a)
+		public static ModernNumericUpDown GetCalculator5B8_3(vi form)
 		{
-			return a.calculator5B8;
+			return form.calculator5B8;
 		}
 
 		/// <summary>
 		/// Forwards to the member on the argument, which may replace the caller's byte array
 		/// through the ref parameter. The caller should read the array again after this call.
 		/// </summary>
-		public static int getOpCodeTypeINVOCATIONFLAGSCONSTRUCTORINVOKE(MelleFen.IsEqualDomainSidUri.RSAOAEPKeyExchangeFormatterVTUNKNOWN a, ref byte[] b)
+		public static int StripZlibHeader(MelleFen.IsEqualDomainSidUri.RSAOAEPKeyExchangeFormatterVTUNKNOWN detector, ref byte[] data)
 		{
-			return a.getIsArrayFileIOPermissionAccess(ref b);
+			return detector.getIsArrayFileIOPermissionAccess(ref data);
 		}
 
 		/// <summary>
-		/// Step routine with a shared ref-parameter shape. It only sets the two routing values in b
-		/// and d and leaves the other arguments untouched.
+		/// Step routine with nextState shared ref-parameter shape. It only sets the two routing values in resumeState
+		/// and tryState and leaves the other arguments untouched.
 		/// </summary>
-		private static void ReduceAssemblyTargetedPatchBandAttribute(ref int a, ref int b, ref int d, Exception e, ref double[,] f, ref IEnumerator g, ref TuneValue h, ref IDisposable i, ref int j, ref StringBuilder k, ref int l, ref object m, int n, int o, ArrayList p, vi q)
+		private static void EnterTuneValueLoopTryStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] grid, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int row, ref StringBuilder line, ref int column, ref object returnValue, int rows, int columns, ArrayList values, vi form)
 		{
-			b = 5;
-			d = 94;
+			resumeState = 5;
+			tryState = 94;
 		}
 
 		/// <summary>
@@ -157,223 +157,223 @@ namespace MelleFen
 		/// editor getters, then an update forwarder. Code that dispatches through a slot can use
 		/// either table without change.
 		/// </summary>
-		private unsafe static void UrlChannelServicesData()
+		private unsafe static void BuildCalculator8Pair2Table()
 		{
-			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute = new IntPtr[4];
-			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&IsDefinedEnumInstallerDeploymentProperties);
-			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SerializationExceptionStrongNameTokenFromAssembly);
-			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&FileIOPermissionAccesscPropertiesToSet);
-			vi.MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&getIsGenericParameterCheckSumAlgorithmId);
+			vi.calculator8Pair2Table = new IntPtr[4];
+			vi.calculator8Pair2Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal25);
+			vi.calculator8Pair2Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8A2_2);
+			vi.calculator8Pair2Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B2_3);
+			vi.calculator8Pair2Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair31);
 		}
 
-		public static object IsDefinedEnumInstallerDeploymentProperties(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal25(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static ModernNumericUpDown FileIOPermissionAccesscPropertiesToSet(vi a)
+		public static ModernNumericUpDown GetCalculator8B2_3(vi form)
 		{
-			return a.calculator8B2;
+			return form.calculator8B2;
 		}
 
-		public static string DescriptionMetadataProductgetEnforceLegacyJapaneseDateParsing(string a, string b, string d, string e)
+		public static string ConcatStrings(string first, string second, string third, string fourth)
 		{
-			return a + b + d + e;
+			return first + second + third + fourth;
 		}
 
-		public static ModernGroupBox CCSYSCALLsetChannel(vi a)
+		public static ModernGroupBox GetFileJobsGroupBox2(vi form)
 		{
-			return a.fileJobsGroupBox;
+			return form.fileJobsGroupBox;
 		}
 
-		public static decimal setInheritedObjectAceTypeDateTimeArray(decimal a, decimal b)
+		public static decimal SubtractDecimals(decimal minuend, decimal subtrahend)
 		{
-			return a - b;
+			return minuend - subtrahend;
 		}
 
 		/// <summary>
 		/// Disposes the argument. A null argument throws here instead of being skipped.
 		/// </summary>
-		public static void GetIUnknownForObjectInContextSubcategoryMembership(IDisposable a)
+		public static void DisposeObject6(IDisposable disposable)
 		{
-			a.Dispose();
+			disposable.Dispose();
 		}
 
 		/// <summary>
-		/// Picks the next step from a flag on the form. When the flag is true, a becomes 13; when
-		/// it is false, a becomes 14 (0 * 1 + 13 or 1 * 1 + 13). The other arguments only keep the
+		/// Picks the next step from nextState flag on the form. When the flag is true, nextState becomes 13; when
+		/// it is false, nextState becomes 14 (0 * 1 + 13 or 1 * 1 + 13). The other arguments only keep the
 		/// shared step shape.
 		/// </summary>
-		private static void AutomationProxyAttributeCspProviderFlags(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+		private static void CheckDifferencePairGuardStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
 		{
-			int num;
-			if (g.updatingDifferencePair)
+			int branch;
+			if (form.updatingDifferencePair)
 			{
-				num = 0;
+				branch = 0;
 			}
 			else
 			{
-				num = 1;
+				branch = 1;
 			}
-			// The flag maps to 0 or 1 and is added to a fixed base, so the two outcomes are always
+			// The flag maps to 0 or 1 and is added to nextState fixed base, so the two outcomes are always
 			// neighbouring values.
-			int num2 = num * 1 + 13;
-			a = num2;
+			int next = branch * 1 + 13;
+			nextState = next;
 		}
 
-		public static void ObjectEqualityComparerOemPeriod(ModernRichTextBox a)
+		public static void ClearRichText(ModernRichTextBox textBox)
 		{
-			a.ClearText();
+			textBox.ClearText();
 		}
 
-		public static DateTime SingleUseSuspendRequested()
+		public static DateTime GetCurrentTime()
 		{
 			// Local wall-clock time, so values taken near a daylight-saving change are not
 			// monotonic.
 			return DateTime.Now;
 		}
 
-		public static ModernNumericUpDown setTimeSeparatorgetAceQualifier(vi a)
+		public static ModernNumericUpDown GetCalculator5A2_2(vi form)
 		{
-			return a.calculator5A2;
+			return form.calculator5A2;
 		}
 
 		/// <summary>
-		/// Unconditional step: a is always set to 63.
+		/// Unconditional step: nextState is always set to 63.
 		/// </summary>
-		private static void EnvironmentVariableTargetGetAt(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+		private static void EnterQuotientPairUpdateStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
 		{
-			a = 63;
+			nextState = 63;
 		}
 
-		public static ModernGroupBox IReferenceAppIdBreak(vi a)
+		public static ModernGroupBox GetFileJobsGroupBox3(vi form)
 		{
-			return a.fileJobsGroupBox;
+			return form.fileJobsGroupBox;
 		}
 
-		public static Modern1DMap EnumeratorDropIndicesStaticArrayInitTypeSize(vi a)
+		public static Modern1DMap GetPresetTable2_2(vi form)
 		{
-			return a.presetTable2;
+			return form.presetTable2;
 		}
 
-		public static string DescriptorNoCodeDownload(FileDialog a)
+		public static string GetDialogFileName6(FileDialog dialog)
 		{
-			return a.FileName;
+			return dialog.FileName;
 		}
 
-		public static object TrimFlushgetAreAccessRulesProtected(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal26(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static void MonthDayPatternNewobj(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateProductPair28(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+			form.UpdateProductPair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static ModernNumericUpDown NamespaceNameAssemblyReferenceDependentAssemblyGroup(vi a)
+		public static ModernNumericUpDown GetCalculator2Input2(vi form)
 		{
-			return a.calculator2Input;
+			return form.calculator2Input;
 		}
 
-		public static void ArgArrayPlusOffTooSmallUnverifiableCodeAttribute(Control a, bool b)
+		public static void SetControlVisible7(Control control, bool visible)
 		{
-			a.Visible = b;
+			control.Visible = visible;
 		}
 
-		public static void CMSFILEWRITABLETYPEFreeNamedDataSlot(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateProductPair29(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+			form.UpdateProductPair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static void GetTokenForGetCreationTime(Control a, Region b)
+		public static void SetControlRegion(Control control, Region region)
 		{
-			a.Region = b;
+			control.Region = region;
 		}
 
-		public static object JaggedSettings(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal27(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static void MemberHolderGetPublicKey(IDisposable a)
+		public static void DisposeObject7(IDisposable disposable)
 		{
-			a.Dispose();
+			disposable.Dispose();
 		}
 
-		public static void IReadOnlyListgetFilterLevel(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateProductPair30(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+			form.UpdateProductPair(k, fieldA, fieldB, aChanged);
 		}
 
 		/// <summary>
 		/// Third four-slot table with the same slot order and signatures as the other
 		/// decimal/editor/update tables.
 		/// </summary>
-		private unsafe static void BeginExceptionBlockGetTerrestrialBranch()
+		private unsafe static void BuildCalculator2Pair2Table()
 		{
-			vi.IChannelReceiverHookGetAllVarCustData = new IntPtr[4];
-			vi.IChannelReceiverHookGetAllVarCustData[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&AllocCoTaskMemKoreanLunisolarCalendar);
-			vi.IChannelReceiverHookGetAllVarCustData[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ListBuilderAppendAllText);
-			vi.IChannelReceiverHookGetAllVarCustData[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ImportEnvelopeEnd);
-			vi.IChannelReceiverHookGetAllVarCustData[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&PersistKeyInCspInsertLineBreaks);
+			vi.calculator2Pair2Table = new IntPtr[4];
+			vi.calculator2Pair2Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal57);
+			vi.calculator2Pair2Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator2A2_3);
+			vi.calculator2Pair2Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator2B2_2);
+			vi.calculator2Pair2Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair8);
 		}
 
-		public static ModernNumericUpDown InteropXmlTypeEntryTokenSource(vi a)
+		public static ModernNumericUpDown GetCalculator3B4_3(vi form)
 		{
-			return a.calculator3B4;
+			return form.calculator3B4;
 		}
 
-		public static void CommonDesktopDirectoryParseFlags(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateDifferencePair5(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.VersionCompatibilityFlatten(b, d, e, f);
+			form.UpdateDifferencePair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static int WrapIUnknownWithComObjectgetResourceManagerControl(TuneValue a)
+		public static int GetTuneValueColumn(TuneValue tuneValue)
 		{
-			return a.Column;
+			return tuneValue.Column;
 		}
 
 		/// <summary>
 		/// The form combines the two byte arrays and returns the result. Which of the two arguments
 		/// is which must be kept the same at every call site.
 		/// </summary>
-		public static byte[] depHndgetMemberCount(vi a, byte[] b, byte[] d)
+		public static byte[] CallDecipherContent(vi form, byte[] content, byte[] passcode)
 		{
-			return a.addTypeResolveTXNN(b, d);
+			return form.DecipherContent(content, passcode);
 		}
 
 		/// <summary>
 		/// Overwrites the whole file in the given encoding, creating it if needed. The encoding
-		/// decides whether a byte-order mark is written at the start.
+		/// decides whether path byte-order mark is written at the start.
 		/// </summary>
-		public static void CreateInstanceFromCULTURE(string a, string b, Encoding d)
+		public static void WriteFileText(string path, string text, Encoding encoding)
 		{
-			File.WriteAllText(a, b, d);
+			File.WriteAllText(path, text, encoding);
 		}
 
 		/// <summary>
 		/// Deciphers the buffer in place through the Blowfish instance. The int argument is passed
 		/// straight through with the buffer.
 		/// </summary>
-		public static void StdCallTokenDeviceGroups(Blowfish a, byte[] b, int d)
+		public static void BlowfishDecipher(Blowfish blowfish, byte[] data, int length)
 		{
-			a.Decipher(b, d);
+			blowfish.Decipher(data, length);
 		}
 
-		public static ModernNumericUpDown getSandboxInteropManifestRunner(vi a)
+		public static ModernNumericUpDown GetCalculator5A1_4(vi form)
 		{
-			return a.calculator5A1;
+			return form.calculator5A1;
 		}
 
-		public static decimal ReadOnlyArrayAttributeLockMemory(ModernNumericUpDown a)
+		public static decimal GetUpDownValue2(ModernNumericUpDown upDown)
 		{
-			return a.Value;
+			return upDown.Value;
 		}
 
-		public static ModernNumericUpDown EvidenceStringToCoTaskMemAnsi(vi a)
+		public static ModernNumericUpDown GetCalculator5A2_3(vi form)
 		{
-			return a.calculator5A2;
+			return form.calculator5A2;
 		}
 
 		/// <summary>
@@ -381,157 +381,157 @@ namespace MelleFen
 		/// and a value write (slot 3). The read and write slots take the editor itself, not the
 		/// form, so the caller must first resolve an editor through one of the getter slots.
 		/// </summary>
-		private unsafe static void GetConstructorgetArgumentCount()
+		private unsafe static void BuildCalculator8CopyTable()
 		{
-			vi.AppendStringIsEqualOrSupersetOf = new IntPtr[10];
-			vi.AppendStringIsEqualOrSupersetOf[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetDayOfMonthPersianCalendar);
-			vi.AppendStringIsEqualOrSupersetOf[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getIsFinalCOMServerFlags);
-			vi.AppendStringIsEqualOrSupersetOf[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&ReadOnlyArrayAttributeLockMemory);
-			vi.AppendStringIsEqualOrSupersetOf[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&cbSizeVftImporterCallback);
-			vi.AppendStringIsEqualOrSupersetOf[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&RegisteredWaitHandlesetSandboxInterop);
-			vi.AppendStringIsEqualOrSupersetOf[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SystemAuditObjectGenericTypeParameterBuilder);
-			vi.AppendStringIsEqualOrSupersetOf[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GlobalizationAssemblygetResourceTypeManifestResourcesDependency);
-			vi.AppendStringIsEqualOrSupersetOf[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetChannelgetDefaultInvariant);
-			vi.AppendStringIsEqualOrSupersetOf[8] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&QOnStop);
-			vi.AppendStringIsEqualOrSupersetOf[9] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&setNumberNegativePatternRegisterWellKnownClientType);
+			vi.calculator8CopyTable = new IntPtr[10];
+			vi.calculator8CopyTable[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B6);
+			vi.calculator8CopyTable[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8Input);
+			vi.calculator8CopyTable[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&GetUpDownValue2);
+			vi.calculator8CopyTable[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&SetUpDownValue2);
+			vi.calculator8CopyTable[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B1);
+			vi.calculator8CopyTable[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B2_2);
+			vi.calculator8CopyTable[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B3_3);
+			vi.calculator8CopyTable[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B4_2);
+			vi.calculator8CopyTable[8] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B5);
+			vi.calculator8CopyTable[9] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B7_4);
 		}
 
-		public static ModernNumericUpDown GetDayOfMonthPersianCalendar(vi a)
+		public static ModernNumericUpDown GetCalculator8B6(vi form)
 		{
-			return a.calculator8B6;
+			return form.calculator8B6;
 		}
 
-		public static void cbSizeVftImporterCallback(ModernNumericUpDown a, decimal b)
+		public static void SetUpDownValue2(ModernNumericUpDown upDown, decimal value)
 		{
-			a.Value = b;
+			upDown.Value = value;
 		}
 
-		public static ModernNumericUpDown setNumberNegativePatternRegisterWellKnownClientType(vi a)
+		public static ModernNumericUpDown GetCalculator8B7_4(vi form)
 		{
-			return a.calculator8B7;
+			return form.calculator8B7;
 		}
 
-		public static ModernNumericUpDown StringFormatMasksetSecurityIdentifier(vi a)
+		public static ModernNumericUpDown GetCalculator2B3_3(vi form)
 		{
-			return a.calculator2B3;
+			return form.calculator2B3;
 		}
 
-		public static ModernNumericUpDown RealProxySetCustomAttribute(vi a)
+		public static ModernNumericUpDown GetCalculator8B6_2(vi form)
 		{
-			return a.calculator8B6;
+			return form.calculator8B6;
 		}
 
 		/// <summary>
-		/// Next step depends on whether a static member is set. If it is null, a becomes 68;
-		/// otherwise a becomes 69.
+		/// Next step depends on whether nextState static member is set. If it is null, nextState becomes 68;
+		/// otherwise nextState becomes 69.
 		/// </summary>
-		private static void OnValueChangedFeature(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+		private static void CheckQuotientPairCallSiteForAStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
 		{
-			int num;
-			if (vi.TrimToSizeGetTime.PropertyAnalysisGetSignerCertificate == null)
+			int branch;
+			if (vi.DynamicCallSites6.Site1 == null)
 			{
-				num = 0;
+				branch = 0;
 			}
 			else
 			{
-				num = 1;
+				branch = 1;
 			}
-			int num2 = num * 1 + 68;
-			a = num2;
+			int next = branch * 1 + 68;
+			nextState = next;
 		}
 
-		public static ModernNumericUpDown StartNoGCRegionStatusDateTimeToken(vi a)
+		public static ModernNumericUpDown GetCalculator8B5_2(vi form)
 		{
-			return a.calculator8B5;
+			return form.calculator8B5;
 		}
 
 		/// <summary>
-		/// Returns the untyped list held by the fragment, not a copy, so changes to it are seen
+		/// Returns the untyped list held by the fragment, not fragment copy, so changes to it are seen
 		/// through the fragment.
 		/// </summary>
-		public static ArrayList CCRESERVEDFromAsyncTrimPromise(FragmentEncryptedTuneValue a)
+		public static ArrayList GetEncryptedTuneValueValues(FragmentEncryptedTuneValue fragment)
 		{
-			return a.Values;
+			return fragment.Values;
 		}
 
 		/// <summary>
-		/// Path.Combine drops the first part when the second is rooted. A file name that carries a
+		/// Path.Combine drops the first part when the second is rooted. A file name that carries folder
 		/// full path therefore replaces the directory.
 		/// </summary>
-		public static string setAllowUnassignedInvalidCastException(string a, string b)
+		public static string CombinePath3(string folder, string name)
 		{
-			return Path.Combine(a, b);
+			return Path.Combine(folder, name);
 		}
 
 		/// <summary>
 		/// Composite format string with two placeholders, {0} and {1}. A placeholder above {1}
 		/// makes string.Format throw.
 		/// </summary>
-		public static string ExtractNameSpaceIteratorOfTToIteratorAdapter(string a, object b, object d)
+		public static string FormatString6(string format, object arg0, object arg1)
 		{
-			return string.Format(a, b, d);
+			return string.Format(format, arg0, arg1);
 		}
 
-		public static void PanicLevelAssumeNegative(IDisposable a)
+		public static void DisposeObject8(IDisposable disposable)
 		{
-			a.Dispose();
+			disposable.Dispose();
 		}
 
 		/// <summary>
-		/// Null check on a static member picks the step: 53 when it is null, 54 when it is set.
+		/// Null check on nextState static member picks the step: 53 when it is null, 54 when it is set.
 		/// </summary>
-		private static void CloseNamespaceAmountTooLarge(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+		private static void CheckOtherPair2CallSiteForBStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
 		{
-			int num;
-			if (vi.getDefaultIconPriority.CheckPermitOnlyBreak == null)
+			int branch;
+			if (vi.DynamicCallSites5.Site1 == null)
 			{
-				num = 0;
+				branch = 0;
 			}
 			else
 			{
-				num = 1;
+				branch = 1;
 			}
-			int num2 = num * 1 + 53;
-			a = num2;
+			int next = branch * 1 + 53;
+			nextState = next;
 		}
 
-		public static string UnlockRegionServerSecurity(string a, string b)
+		public static string ConcatStrings4(string first, string second)
 		{
-			return a + b;
+			return first + second;
 		}
 
-		public static object SoapThreadPoolBoundHandle(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal28(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static ModernNumericUpDown ShortEnumEqualityComparersetDisallowBindingRedirects(vi a)
+		public static ModernNumericUpDown GetCalculator9B1_3(vi form)
 		{
-			return a.calculator9B1;
+			return form.calculator9B1;
 		}
 
-		public static ModernNumericUpDown ReturnValueInlineCryptAcquireContextFlags(vi a)
+		public static ModernNumericUpDown GetCalculator5B6_4(vi form)
 		{
-			return a.calculator5B6;
+			return form.calculator5B6;
 		}
 
 		/// <summary>
 		/// The stream wraps the given array directly, with no copy, and cannot grow. Writes that go
 		/// past the array's length throw.
 		/// </summary>
-		public static MemoryStream CastgetGetMethod(byte[] a)
+		public static MemoryStream NewMemoryStream(byte[] data)
 		{
-			return new MemoryStream(a);
+			return new MemoryStream(data);
 		}
 
-		public static object cFileNameeFixedBufferlocalFinally(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal29(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static void setXmlNameSpaceCMSSECTIONIDASSEMBLYREFERENCESECTION(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdatePercentPair7(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.ToStringHelperFuncSetStateMachine(b, d, e, f);
+			form.UpdatePercentPair(k, fieldA, fieldB, aChanged);
 		}
 
 		/// <summary>
@@ -539,328 +539,328 @@ namespace MelleFen
 		/// Control.Visible, and slot 8 reads a bool from a control. The panel and group-box getters
 		/// fix which containers these slots act on.
 		/// </summary>
-		private unsafe static void AllFlagsGetCheckSum()
+		private unsafe static void BuildShowPage4Table()
 		{
-			vi.AddOnLogMessageAllowParenthesis = new IntPtr[9];
-			vi.AddOnLogMessageAllowParenthesis[0] = (IntPtr)(delegate*<vi, ModernGroupBox>)(&InformationalNumberBuffer);
-			vi.AddOnLogMessageAllowParenthesis[1] = (IntPtr)(delegate*<Control, bool, void>)(&AccessDeniedCallbackFilter);
-			vi.AddOnLogMessageAllowParenthesis[2] = (IntPtr)(delegate*<vi, Panel>)(&SharedBoolMetadataSectionCdfIdentity);
-			vi.AddOnLogMessageAllowParenthesis[3] = (IntPtr)(delegate*<Control, bool, void>)(&WriteAllLinesCATEGORYINSTANCE);
-			vi.AddOnLogMessageAllowParenthesis[4] = (IntPtr)(delegate*<vi, Panel>)(&sharedPStateFlagsGetSingle);
-			vi.AddOnLogMessageAllowParenthesis[5] = (IntPtr)(delegate*<vi, Panel>)(&GetSizeArraygetLocation);
-			vi.AddOnLogMessageAllowParenthesis[6] = (IntPtr)(delegate*<vi, Panel>)(&InterfaceIsIDispatchClear);
-			vi.AddOnLogMessageAllowParenthesis[7] = (IntPtr)(delegate*<vi, Panel>)(&getAsRwVarFlags);
-			vi.AddOnLogMessageAllowParenthesis[8] = (IntPtr)(delegate*<Control, bool>)(&CheckSubKeyWritePermissionUserCustomCulture);
+			vi.showPage4Table = new IntPtr[9];
+			vi.showPage4Table[0] = (IntPtr)(delegate*<vi, ModernGroupBox>)(&GetFileJobsGroupBox4);
+			vi.showPage4Table[1] = (IntPtr)(delegate*<Control, bool, void>)(&SetControlVisible2);
+			vi.showPage4Table[2] = (IntPtr)(delegate*<vi, Panel>)(&GetPage4Panel3);
+			vi.showPage4Table[3] = (IntPtr)(delegate*<Control, bool, void>)(&SetControlVisible5);
+			vi.showPage4Table[4] = (IntPtr)(delegate*<vi, Panel>)(&GetPage1Panel4);
+			vi.showPage4Table[5] = (IntPtr)(delegate*<vi, Panel>)(&GetPage2Panel);
+			vi.showPage4Table[6] = (IntPtr)(delegate*<vi, Panel>)(&GetPage5Panel6);
+			vi.showPage4Table[7] = (IntPtr)(delegate*<vi, Panel>)(&GetPage3Panel5);
+			vi.showPage4Table[8] = (IntPtr)(delegate*<Control, bool>)(&GetControlVisible2);
 		}
 
-		public static ModernGroupBox InformationalNumberBuffer(vi a)
+		public static ModernGroupBox GetFileJobsGroupBox4(vi form)
 		{
-			return a.fileJobsGroupBox;
+			return form.fileJobsGroupBox;
 		}
 
-		public static bool CheckSubKeyWritePermissionUserCustomCulture(Control a)
+		public static bool GetControlVisible2(Control control)
 		{
-			return a.Visible;
+			return control.Visible;
 		}
 
-		public static string CalendarTypegetIsGenericMethod(string a, string b)
+		public static string ConcatStrings5(string first, string second)
 		{
-			return a + b;
+			return first + second;
 		}
 
-		public static void InvalidgetInputEncoding(vi a, int b, int d, ArrayList e)
+		public static void CallWriteTuneValueGrid(vi form, int rows, int columns, ArrayList values)
 		{
-			a.ShortInlineREscape(b, d, e);
+			form.WriteTuneValueGrid(rows, columns, values);
 		}
 
 		/// <summary>
 		/// Wraps the stream for reading fragments. The stream's position at this call is where
 		/// reading starts.
 		/// </summary>
-		public static FragmentReader ThreadPoolTarget(Stream a)
+		public static FragmentReader NewFragmentReader(Stream stream)
 		{
-			return new FragmentReader(a);
+			return new FragmentReader(stream);
 		}
 
 		/// <summary>
 		/// Eight-slot editor table: editor getters around a value read at slot 2 and a value write
 		/// at slot 3, matching the layout of the ten-slot tables.
 		/// </summary>
-		private unsafe static void ConvRAll()
+		private unsafe static void BuildCalculator4CopyTable()
 		{
-			vi.EntryPointFlagsgetItems = new IntPtr[8];
-			vi.EntryPointFlagsgetItems[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&FileSecurityStateAccessgetRootDirectory);
-			vi.EntryPointFlagsgetItems[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ExecuteKeygetTargetFrameworkName);
-			vi.EntryPointFlagsgetItems[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&RevertCollectFromClientContext);
-			vi.EntryPointFlagsgetItems[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&SetMinThreadsMonitoringIsEnabled);
-			vi.EntryPointFlagsgetItems[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&StartMenuDebuggerVisualizerAttribute);
-			vi.EntryPointFlagsgetItems[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getMinSupportedDateTimeForced);
-			vi.EntryPointFlagsgetItems[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getCounterSectionWriteTimeout);
-			vi.EntryPointFlagsgetItems[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ReceiveGenerateManifest);
+			vi.calculator4CopyTable = new IntPtr[8];
+			vi.calculator4CopyTable[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4B5_3);
+			vi.calculator4CopyTable[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4Input2);
+			vi.calculator4CopyTable[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&GetNumericValue);
+			vi.calculator4CopyTable[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&SetUpDownValue);
+			vi.calculator4CopyTable[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4B4_3);
+			vi.calculator4CopyTable[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4B3_3);
+			vi.calculator4CopyTable[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4B2_3);
+			vi.calculator4CopyTable[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4B1_5);
 		}
 
-		public static ModernNumericUpDown ExecuteKeygetTargetFrameworkName(vi a)
+		public static ModernNumericUpDown GetCalculator4Input2(vi form)
 		{
-			return a.calculator4Input;
+			return form.calculator4Input;
 		}
 
-		public static ModernNumericUpDown StartMenuDebuggerVisualizerAttribute(vi a)
+		public static ModernNumericUpDown GetCalculator4B4_3(vi form)
 		{
-			return a.calculator4B4;
+			return form.calculator4B4;
 		}
 
-		public static ModernNumericUpDown getMinSupportedDateTimeForced(vi a)
+		public static ModernNumericUpDown GetCalculator4B3_3(vi form)
 		{
-			return a.calculator4B3;
+			return form.calculator4B3;
 		}
 
-		public static ModernNumericUpDown ReceiveGenerateManifest(vi a)
+		public static ModernNumericUpDown GetCalculator4B1_5(vi form)
 		{
-			return a.calculator4B1;
+			return form.calculator4B1;
 		}
 
-		private unsafe static void ZeroFreeGlobalAllocUnicodesetHostEvidence()
+		private unsafe static void BuildCalculator5Pair6Table()
 		{
-			vi.UnicodeEncodedCHINESELUNISOLAR = new IntPtr[4];
-			vi.UnicodeEncodedCHINESELUNISOLAR[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&IsSignUnspecifiedBytegetDeclaredConstructors);
-			vi.UnicodeEncodedCHINESELUNISOLAR[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SaltNonGenericToGenericIterator);
-			vi.UnicodeEncodedCHINESELUNISOLAR[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ReturnValueInlineCryptAcquireContextFlags);
-			vi.UnicodeEncodedCHINESELUNISOLAR[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&getCharCapacityInstanceMethodOnly);
+			vi.calculator5Pair6Table = new IntPtr[4];
+			vi.calculator5Pair6Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal30);
+			vi.calculator5Pair6Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5A6_2);
+			vi.calculator5Pair6Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5B6_4);
+			vi.calculator5Pair6Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateQuotientPair6);
 		}
 
-		public static object IsSignUnspecifiedBytegetDeclaredConstructors(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal30(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static object wTypeFlagsReleaseFuncDesc(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal31(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		private unsafe static void GetBinaryFormsetXmlNameSpace()
+		private unsafe static void BuildCalculator4Pair3Table()
 		{
-			vi.SharedBoolTokenPrimaryGroup = new IntPtr[4];
-			vi.SharedBoolTokenPrimaryGroup[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&TKINDDISPATCHgetPersistKeyInCsp);
-			vi.SharedBoolTokenPrimaryGroup[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SecurityStateShl);
-			vi.SharedBoolTokenPrimaryGroup[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&WellKnownGroupAddEventHandler);
-			vi.SharedBoolTokenPrimaryGroup[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&SequentialLayoutGetVarCustData);
+			vi.calculator4Pair3Table = new IntPtr[4];
+			vi.calculator4Pair3Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal7);
+			vi.calculator4Pair3Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4A3_2);
+			vi.calculator4Pair3Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator4B3_4);
+			vi.calculator4Pair3Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateDifferencePair6);
 		}
 
-		public static ModernNumericUpDown WellKnownGroupAddEventHandler(vi a)
+		public static ModernNumericUpDown GetCalculator4B3_4(vi form)
 		{
-			return a.calculator4B3;
+			return form.calculator4B3;
 		}
 
-		public static void SequentialLayoutGetVarCustData(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateDifferencePair6(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.VersionCompatibilityFlatten(b, d, e, f);
+			form.UpdateDifferencePair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static ModernNumericUpDown MemberAccessgetPerMilleSymbol(vi a)
+		public static ModernNumericUpDown GetCalculator9B3_2(vi form)
 		{
-			return a.calculator9B3;
+			return form.calculator9B3;
 		}
 
-		public static ModernGroupBox ServiceTrace(vi a)
+		public static ModernGroupBox GetCalculator3GroupBox(vi form)
 		{
-			return a.calculator3GroupBox;
+			return form.calculator3GroupBox;
 		}
 
-		public static object CustomAttributeFormatExceptiongetAuthenticated(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal32(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static decimal EventSourceOptionsSystemAlarmCallbackObject(ModernNumericUpDown a)
+		public static decimal GetUpDownValue3(ModernNumericUpDown upDown)
 		{
-			return a.Value;
+			return upDown.Value;
 		}
 
-		public static double CodeXmlNamespaceForClrTypeNamespaceGetAccessors(FragmentHistoryValue a)
+		public static double GetHistoryValueOriginal(FragmentHistoryValue fragment)
 		{
-			return a.Original;
+			return fragment.Original;
 		}
 
-		private unsafe static void setLastAccessTimeUtcCMSENTRYPOINTFLAG()
+		private unsafe static void BuildCalculator5Pair3Table2()
 		{
-			vi.GetHashFromFileIsMethodSpec = new IntPtr[4];
-			vi.GetHashFromFileIsMethodSpec[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&TraceLoggingDataCollectorGetTypeArray);
-			vi.GetHashFromFileIsMethodSpec[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&BeginBufferedsetHashValue);
-			vi.GetHashFromFileIsMethodSpec[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ITaskCompletionActiongetLocked);
-			vi.GetHashFromFileIsMethodSpec[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&getIsConstructorsetFaultCode);
+			vi.calculator5Pair3Table2 = new IntPtr[4];
+			vi.calculator5Pair3Table2[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal33);
+			vi.calculator5Pair3Table2[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5A3_2);
+			vi.calculator5Pair3Table2[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5B3_2);
+			vi.calculator5Pair3Table2[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateQuotientPair12);
 		}
 
-		public static object TraceLoggingDataCollectorGetTypeArray(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal33(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static void getIsConstructorsetFaultCode(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateQuotientPair12(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.getPermissionTypeIsBoxed(b, d, e, f);
+			form.UpdateQuotientPair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static StringBuilder DoubleArrayTypeInfoTYPEFLAGFOLEAUTOMATION()
+		public static StringBuilder NewStringBuilder2()
 		{
 			return new StringBuilder();
 		}
 
-		private unsafe static void IsCurrentActivityActiveGetIDsOfNames()
+		private unsafe static void BuildCalculator3Pair4Table()
 		{
-			vi.readLenDebuggerVisualizerAttribute = new IntPtr[4];
-			vi.readLenDebuggerVisualizerAttribute[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&GetArgNamesetPermissionState);
-			vi.readLenDebuggerVisualizerAttribute[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ExceptionMessageKindPartitioner);
-			vi.readLenDebuggerVisualizerAttribute[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&InteropXmlTypeEntryTokenSource);
-			vi.readLenDebuggerVisualizerAttribute[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&GetOwnerSegmentState);
+			vi.calculator3Pair4Table = new IntPtr[4];
+			vi.calculator3Pair4Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal43);
+			vi.calculator3Pair4Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3A4_2);
+			vi.calculator3Pair4Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator3B4_3);
+			vi.calculator3Pair4Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdatePercentPair4);
 		}
 
-		public static ModernNumericUpDown ExceptionMessageKindPartitioner(vi a)
+		public static ModernNumericUpDown GetCalculator3A4_2(vi form)
 		{
-			return a.calculator3A4;
+			return form.calculator3A4;
 		}
 
-		public static ModernNumericUpDown PerfContextsContainsValue(vi a)
+		public static ModernNumericUpDown GetCalculator9B4_2(vi form)
 		{
-			return a.calculator9B4;
+			return form.calculator9B4;
 		}
 
-		public static void IFormatterConverterAppend(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateDifferencePair7(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.VersionCompatibilityFlatten(b, d, e, f);
+			form.UpdateDifferencePair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static void ScopelessEnumAttributePercentDecimalDigits(Control a, bool b)
+		public static void SetControlVisible8(Control control, bool visible)
 		{
-			a.Visible = b;
+			control.Visible = visible;
 		}
 
-		public static object AllowOnlyFipsAlgorithmsStrongNameSignatureGeneration(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal34(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
 		/// <summary>
 		/// Gives the first index of the byte in the array, or -1 when it is absent. A null array
 		/// throws.
 		/// </summary>
-		public static int FormatStubInfogetBuildNumber(byte[] a, byte b)
+		public static int IndexOfByte(byte[] data, byte value)
 		{
-			return Array.IndexOf(a, b);
+			return Array.IndexOf(data, value);
 		}
 
-		public static void getIsGenericParameterCheckSumAlgorithmId(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateProductPair31(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+			form.UpdateProductPair(k, fieldA, fieldB, aChanged);
 		}
 
-		public static object RoamingGroup(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal35(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static int NoCodeDownloadConfigurationBytesValue(vi a)
+		public static int GetUnusedNumber(vi form)
 		{
-			return a.unusedNumber;
+			return form.unusedNumber;
 		}
 
 		/// <summary>
-		/// Step routine for the compression path. It only sets b to 0; the compression, format and
+		/// Step routine for the compression path. It only sets resumeState to 0; the compression, format and
 		/// byte-array arguments are left as they are.
 		/// </summary>
-		private static void AutoClassBackgroundRed(ref int a, ref int b, ref int d, Exception e, ref string f, ref byte[] g, ref object h, ref XceedStreamingCompression i, ref XceedZip3CompressionFormat j, ref object k, ref byte[] l, vi m, MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX n)
+		private static void ClearDecompressResumeStateStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref string text, ref byte[] data, ref object source, ref XceedStreamingCompression compression, ref XceedZip3CompressionFormat compressionFormat, ref object result, ref byte[] output, vi form, MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy)
 		{
-			b = 0;
+			resumeState = 0;
 		}
 
 		/// <summary>
-		/// Clears the form's flag before it sets b to 1. The step tied to that flag will then
+		/// Clears the form's flag before it sets resumeState to 1. The step tied to that flag will then
 		/// choose its value 74 branch.
 		/// </summary>
-		private static void grfStateBitsANSICodePage(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+		private static void ClearPercentPairGuardStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
 		{
-			g.updatingPercentPair = false;
-			b = 1;
+			form.updatingPercentPair = false;
+			resumeState = 1;
 		}
 
-		public static void GetEndComSlotIIDICMS(IDisposable a)
+		public static void DisposeObject9(IDisposable disposable)
 		{
-			a.Dispose();
+			disposable.Dispose();
 		}
 
 		/// <summary>
 		/// Shows the dialog modal to the given owner. The file name read afterwards is only
 		/// meaningful when the result is OK.
 		/// </summary>
-		public static DialogResult ReadDoubleFileEntryFieldId(CommonDialog a, IWin32Window b)
+		public static DialogResult ShowDialogWithOwner(CommonDialog dialog, IWin32Window owner)
 		{
-			return a.ShowDialog(b);
+			return dialog.ShowDialog(owner);
 		}
 
 		/// <summary>
-		/// Null check on a static member picks the step: 17 when it is null, 18 when it is set.
+		/// Null check on nextState static member picks the step: 17 when it is null, 18 when it is set.
 		/// </summary>
-		private static void GetTerrestrialBranchLinux(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+		private static void CheckDifferencePairCallSiteForBStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
 		{
-			int num;
-			if (vi.IsAnonymousAccountPolicyAdminsSid.EventWaitHandleAccessRulegetWrapper == null)
+			int branch;
+			if (vi.DynamicCallSites2.Site1 == null)
 			{
-				num = 0;
+				branch = 0;
 			}
 			else
 			{
-				num = 1;
+				branch = 1;
 			}
-			int num2 = num * 1 + 17;
-			a = num2;
+			int next = branch * 1 + 17;
+			nextState = next;
 		}
 
-		public static object VolumeLabelBLOB(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal36(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static int FDispatchablesetCachePath(vi a)
+		public static int GetListedValueCount(vi form)
 		{
-			return a.listedValueCount;
+			return form.listedValueCount;
 		}
 
-		private unsafe static void EntityRefMuiResourceMapResourceTypeIdStringSize()
+		private unsafe static void BuildCalculator8Pair5Table()
 		{
-			vi.getPrivateBinPathRequireSecObject = new IntPtr[4];
-			vi.getPrivateBinPathRequireSecObject[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&VTBOOLsetAllowUnassigned);
-			vi.getPrivateBinPathRequireSecObject[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&UserDataGetOpaque);
-			vi.getPrivateBinPathRequireSecObject[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&TaskCompletedInlineBrTarget);
-			vi.getPrivateBinPathRequireSecObject[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&MonthDayPatternNewobj);
+			vi.calculator8Pair5Table = new IntPtr[4];
+			vi.calculator8Pair5Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal68);
+			vi.calculator8Pair5Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8A5);
+			vi.calculator8Pair5Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator8B5_3);
+			vi.calculator8Pair5Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateProductPair28);
 		}
 
-		public static ModernNumericUpDown TaskCompletedInlineBrTarget(vi a)
+		public static ModernNumericUpDown GetCalculator8B5_3(vi form)
 		{
-			return a.calculator8B5;
+			return form.calculator8B5;
 		}
 
-		public static Label MaxDefinedFieldTypes(vi a)
+		public static Label GetListingCountLabel(vi form)
 		{
-			return a.listingCountLabel;
+			return form.listingCountLabel;
 		}
 
-		public static uint INVOCATIONFLAGSNONWPFXAPIGetHRForLastWinError(CefHeaderV2 a)
+		public static uint GetHeaderHardwareType(CefHeaderV2 header)
 		{
-			return a.HardwareType;
+			return header.HardwareType;
 		}
 
-		private unsafe static void VerboseIsFixedSize()
+		private unsafe static void BuildCalculator5Pair5Table()
 		{
-			vi.offsetSetLastAccessTimeUtc = new IntPtr[4];
-			vi.offsetSetLastAccessTimeUtc[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&SeedMaxTokenInfoClass);
-			vi.offsetSetLastAccessTimeUtc[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&EnumAssemblyFilesFlagsStructPropertyWriter);
-			vi.offsetSetLastAccessTimeUtc[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&AssemblyReferenceDependentAssemblyResourceFallbackCultureStringBuilder);
-			vi.offsetSetLastAccessTimeUtc[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&setPercentDecimalDigitsAllow);
+			vi.calculator5Pair5Table = new IntPtr[4];
+			vi.calculator5Pair5Table[0] = (IntPtr)(delegate*<int, int, int, bool, byte, object>)(&NewDecimal15);
+			vi.calculator5Pair5Table[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5A5_2);
+			vi.calculator5Pair5Table[2] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator5B5_2);
+			vi.calculator5Pair5Table[3] = (IntPtr)(delegate*<vi, decimal, object, object, bool, void>)(&CallUpdateQuotientPair9);
 		}
 
-		public static void getAsBoolHostExecutionContextManager(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateSumPair8(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.ReleaseTLibAttrResourceFallbackCulture(b, d, e, f);
+			form.UpdateSumPair(k, fieldA, fieldB, aChanged);
 		}
 
 		/// <summary>
@@ -868,166 +868,166 @@ namespace MelleFen
 		/// kept, and the action must not touch UI controls directly, because it runs on pool
 		/// threads.
 		/// </summary>
-		public static ParallelLoopResult OnStopAuditFlags(IEnumerable<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> a, ParallelOptions b, Action<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> d)
+		public static ParallelLoopResult ForEachStrategyInParallel(IEnumerable<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> strategies, ParallelOptions options, Action<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> action)
 		{
-			return Parallel.ForEach<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>(a, b, d);
+			return Parallel.ForEach<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>(strategies, options, action);
 		}
 
 		/// <summary>
 		/// The thread is only created here. The caller must start it, and for it to touch the UI it
-		/// needs a single-threaded apartment, set before it starts.
+		/// needs start single-threaded apartment, set before it starts.
 		/// </summary>
-		public static Thread TKINDDISPATCHICollection(ThreadStart a)
+		public static Thread NewThread(ThreadStart start)
 		{
-			return new Thread(a);
+			return new Thread(start);
 		}
 
 		/// <summary>
 		/// Eight-slot table of panel and group-box getters together with visibility get and set.
 		/// The slot order must match the caller that shows and hides these containers.
 		/// </summary>
-		private unsafe static void CustomErrorsModegetMinorRevision()
+		private unsafe static void BuildShowPage5Table()
 		{
-			vi.ActivateInstanceDefineProperty = new IntPtr[8];
-			vi.ActivateInstanceDefineProperty[0] = (IntPtr)(delegate*<vi, Panel>)(&AsRTypeContainingContracts);
-			vi.ActivateInstanceDefineProperty[1] = (IntPtr)(delegate*<Control, bool, void>)(&ScopelessEnumAttributePercentDecimalDigits);
-			vi.ActivateInstanceDefineProperty[2] = (IntPtr)(delegate*<vi, Panel>)(&AddYearsTypeFilter);
-			vi.ActivateInstanceDefineProperty[3] = (IntPtr)(delegate*<vi, Panel>)(&IThreadPoolWorkItemgetHelpLink);
-			vi.ActivateInstanceDefineProperty[4] = (IntPtr)(delegate*<vi, Panel>)(&InterfaceMarshalerSetCOMIUnknown);
-			vi.ActivateInstanceDefineProperty[5] = (IntPtr)(delegate*<vi, ModernGroupBox>)(&ThreadPoolDequeueWorkObjectDXNNY);
-			vi.ActivateInstanceDefineProperty[6] = (IntPtr)(delegate*<Control, bool>)(&InvalidOperationExceptionSerializationBinder);
-			vi.ActivateInstanceDefineProperty[7] = (IntPtr)(delegate*<Control, bool, void>)(&getIsVerifiedTypeNameParser);
+			vi.showPage5Table = new IntPtr[8];
+			vi.showPage5Table[0] = (IntPtr)(delegate*<vi, Panel>)(&GetPage5Panel);
+			vi.showPage5Table[1] = (IntPtr)(delegate*<Control, bool, void>)(&SetControlVisible8);
+			vi.showPage5Table[2] = (IntPtr)(delegate*<vi, Panel>)(&GetPage4Panel4);
+			vi.showPage5Table[3] = (IntPtr)(delegate*<vi, Panel>)(&GetPage2Panel3);
+			vi.showPage5Table[4] = (IntPtr)(delegate*<vi, Panel>)(&GetPage3Panel4);
+			vi.showPage5Table[5] = (IntPtr)(delegate*<vi, ModernGroupBox>)(&GetFileJobsGroupBox5);
+			vi.showPage5Table[6] = (IntPtr)(delegate*<Control, bool>)(&GetControlVisible3);
+			vi.showPage5Table[7] = (IntPtr)(delegate*<Control, bool, void>)(&SetControlVisible3);
 		}
 
-		public static Panel AsRTypeContainingContracts(vi a)
+		public static Panel GetPage5Panel(vi form)
 		{
-			return a.page5Panel;
+			return form.page5Panel;
 		}
 
-		public static Panel AddYearsTypeFilter(vi a)
+		public static Panel GetPage4Panel4(vi form)
 		{
-			return a.page4Panel;
+			return form.page4Panel;
 		}
 
-		public static bool InvalidOperationExceptionSerializationBinder(Control a)
+		public static bool GetControlVisible3(Control control)
 		{
-			return a.Visible;
+			return control.Visible;
 		}
 
 		/// <summary>
-		/// Reads the flag that the step above clears. When it is true, a becomes 73; when it is
-		/// false, a becomes 74.
+		/// Reads the flag that the step above clears. When it is true, nextState becomes 73; when it is
+		/// false, nextState becomes 74.
 		/// </summary>
-		private static void IPermissionLastWriteTime(ref int a, ref int b, ref int d, Exception e, ref object f, vi g, bool h, object i, object j, decimal k)
+		private static void CheckPercentPairGuardStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref object returnValue, vi form, bool aChanged, object fieldA, object fieldB, decimal k)
 		{
-			int num;
-			if (g.updatingPercentPair)
+			int branch;
+			if (form.updatingPercentPair)
 			{
-				num = 0;
+				branch = 0;
 			}
 			else
 			{
-				num = 1;
+				branch = 1;
 			}
-			int num2 = num * 1 + 73;
-			a = num2;
+			int next = branch * 1 + 73;
+			nextState = next;
 		}
 
 		/// <summary>
 		/// Ten-slot editor table with the same layout as the first: getters, then a read at slot 2
 		/// and a write at slot 3.
 		/// </summary>
-		private unsafe static void RegistryAdminTools()
+		private unsafe static void BuildCalculator9CopyTable()
 		{
-			vi.UCOMITypeInfogetDetail = new IntPtr[10];
-			vi.UCOMITypeInfogetDetail[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&ReleaseNotSupportedSortedListNestedWrite);
-			vi.UCOMITypeInfogetDetail[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&SetCreationTimeUtcTypeAccessException);
-			vi.UCOMITypeInfogetDetail[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&DecoderUTFFallbackOutOfMemory);
-			vi.UCOMITypeInfogetDetail[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&setDayNamesZeroFreeGlobalAllocAnsi);
-			vi.UCOMITypeInfogetDetail[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&CMSSECTIONIDCOMPATIBLEFRAMEWORKSSECTIONIsIn);
-			vi.UCOMITypeInfogetDetail[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&MiddleEastFrenchNumUTCTimeMark);
-			vi.UCOMITypeInfogetDetail[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&getOpaqueLengthLoggers);
-			vi.UCOMITypeInfogetDetail[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&IsMetriccDisplayClass);
-			vi.UCOMITypeInfogetDetail[8] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&CpblkReleaseSharedStringMaker);
-			vi.UCOMITypeInfogetDetail[9] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&LeaseManagerDisableSearchDS);
+			vi.calculator9CopyTable = new IntPtr[10];
+			vi.calculator9CopyTable[0] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9B3_3);
+			vi.calculator9CopyTable[1] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9Input);
+			vi.calculator9CopyTable[2] = (IntPtr)(delegate*<ModernNumericUpDown, decimal>)(&GetNumericValue3);
+			vi.calculator9CopyTable[3] = (IntPtr)(delegate*<ModernNumericUpDown, decimal, void>)(&SetUpDownValue3);
+			vi.calculator9CopyTable[4] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9B3_4);
+			vi.calculator9CopyTable[5] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9B4_3);
+			vi.calculator9CopyTable[6] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9B1_4);
+			vi.calculator9CopyTable[7] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9B2);
+			vi.calculator9CopyTable[8] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9B5_2);
+			vi.calculator9CopyTable[9] = (IntPtr)(delegate*<vi, ModernNumericUpDown>)(&GetCalculator9B6_2);
 		}
 
-		public static ModernNumericUpDown ReleaseNotSupportedSortedListNestedWrite(vi a)
+		public static ModernNumericUpDown GetCalculator9B3_3(vi form)
 		{
-			return a.calculator9B3;
+			return form.calculator9B3;
 		}
 
-		public static ModernNumericUpDown SetCreationTimeUtcTypeAccessException(vi a)
+		public static ModernNumericUpDown GetCalculator9Input(vi form)
 		{
-			return a.calculator9Input;
+			return form.calculator9Input;
 		}
 
-		public static void setDayNamesZeroFreeGlobalAllocAnsi(ModernNumericUpDown a, decimal b)
+		public static void SetUpDownValue3(ModernNumericUpDown upDown, decimal value)
 		{
-			a.Value = b;
+			upDown.Value = value;
 		}
 
-		public static ModernNumericUpDown CMSSECTIONIDCOMPATIBLEFRAMEWORKSSECTIONIsIn(vi a)
+		public static ModernNumericUpDown GetCalculator9B3_4(vi form)
 		{
-			return a.calculator9B3;
+			return form.calculator9B3;
 		}
 
-		public static ModernNumericUpDown MiddleEastFrenchNumUTCTimeMark(vi a)
+		public static ModernNumericUpDown GetCalculator9B4_3(vi form)
 		{
-			return a.calculator9B4;
+			return form.calculator9B4;
 		}
 
-		public static ModernNumericUpDown getOpaqueLengthLoggers(vi a)
+		public static ModernNumericUpDown GetCalculator9B1_4(vi form)
 		{
-			return a.calculator9B1;
+			return form.calculator9B1;
 		}
 
-		public static ModernNumericUpDown IsMetriccDisplayClass(vi a)
+		public static ModernNumericUpDown GetCalculator9B2(vi form)
 		{
-			return a.calculator9B2;
+			return form.calculator9B2;
 		}
 
-		public static ModernNumericUpDown CpblkReleaseSharedStringMaker(vi a)
+		public static ModernNumericUpDown GetCalculator9B5_2(vi form)
 		{
-			return a.calculator9B5;
+			return form.calculator9B5;
 		}
 
-		public static ModernNumericUpDown LeaseManagerDisableSearchDS(vi a)
+		public static ModernNumericUpDown GetCalculator9B6_2(vi form)
 		{
-			return a.calculator9B6;
+			return form.calculator9B6;
 		}
 
-		public static ModernNumericUpDown INVOCATIONFLAGSNONWPFXAPIRemoveSurrogate(vi a)
+		public static ModernNumericUpDown GetCalculator5B7_2(vi form)
 		{
-			return a.calculator5B7;
+			return form.calculator5B7;
 		}
 
-		public static object setCryptoKeySecurityIInspectable(int a, int b, int d, bool e, byte f)
+		public static object NewDecimal37(int lo, int mid, int hi, bool isNegative, byte scale)
 		{
-			return new decimal(a, b, d, e, f);
+			return new decimal(lo, mid, hi, isNegative, scale);
 		}
 
-		public static ModernNumericUpDown getDelegateAllowParenthesis(vi a)
+		public static ModernNumericUpDown GetCalculator9B3_5(vi form)
 		{
-			return a.calculator9B3;
+			return form.calculator9B3;
 		}
 
-		public static void GetNestedTypeThreadHandle(vi a, decimal b, object d, object e, bool f)
+		public static void CallUpdateProductPair32(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
-			a.SynchronizationContextTaskSchedulerModulus(b, d, e, f);
+			form.UpdateProductPair(k, fieldA, fieldB, aChanged);
 		}
 
 		/// <summary>
-		/// Starts a text-building phase with a fresh, empty builder and a counter set to 0, then
-		/// routes to step 97. Later steps append to this builder through k and count with l.
+		/// Starts nextState text-building phase with nextState fresh, empty builder and nextState counter set to 0, then
+		/// routes to step 97. Later steps append to this builder through line and count with column.
 		/// </summary>
-		private static void ResourceManagerLookupFailedIO(ref int a, ref int b, ref int d, Exception e, ref double[,] f, ref IEnumerator g, ref TuneValue h, ref IDisposable i, ref int j, ref StringBuilder k, ref int l, ref object m, int n, int o, ArrayList p, vi q)
+		private static void StartGridRowStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref double[,] grid, ref IEnumerator enumerator, ref TuneValue tuneValue, ref IDisposable disposable, ref int row, ref StringBuilder line, ref int column, ref object returnValue, int rows, int columns, ArrayList values, vi form)
 		{
-			StringBuilder category = new StringBuilder();
-			k = category;
-			int num = 0;
-			l = num;
-			a = 97;
+			StringBuilder newLine = new StringBuilder();
+			line = newLine;
+			int startColumn = 0;
+			column = startColumn;
+			nextState = 97;
 		}
 	}
 }

@@ -14,24 +14,24 @@ namespace MelleFen
 {
 	public partial class vi : Form
 	{
-		public static int BindToFieldOpenStandardOutput(IEnumerable<getSoapActionCompleteOnInvokePromise> entries)
+		public static int CountDefinitions(IEnumerable<getSoapActionCompleteOnInvokePromise> entries)
 		{
 			// Enumerates the whole sequence to count it, unless the sequence exposes a Count of
 			// its own.
 			return Enumerable.Count<getSoapActionCompleteOnInvokePromise>(entries);
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise> VTLPSTRXmlFieldOrder()
+		public static List<getSoapActionCompleteOnInvokePromise> NewDefinitionList()
 		{
 			return new List<getSoapActionCompleteOnInvokePromise>();
 		}
 
-		public static ModernRichTextBox MatchAllKeywordReportEvent(vi form)
+		public static ModernRichTextBox GetLogBox(vi form)
 		{
 			return form.logBox;
 		}
 
-		public static int GetObjectSinkPropertyType(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static int GetDefinitionCount(List<getSoapActionCompleteOnInvokePromise> entries)
 		{
 			return entries.Count;
 		}
@@ -39,17 +39,17 @@ namespace MelleFen
 		/// <summary>
 		/// Throws FormatException if format refers to a placeholder index above {0}.
 		/// </summary>
-		public static string getTypeInfoFDefaultBind(string format, object arg)
+		public static string FormatString(string format, object arg)
 		{
 			return string.Format(format, arg);
 		}
 
-		public static void GetStartComSlotOne(ModernRichTextBox box, string line)
+		public static void WriteLogLine(ModernRichTextBox box, string line)
 		{
 			box.WriteLine(line);
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise>.Enumerator ArraySortHelperCompleteOnInvokePromise(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static List<getSoapActionCompleteOnInvokePromise>.Enumerator GetDefinitionEnumerator(List<getSoapActionCompleteOnInvokePromise> entries)
 		{
 			return entries.GetEnumerator();
 		}
@@ -58,17 +58,17 @@ namespace MelleFen
 		/// The enumerator is a struct, so it is taken by ref. A by-value copy would read Current
 		/// from a separate copy rather than from the caller's enumerator.
 		/// </summary>
-		public static getSoapActionCompleteOnInvokePromise EncodingByteBufferbodyWithStateAndIndex(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static getSoapActionCompleteOnInvokePromise GetCurrentDefinition(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
 		{
 			return enumerator.Current;
 		}
 
-		public static string getVersionCompatibilityContinueParsing(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionEncryptedAddress(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.EncryptedAddress;
 		}
 
-		public static bool processorCountgetBuffer(string text)
+		public static bool IsNullOrWhiteSpace(string text)
 		{
 			return string.IsNullOrWhiteSpace(text);
 		}
@@ -77,72 +77,72 @@ namespace MelleFen
 		/// An empty prefix always returns true. A null text throws NullReferenceException before
 		/// the comparison runs.
 		/// </summary>
-		public static bool CompareExchangeMTAThreadAttribute(string text, string prefix, StringComparison comparison)
+		public static bool TextStartsWith(string text, string prefix, StringComparison comparison)
 		{
 			return text.StartsWith(prefix, comparison);
 		}
 
-		public static string DESCKINDFUNCDESCASCII(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionName(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Name;
 		}
 
-		public static int InnerExceptionsConvI(string text)
+		public static int GetTextLength(string text)
 		{
 			return text.Length;
 		}
 
-		public static string UnregisterISafeSerializationData(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionManufacturerName(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.ManufacturerName;
 		}
 
-		public static int getCommandLineAssemblyFormat(string text)
+		public static int GetTextLength2(string text)
 		{
 			return text.Length;
 		}
 
-		public static long AddRangeXmlNsForClrTypeWithNs(string text, int first, int second)
+		public static long DecryptDefinitionAddress(string encryptedAddress, int nameLength, int manufacturerNameLength)
 		{
-			return AssemblyFormatReferenceEquals(text, first, second);
+			return DecryptAddress(encryptedAddress, nameLength, manufacturerNameLength);
 		}
 
-		public static long ReadOnlyPermissionSetEnumeratorEnableEvent(vi form, long value)
+		public static long CallGetRuntimeAddress(vi form, long imageAddress)
 		{
-			return form.GetGenericMethodDefinitionDefineMethod(value);
+			return form.GetRuntimeAddress(imageAddress);
 		}
 
-		public static long ShadowCopyDirectoriesReadCache(vi form, long value)
+		public static long CallGetFileOffset(vi form, long runtimeAddress)
 		{
-			return form.COMServerEntrygetAlgorithmId(value);
+			return form.GetFileOffset(runtimeAddress);
 		}
 
-		public static void DisplayNameCMSHASHTRANSFORMMANIFESTINVARIANT(getSoapActionCompleteOnInvokePromise entry, int address)
+		public static void SetDefinitionAddress(getSoapActionCompleteOnInvokePromise entry, int address)
 		{
 			entry.Address = address;
 		}
 
-		public static string SameProcessgetProtectedResources(string format, object arg)
+		public static string FormatString2(string format, object arg)
 		{
 			return string.Format(format, arg);
 		}
 
-		public static void PositiveSignZAP(getSoapActionCompleteOnInvokePromise entry, string runtimeAddress)
+		public static void SetDefinitionRuntimeAddress(getSoapActionCompleteOnInvokePromise entry, string runtimeAddress)
 		{
 			entry.RuntimeAddress = runtimeAddress;
 		}
 
-		public static void SetDiscretionaryAclProtectionUCOMITypeComp(getSoapActionCompleteOnInvokePromise entry, string fileOffset)
+		public static void SetDefinitionFileOffset(getSoapActionCompleteOnInvokePromise entry, string fileOffset)
 		{
 			entry.FileOffset = fileOffset;
 		}
 
-		public static void getResolvedAssembliesgetDescription(List<getSoapActionCompleteOnInvokePromise> entries, getSoapActionCompleteOnInvokePromise entry)
+		public static void AddDefinition(List<getSoapActionCompleteOnInvokePromise> entries, getSoapActionCompleteOnInvokePromise entry)
 		{
 			entries.Add(entry);
 		}
 
-		public static int ImportCspBlobAssemblyConfigurationAttribute(vi form)
+		public static int GetImageBaseAddress(vi form)
 		{
 			return form.imageBaseAddress;
 		}
@@ -151,7 +151,7 @@ namespace MelleFen
 		/// A count of zero gives an empty string, and a negative count throws
 		/// ArgumentOutOfRangeException.
 		/// </summary>
-		public static string ArraySegmentEnumeratorgetWindowsIdentity(char character, int count)
+		public static string RepeatCharacter(char character, int count)
 		{
 			return new string(character, count);
 		}
@@ -160,12 +160,12 @@ namespace MelleFen
 		/// A count of zero gives an empty string, and a negative count throws
 		/// ArgumentOutOfRangeException.
 		/// </summary>
-		public static string ComparisongetSpecialKey(char character, int count)
+		public static string RepeatCharacter2(char character, int count)
 		{
 			return new string(character, count);
 		}
 
-		public static string tbuilderGetProgIdForType(string first, string second)
+		public static string ConcatStrings(string first, string second)
 		{
 			return first + second;
 		}
@@ -173,17 +173,17 @@ namespace MelleFen
 		/// <summary>
 		/// The format may use {0} and {1}; a higher index throws FormatException.
 		/// </summary>
-		public static string TypeFilterStoreOperationUnpinDeployment(string format, object arg0, object arg1)
+		public static string FormatString(string format, object arg0, object arg1)
 		{
 			return string.Format(format, arg0, arg1);
 		}
 
-		public static int LSAREFERENCEDDOMAINLISTsetWindowTop(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static int GetDefinitionCount2(List<getSoapActionCompleteOnInvokePromise> entries)
 		{
 			return entries.Count;
 		}
 
-		public static string FReplaceableGetField(string format, object arg0, object arg1)
+		public static string FormatString2(string format, object arg0, object arg1)
 		{
 			return string.Format(format, arg0, arg1);
 		}
@@ -192,12 +192,12 @@ namespace MelleFen
 		/// PadRight only adds spaces and never truncates, so text longer than totalWidth is
 		/// returned unchanged.
 		/// </summary>
-		public static string DTDAttributeBaseDirectory(string text, int totalWidth)
+		public static string PadTextRight(string text, int totalWidth)
 		{
 			return text.PadRight(totalWidth);
 		}
 
-		public static string EntryPointFlagsgetCursorLeft(string first, string second, string third)
+		public static string ConcatStrings(string first, string second, string third)
 		{
 			return first + second + third;
 		}
@@ -206,12 +206,12 @@ namespace MelleFen
 		/// In a Windows Forms process with no console attached, or with output redirected, the
 		/// Console cursor and window properties throw IOException.
 		/// </summary>
-		public static int GetServerContextSinkGetSessionIdForMethodMessage()
+		public static int GetConsoleCursorLeft()
 		{
 			return Console.CursorLeft;
 		}
 
-		public static int GetInteropFieldTypeAndNameFromXmlElementILogicalThreadAffinative()
+		public static int GetConsoleCursorTop()
 		{
 			return Console.CursorTop;
 		}
@@ -219,17 +219,17 @@ namespace MelleFen
 		/// <summary>
 		/// Throws IOException when no console window is attached to the process.
 		/// </summary>
-		public static int IsolatedStorageScopeSponsorStateInfo()
+		public static int GetConsoleWindowHeight()
 		{
 			return Console.WindowHeight;
 		}
 
-		public static int AllowReversePInvokeCallsAttributeIMap()
+		public static int GetConsoleWindowWidth()
 		{
 			return Console.WindowWidth;
 		}
 
-		public static int setItemImportCspBlob(string text)
+		public static int GetTextLength3(string text)
 		{
 			return text.Length;
 		}
@@ -237,7 +237,7 @@ namespace MelleFen
 		/// <summary>
 		/// Throws ArgumentOutOfRangeException when left or top falls outside the console buffer.
 		/// </summary>
-		public static void VARFLAGFUIDEFAULTsetHandle(int left, int top)
+		public static void SetConsoleCursorPosition(int left, int top)
 		{
 			Console.SetCursorPosition(left, top);
 		}
@@ -245,12 +245,12 @@ namespace MelleFen
 		/// <summary>
 		/// Affects only text written to the console, not the on-screen log box.
 		/// </summary>
-		public static void EncoderReplacementFallbackBufferSourceFlags(ConsoleColor color)
+		public static void SetConsoleForegroundColor(ConsoleColor color)
 		{
 			Console.ForegroundColor = color;
 		}
 
-		public static void TraceOperationCompletionIsAllocated(string text)
+		public static void WriteConsoleText(string text)
 		{
 			Console.Write(text);
 		}
@@ -259,22 +259,22 @@ namespace MelleFen
 		/// Restores the console colours that were in effect at startup, undoing any ForegroundColor
 		/// change.
 		/// </summary>
-		public static void ReplicatorCreateRangesd()
+		public static void ResetConsoleColor()
 		{
 			Console.ResetColor();
 		}
 
-		public static string UnmanagedFunctionPointerAttributeRegularTokenMask(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionName2(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Name;
 		}
 
-		public static string getResourceExposureLevelModify(Exception exception)
+		public static string GetExceptionMessage(Exception exception)
 		{
 			return exception.Message;
 		}
 
-		public static string VBByRefStrLeapYear(string first, string second, string third)
+		public static string ConcatStrings2(string first, string second, string third)
 		{
 			return first + second + third;
 		}
@@ -284,7 +284,7 @@ namespace MelleFen
 		/// caller's position would never move and a loop over it would not end. The call throws if
 		/// the list was changed after the enumerator was created.
 		/// </summary>
-		public static bool cVarsFailIgnore(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static bool MoveToNextDefinition(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
 		{
 			return enumerator.MoveNext();
 		}
@@ -292,20 +292,20 @@ namespace MelleFen
 		/// <summary>
 		/// Takes the enumerator by ref so the caller's own struct instance is disposed, not a copy.
 		/// </summary>
-		public static void NumberLockgetActivationArguments(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static void DisposeDefinitionEnumerator(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
 		{
 			enumerator.Dispose();
 		}
 
-		public static void bstrDescriptionArgumentAddingDuplicate(vi form, string path, List<getSoapActionCompleteOnInvokePromise> entries)
+		public static void CallExportDefinitionList(vi form, string path, List<getSoapActionCompleteOnInvokePromise> entries)
 		{
-			form.BothWindows(path, entries);
+			form.ExportDefinitionList(path, entries);
 		}
 
 		/// <summary>
 		/// An empty prefix returns true for any non-null text.
 		/// </summary>
-		public static bool FUNCPUREVIRTUALCMSSECTIONID(string text, string prefix, StringComparison comparison)
+		public static bool TextStartsWith2(string text, string prefix, StringComparison comparison)
 		{
 			return text.StartsWith(prefix, comparison);
 		}
@@ -314,22 +314,22 @@ namespace MelleFen
 		/// Throws ArgumentOutOfRangeException when startIndex is negative or greater than the
 		/// length. A startIndex equal to the length returns an empty string.
 		/// </summary>
-		public static string FilterTasksFromWorkItemsdZ(string text, int startIndex)
+		public static string GetSubstringFrom(string text, int startIndex)
 		{
 			return text.Substring(startIndex);
 		}
 
-		public static int AlwaysIncludeTypesTOKENSTATISTICS(string text)
+		public static int GetTextLength4(string text)
 		{
 			return text.Length;
 		}
 
-		public static char[] ActualValuePerformanceData(string text)
+		public static char[] TextToCharArray(string text)
 		{
 			return text.ToCharArray();
 		}
 
-		public static string InterfaceIsIDispatchMachineName(string format, object arg0, object arg1)
+		public static string FormatString3(string format, object arg0, object arg1)
 		{
 			return string.Format(format, arg0, arg1);
 		}
@@ -339,7 +339,7 @@ namespace MelleFen
 		/// values outside 0..255. For example, "FF" with NumberStyles.HexNumber gives 255, while
 		/// "100" in hex (256) overflows.
 		/// </summary>
-		public static byte HostResolvePolicysetCurrentPrincipal(string text, NumberStyles style)
+		public static byte ParseByte(string text, NumberStyles style)
 		{
 			return byte.Parse(text, style);
 		}
@@ -348,7 +348,7 @@ namespace MelleFen
 		/// Reads 8 bytes starting at startIndex in the machine's byte order. It throws when fewer
 		/// than 8 bytes remain, so a 10-byte array allows startIndex 0..2 only.
 		/// </summary>
-		public static double setTimeSeparatorUnregister(byte[] bytes, int startIndex)
+		public static double BytesToDouble(byte[] bytes, int startIndex)
 		{
 			return BitConverter.ToDouble(bytes, startIndex);
 		}
@@ -357,99 +357,99 @@ namespace MelleFen
 		/// Uses banker's rounding, so midpoints go to the even neighbour: 2.5 becomes 2 and 3.5
 		/// becomes 4. It does not round half away from zero.
 		/// </summary>
-		public static double EraPermissionSetName(double value)
+		public static double RoundToWhole(double value)
 		{
 			return Math.Round(value);
 		}
 
-		public static StringBuilder FileAssociationDefaultIconFileLoadException()
+		public static StringBuilder NewStringBuilder()
 		{
 			return new StringBuilder();
 		}
 
-		public static StringBuilder ModeInvalidEscapeIMPLTYPEFLAGS(StringBuilder builder, string line)
+		public static StringBuilder AppendBuilderLine(StringBuilder builder, string line)
 		{
 			// Appends Environment.NewLine after the line and returns the same builder instance, so
 			// calls can be chained.
 			return builder.AppendLine(line);
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise>.Enumerator ResolvePolicyGroupsGetBaseException(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static List<getSoapActionCompleteOnInvokePromise>.Enumerator GetDefinitionEnumerator2(List<getSoapActionCompleteOnInvokePromise> entries)
 		{
 			return entries.GetEnumerator();
 		}
 
-		public static getSoapActionCompleteOnInvokePromise DispatchChannelSinkCallConvCdecl(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static getSoapActionCompleteOnInvokePromise GetCurrentDefinition2(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
 		{
 			return enumerator.Current;
 		}
 
-		public static string CurrentEncodingsetCurrentDirectory(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionName3(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Name;
 		}
 
-		public static string getCallingConventionCustomAttributeTypedArgument(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionCategory(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Category;
 		}
 
-		public static string CompareOrdinalHijriAdjustment(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionDisplayType(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.DisplayType;
 		}
 
-		public static string ConsoleSpecialKeyTransact(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionStorageType(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.StorageType;
 		}
 
-		public static string ParallelGetDomainID(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionEncryptedAddress2(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.EncryptedAddress;
 		}
 
-		public static string CreateFloatingDateRuleStrongNameSignatureVerificationFromImage(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionRuntimeAddress(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.RuntimeAddress;
 		}
 
-		public static string DefaultDecodergetDirectoryName(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionFileOffset(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.FileOffset;
 		}
 
-		public static int AssemblyReferenceDependentAssemblyDescriptionCrossThreadDependencyNotification(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionRows(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Rows;
 		}
 
-		public static int OverlappedBuiltinPowerUsersSid(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionColumns(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Columns;
 		}
 
-		public static int InformationalNotHandled(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionSigned(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Signed;
 		}
 
-		public static double MinusOnesetEndInvokeCalled(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMinX(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.MinX;
 		}
 
-		public static double CopyToAsyncInternaldTopDirectoryOnly(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMaxX(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.MaxX;
 		}
 
-		public static double PageUpDescriptionMetadataEntry(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMinY(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.MinY;
 		}
 
-		public static double IsFromThisProcessSEPTime(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMaxY(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.MaxY;
 		}
@@ -458,32 +458,32 @@ namespace MelleFen
 		/// The args array fills the placeholders by index, so args must have at least as many items
 		/// as the highest placeholder plus one.
 		/// </summary>
-		public static string getScheduledConcurrentOemClear(string format, object[] args)
+		public static string FormatString(string format, object[] args)
 		{
 			return string.Format(format, args);
 		}
 
-		public static string TripleDESCryptoServiceProviderStringExpressionSet(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionUnits(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Units;
 		}
 
-		public static string ArrayListEnumeratorAdministrator(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionXNormalizer(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.XNormalizer;
 		}
 
-		public static string CategoryMembershipDataEntryAltDirectorySeparatorChar(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionYNormalizer(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.YNormalizer;
 		}
 
-		public static string GetEffectiveDateStringSetupInformation(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionXLabel(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.XLabel;
 		}
 
-		public static string SetCodeBaseGetApplicationComponentManifest(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionYLabel(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.YLabel;
 		}
@@ -491,7 +491,7 @@ namespace MelleFen
 		/// <summary>
 		/// Null array elements are treated as empty strings.
 		/// </summary>
-		public static string setJustificationObjectUri(string[] parts)
+		public static string ConcatStrings(string[] parts)
 		{
 			return string.Concat(parts);
 		}
@@ -500,7 +500,7 @@ namespace MelleFen
 		/// Advances the caller's struct enumerator in place, which is why it takes a ref. It
 		/// returns false once past the last entry, and right away for an empty list.
 		/// </summary>
-		public static bool PropertyBuilderCheckKeyReadPermission(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static bool MoveToNextDefinition2(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
 		{
 			return enumerator.MoveNext();
 		}
@@ -508,7 +508,7 @@ namespace MelleFen
 		/// <summary>
 		/// The ref parameter makes Dispose act on the caller's enumerator instance.
 		/// </summary>
-		public static void OutAttributeCMSSECTIONIDEVENTMAPSECTION(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static void DisposeDefinitionEnumerator2(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
 		{
 			enumerator.Dispose();
 		}
@@ -517,7 +517,7 @@ namespace MelleFen
 		/// If fileName is an absolute path, Path.Combine ignores directory and returns fileName
 		/// alone.
 		/// </summary>
-		public static string EndOfStreammdata(string directory, string fileName)
+		public static string CombinePath(string directory, string fileName)
 		{
 			return Path.Combine(directory, fileName);
 		}
@@ -525,7 +525,7 @@ namespace MelleFen
 		/// <summary>
 		/// Throws NullReferenceException for a null value rather than returning an empty string.
 		/// </summary>
-		public static string getLocalHashAlgorithm(object value)
+		public static string ObjectToString(object value)
 		{
 			return value.ToString();
 		}
@@ -534,32 +534,32 @@ namespace MelleFen
 		/// Creates the file or overwrites it completely, writing UTF-8 without a byte-order mark. A
 		/// missing parent directory throws DirectoryNotFoundException.
 		/// </summary>
-		public static void getCancellationPendingImporterCallback(string path, string contents)
+		public static void WriteFileText(string path, string contents)
 		{
 			File.WriteAllText(path, contents);
 		}
 
-		public static ModernRichTextBox LocalSidReadAsyncInternald(vi form)
+		public static ModernRichTextBox GetLogBox2(vi form)
 		{
 			return form.logBox;
 		}
 
-		public static void setEnabledState(ModernRichTextBox box, string line)
+		public static void WriteLogLine2(ModernRichTextBox box, string line)
 		{
 			box.WriteLine(line);
 		}
 
-		public static string WriteAsyncGac(Exception exception)
+		public static string GetExceptionMessage2(Exception exception)
 		{
 			return exception.Message;
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise> CMSSECTIONIDgetURL()
+		public static List<getSoapActionCompleteOnInvokePromise> NewDefinitionList2()
 		{
 			return new List<getSoapActionCompleteOnInvokePromise>();
 		}
 
-		public static HashSet<string> threadLocalsMarshalDirectiveException()
+		public static HashSet<string> NewStringSet()
 		{
 			return new HashSet<string>();
 		}
@@ -568,17 +568,17 @@ namespace MelleFen
 		/// Returns false both for a missing path and for one the process cannot access. It does not
 		/// distinguish the two.
 		/// </summary>
-		public static bool getEnglishNamePRIExceptionInfo(string path)
+		public static bool DirectoryExists(string path)
 		{
 			return Directory.Exists(path);
 		}
 
-		public static ModernRichTextBox getIsEnumReferenceEquals(vi form)
+		public static ModernRichTextBox GetLogBox3(vi form)
 		{
 			return form.logBox;
 		}
 
-		public static void LastPrimitiveEnsuresOnThrow(ModernRichTextBox box, string line)
+		public static void WriteLogLine3(ModernRichTextBox box, string line)
 		{
 			box.WriteLine(line);
 		}
@@ -588,240 +588,240 @@ namespace MelleFen
 		/// throws and no results are returned. A missing path throws DirectoryNotFoundException, so
 		/// callers can check existence first.
 		/// </summary>
-		public static string[] sUseRandomizedStringHashingGO(string path, string searchPattern, SearchOption option)
+		public static string[] GetDirectoryFiles(string path, string searchPattern, SearchOption option)
 		{
 			return Directory.GetFiles(path, searchPattern, option);
 		}
 
-		public static string DWordMvidValueSize(string path)
+		public static string GetFileName(string path)
 		{
 			return Path.GetFileName(path);
 		}
 
-		public static string ResolveMemberErrors(string first, string second)
+		public static string ConcatStrings2(string first, string second)
 		{
 			return first + second;
 		}
 
-		public static void BlockLongPathsCompleted(vi form, string path, List<getSoapActionCompleteOnInvokePromise> entries, HashSet<string> seen)
+		public static void CallReadDefinitionFile(vi form, string path, List<getSoapActionCompleteOnInvokePromise> entries, HashSet<string> seen)
 		{
-			form.AsUintMEMORYBASICINFORMATION(path, entries, seen);
+			form.ReadDefinitionFile(path, entries, seen);
 		}
 
-		public static string GetTimeSpanArraySetAccessRule(Exception exception)
+		public static string GetExceptionMessage3(Exception exception)
 		{
 			return exception.Message;
 		}
 
-		public static int CausalityRelationDS(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static int GetDefinitionCount3(List<getSoapActionCompleteOnInvokePromise> entries)
 		{
 			return entries.Count;
 		}
 
-		public static string CustomAttributeBuilderRepeat(string format, object arg)
+		public static string FormatString3(string format, object arg)
 		{
 			return string.Format(format, arg);
 		}
 
-		private static unsafe void RestrictedErrorObjectMetadataEnumResult()
+		private static unsafe void BuildStrategyReadTable()
 		{
 			// Each slot holds the address of one static method, cast to a function-pointer type
 			// that matches its signature. A slot's position is its array index, so inserting,
 			// removing or reordering entries changes which method sits at every later index.
-			vi.BestFitUseAsmUtfString = new nint[]
+			vi.strategyReadTable = new nint[]
 			{
-				(nint)(delegate*<string, string, string, string>)(&setBindingRedirectsModeInvalidEscape),
-				(nint)(delegate*<vi, SQLiteConnection>)(&GetAssemblyManifestFromBinary),
-				(nint)(delegate*<string, SQLiteConnection, SQLiteCommand>)(&LdargaDecoderExceptionFallbackBuffer),
-				(nint)(delegate*<SQLiteCommand, SQLiteParameterCollection>)(&getFiltergetArgumentType),
-				(nint)(delegate*<SQLiteParameterCollection, string, object, SQLiteParameter>)(&GetSexagenaryYeargetMonitoringSurvivedMemorySize),
-				(nint)(delegate*<SQLiteCommand, SQLiteDataReader>)(&PrivateScopegetKeySize),
-				(nint)(delegate*<DbDataReader, bool>)(&getUtcNowFormIdna),
-				(nint)(delegate*<DbDataReader, string, int>)(&searchOptiongetLocked),
-				(nint)(delegate*<DbDataReader, int, long, byte[], int, int, long>)(&TypeLibConverterOffendingNumber),
-				(nint)(delegate*<DbDataReader, int, long, byte[], int, int, long>)(&IListWrapperEnumWrapperEntryPointEntryFieldId),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>)(&setCertFilegetElementType),
-				(nint)(delegate*<DbDataReader, string, object>)(&TotalDaysXmlNsForClrType),
-				(nint)(delegate*<object, string>)(&CoshInvariantCultureIgnoreCase),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&ConfigMaxTokenInfoClass),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&CPlusPlusViewAccessControl),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&DirectorySecuritySafeArray),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, byte[], void>)(&KeyHandleIntersect),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&FormatDoubleTokenLogonSid),
-				(nint)(delegate*<IDisposable, void>)(&StindRgetArray),
-				(nint)(delegate*<IDisposable, void>)(&TypeInformationResolvedAssemblies),
-				(nint)(delegate*<vi, ModernRichTextBox>)(&OpenTextNTAuthoritySid),
-				(nint)(delegate*<Exception, string>)(&ArmIReferenceArray),
-				(nint)(delegate*<string, string, string, string>)(&CreateProxyFromMilliseconds),
-				(nint)(delegate*<ModernRichTextBox, string, void>)(&getThreadContextChangedNewKeyset)
+				(nint)(delegate*<string, string, string, string>)(&ConcatStrings3),
+				(nint)(delegate*<vi, SQLiteConnection>)(&GetStrategyConnection),
+				(nint)(delegate*<string, SQLiteConnection, SQLiteCommand>)(&NewSqlCommand),
+				(nint)(delegate*<SQLiteCommand, SQLiteParameterCollection>)(&GetCommandParameters),
+				(nint)(delegate*<SQLiteParameterCollection, string, object, SQLiteParameter>)(&AddParameterWithValue),
+				(nint)(delegate*<SQLiteCommand, SQLiteDataReader>)(&ExecuteCommandReader),
+				(nint)(delegate*<DbDataReader, bool>)(&ReadNextRow),
+				(nint)(delegate*<DbDataReader, string, int>)(&GetColumnOrdinal),
+				(nint)(delegate*<DbDataReader, int, long, byte[], int, int, long>)(&ReadColumnBytes),
+				(nint)(delegate*<DbDataReader, int, long, byte[], int, int, long>)(&ReadColumnBytes2),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>)(&NewStrategyRecord),
+				(nint)(delegate*<DbDataReader, string, object>)(&GetColumnValue),
+				(nint)(delegate*<object, string>)(&ObjectToString2),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyName),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyCategory),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyDescription),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, byte[], void>)(&SetStrategyImage),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyVersion),
+				(nint)(delegate*<IDisposable, void>)(&DisposeObject),
+				(nint)(delegate*<IDisposable, void>)(&DisposeObject2),
+				(nint)(delegate*<vi, ModernRichTextBox>)(&GetLogBox4),
+				(nint)(delegate*<Exception, string>)(&GetExceptionMessage4),
+				(nint)(delegate*<string, string, string, string>)(&ConcatStrings4),
+				(nint)(delegate*<ModernRichTextBox, string, void>)(&WriteLogLine4)
 			};
 		}
 
-		public static string setBindingRedirectsModeInvalidEscape(string text1, string text2, string text3)
+		public static string ConcatStrings3(string text1, string text2, string text3)
 		{
 			return text1 + text2 + text3;
 		}
 
-		public static SQLiteConnection GetAssemblyManifestFromBinary(vi form)
+		public static SQLiteConnection GetStrategyConnection(vi form)
 		{
 			return form.StrategyConnection();
 		}
 
-		public static SQLiteCommand LdargaDecoderExceptionFallbackBuffer(string text, SQLiteConnection connection)
+		public static SQLiteCommand NewSqlCommand(string sql, SQLiteConnection connection)
 		{
-			return new SQLiteCommand(text, connection);
+			return new SQLiteCommand(sql, connection);
 		}
 
-		public static SQLiteParameterCollection getFiltergetArgumentType(SQLiteCommand command)
+		public static SQLiteParameterCollection GetCommandParameters(SQLiteCommand command)
 		{
 			return command.Parameters;
 		}
 
-		public static SQLiteParameter GetSexagenaryYeargetMonitoringSurvivedMemorySize(SQLiteParameterCollection parameters, string text, object arg)
+		public static SQLiteParameter AddParameterWithValue(SQLiteParameterCollection parameters, string parameterName, object value)
 		{
-			return parameters.AddWithValue(text, arg);
+			return parameters.AddWithValue(parameterName, value);
 		}
 
-		public static SQLiteDataReader PrivateScopegetKeySize(SQLiteCommand command)
+		public static SQLiteDataReader ExecuteCommandReader(SQLiteCommand command)
 		{
 			return command.ExecuteReader();
 		}
 
-		public static bool getUtcNowFormIdna(DbDataReader reader)
+		public static bool ReadNextRow(DbDataReader reader)
 		{
 			return reader.Read();
 		}
 
-		public static int searchOptiongetLocked(DbDataReader reader, string text)
+		public static int GetColumnOrdinal(DbDataReader reader, string columnName)
 		{
-			return reader.GetOrdinal(text);
+			return reader.GetOrdinal(columnName);
 		}
 
-		public static long TypeLibConverterOffendingNumber(DbDataReader reader, int value1, long offset, byte[] data, int value2, int value3)
+		public static long ReadColumnBytes(DbDataReader reader, int column, long fieldOffset, byte[] buffer, int bufferOffset, int length)
 		{
-			return reader.GetBytes(value1, offset, data, value2, value3);
+			return reader.GetBytes(column, fieldOffset, buffer, bufferOffset, length);
 		}
 
-		public static long IListWrapperEnumWrapperEntryPointEntryFieldId(DbDataReader reader, int value1, long offset, byte[] data, int value2, int value3)
+		public static long ReadColumnBytes2(DbDataReader reader, int column, long fieldOffset, byte[] buffer, int bufferOffset, int length)
 		{
-			return reader.GetBytes(value1, offset, data, value2, value3);
+			return reader.GetBytes(column, fieldOffset, buffer, bufferOffset, length);
 		}
 
-		public static MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX setCertFilegetElementType()
+		public static MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX NewStrategyRecord()
 		{
 			return new MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX();
 		}
 
-		public static object TotalDaysXmlNsForClrType(DbDataReader reader, string text)
+		public static object GetColumnValue(DbDataReader reader, string columnName)
 		{
-			return reader[text];
+			return reader[columnName];
 		}
 
-		public static string CoshInvariantCultureIgnoreCase(object arg)
+		public static string ObjectToString2(object arg)
 		{
 			return arg.ToString();
 		}
 
-		public static void ConfigMaxTokenInfoClass(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		public static void SetStrategyName(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string name)
 		{
-			strategy.Strategy = text;
+			strategy.Strategy = name;
 		}
 
-		public static void CPlusPlusViewAccessControl(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		public static void SetStrategyCategory(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string category)
 		{
-			strategy.Category = text;
+			strategy.Category = category;
 		}
 
-		public static void DirectorySecuritySafeArray(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		public static void SetStrategyDescription(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string description)
 		{
-			strategy.Description = text;
+			strategy.Description = description;
 		}
 
-		public static void KeyHandleIntersect(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, byte[] data)
+		public static void SetStrategyImage(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, byte[] image)
 		{
-			strategy.StrategyImage = data;
+			strategy.StrategyImage = image;
 		}
 
-		public static void FormatDoubleTokenLogonSid(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string text)
+		public static void SetStrategyVersion(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string version)
 		{
-			strategy.Version = text;
+			strategy.Version = version;
 		}
 
-		public static void StindRgetArray(IDisposable disposable)
-		{
-			disposable.Dispose();
-		}
-
-		public static void TypeInformationResolvedAssemblies(IDisposable disposable)
+		public static void DisposeObject(IDisposable disposable)
 		{
 			disposable.Dispose();
 		}
 
-		public static ModernRichTextBox OpenTextNTAuthoritySid(vi form)
+		public static void DisposeObject2(IDisposable disposable)
+		{
+			disposable.Dispose();
+		}
+
+		public static ModernRichTextBox GetLogBox4(vi form)
 		{
 			return form.logBox;
 		}
 
-		public static string ArmIReferenceArray(Exception exception)
+		public static string GetExceptionMessage4(Exception exception)
 		{
 			return exception.Message;
 		}
 
-		public static string CreateProxyFromMilliseconds(string text1, string text2, string text3)
+		public static string ConcatStrings4(string text1, string text2, string text3)
 		{
 			return text1 + text2 + text3;
 		}
 
-		public static void getThreadContextChangedNewKeyset(ModernRichTextBox box, string text)
+		public static void WriteLogLine4(ModernRichTextBox box, string text)
 		{
 			box.WriteLine(text);
 		}
 
-		private static unsafe void ConfigurationFileValueGetSize()
+		private static unsafe void BuildHexToDoubleTable()
 		{
 			// Each slot's index is its position here. Adding or reordering entries shifts every
 			// later slot, and the pointer type in each cast must match the target's signature
 			// exactly.
-			vi.tbuilderConstructorReturnMessage = new nint[]
+			vi.hexToDoubleTable = new nint[]
 			{
-				(nint)(delegate*<string, string, StringComparison, bool>)(&FUNCPUREVIRTUALCMSSECTIONID),
-				(nint)(delegate*<string, int, string>)(&FilterTasksFromWorkItemsdZ),
-				(nint)(delegate*<string, int>)(&AlwaysIncludeTypesTOKENSTATISTICS),
-				(nint)(delegate*<string, char[]>)(&ActualValuePerformanceData),
-				(nint)(delegate*<string, object, object, string>)(&InterfaceIsIDispatchMachineName),
-				(nint)(delegate*<string, NumberStyles, byte>)(&HostResolvePolicysetCurrentPrincipal),
-				(nint)(delegate*<byte[], int, double>)(&setTimeSeparatorUnregister),
-				(nint)(delegate*<double, double>)(&EraPermissionSetName)
+				(nint)(delegate*<string, string, StringComparison, bool>)(&TextStartsWith2),
+				(nint)(delegate*<string, int, string>)(&GetSubstringFrom),
+				(nint)(delegate*<string, int>)(&GetTextLength4),
+				(nint)(delegate*<string, char[]>)(&TextToCharArray),
+				(nint)(delegate*<string, object, object, string>)(&FormatString3),
+				(nint)(delegate*<string, NumberStyles, byte>)(&ParseByte),
+				(nint)(delegate*<byte[], int, double>)(&BytesToDouble),
+				(nint)(delegate*<double, double>)(&RoundToWhole)
 			};
 		}
 
-		private static unsafe void MulOvfUnATTPresence()
+		private static unsafe void BuildLoadDefinitionsTable()
 		{
 			// Each slot's index is its position in this list, and each pointer type must match its
 			// method's signature. Moving an entry changes what every later index refers to.
-			vi.LimitExceededTimerQueue = new nint[]
+			vi.loadDefinitionsTable = new nint[]
 			{
-				(nint)(delegate*<List<getSoapActionCompleteOnInvokePromise>>)(&CMSSECTIONIDgetURL),
-				(nint)(delegate*<HashSet<string>>)(&threadLocalsMarshalDirectiveException),
-				(nint)(delegate*<string, bool>)(&getEnglishNamePRIExceptionInfo),
-				(nint)(delegate*<vi, ModernRichTextBox>)(&getIsEnumReferenceEquals),
-				(nint)(delegate*<ModernRichTextBox, string, void>)(&LastPrimitiveEnsuresOnThrow),
-				(nint)(delegate*<string, string, SearchOption, string[]>)(&sUseRandomizedStringHashingGO),
-				(nint)(delegate*<string, string>)(&DWordMvidValueSize),
-				(nint)(delegate*<string, string, string>)(&ResolveMemberErrors),
-				(nint)(delegate*<vi, string, List<getSoapActionCompleteOnInvokePromise>, HashSet<string>, void>)(&BlockLongPathsCompleted),
-				(nint)(delegate*<Exception, string>)(&GetTimeSpanArraySetAccessRule),
-				(nint)(delegate*<List<getSoapActionCompleteOnInvokePromise>, int>)(&CausalityRelationDS),
-				(nint)(delegate*<string, object, string>)(&CustomAttributeBuilderRepeat)
+				(nint)(delegate*<List<getSoapActionCompleteOnInvokePromise>>)(&NewDefinitionList2),
+				(nint)(delegate*<HashSet<string>>)(&NewStringSet),
+				(nint)(delegate*<string, bool>)(&DirectoryExists),
+				(nint)(delegate*<vi, ModernRichTextBox>)(&GetLogBox3),
+				(nint)(delegate*<ModernRichTextBox, string, void>)(&WriteLogLine3),
+				(nint)(delegate*<string, string, SearchOption, string[]>)(&GetDirectoryFiles),
+				(nint)(delegate*<string, string>)(&GetFileName),
+				(nint)(delegate*<string, string, string>)(&ConcatStrings2),
+				(nint)(delegate*<vi, string, List<getSoapActionCompleteOnInvokePromise>, HashSet<string>, void>)(&CallReadDefinitionFile),
+				(nint)(delegate*<Exception, string>)(&GetExceptionMessage3),
+				(nint)(delegate*<List<getSoapActionCompleteOnInvokePromise>, int>)(&GetDefinitionCount3),
+				(nint)(delegate*<string, object, string>)(&FormatString3)
 			};
 		}
 
-		public static string[] AllWindowsHighest(string path)
+		public static string[] ReadFileLines(string path)
 		{
 			return File.ReadAllLines(path);
 		}
 
-		public static bool ArmBuffer(string text)
+		public static bool IsNullOrWhiteSpace2(string text)
 		{
 			return string.IsNullOrWhiteSpace(text);
 		}
@@ -829,7 +829,7 @@ namespace MelleFen
 		/// <summary>
 		/// Trim removes leading and trailing whitespace only; inner spaces stay.
 		/// </summary>
-		public static string getSaltDeclaredNestedTypes(string text)
+		public static string TrimText(string text)
 		{
 			return text.Trim();
 		}
@@ -838,7 +838,7 @@ namespace MelleFen
 		/// Upper-casing uses the current culture, so the same text can give different results under
 		/// different system locales, for example the Turkish dotted and dotless i.
 		/// </summary>
-		public static string TryCodeView(string text)
+		public static string TextToUpper(string text)
 		{
 			return text.ToUpper();
 		}
@@ -847,214 +847,214 @@ namespace MelleFen
 		/// With no StringComparison argument, this comparison is culture-sensitive. An empty prefix
 		/// always matches.
 		/// </summary>
-		public static bool AsCyRectangular(string text, string prefix)
+		public static bool TextStartsWith(string text, string prefix)
 		{
 			return text.StartsWith(prefix);
 		}
 
-		public static string[] CommonProgramFilesXNoGCInProgress(vi form, string path)
+		public static string[] CallReadDefinitionLines(vi form, string path)
 		{
-			return form.RIPEMDManagedGetSecond(path);
+			return form.ReadDefinitionLines(path);
 		}
 
-		public static string GetIUnknownForObjectInContextSoapQName(string format, object arg0, object arg1)
+		public static string FormatString4(string format, object arg0, object arg1)
 		{
 			return string.Format(format, arg0, arg1);
 		}
 
-		public static void getConcurrentSchedulerArgRegSetMismatchedKind(string text)
+		public static void WriteConsoleLine(string text)
 		{
 			Console.WriteLine(text);
 		}
 
-		public static string ChannelServicesgetSignatureAlgorithm(string first, string second)
+		public static string ConcatStrings3(string first, string second)
 		{
 			return first + second;
 		}
 
-		public static string GetChannelKeywordEnvelopeEnd(vi form, string[] lines, int index)
+		public static string ReadAddressValue(vi form, string[] lines, int index)
 		{
-			return form.RemotingConfigHandlerReRegisterForFinalize(lines, index);
+			return form.ReadKeywordValue(lines, index);
 		}
 
-		public static getSoapActionCompleteOnInvokePromise GetTypeLibGuidgetIsFixedSize()
+		public static getSoapActionCompleteOnInvokePromise NewDefinition()
 		{
 			return new getSoapActionCompleteOnInvokePromise();
 		}
 
-		public static string FUNCFLAGFDISPLAYBINDAsDispatch(string path)
+		public static string GetFileName2(string path)
 		{
 			return Path.GetFileName(path);
 		}
 
-		public static void setKeySpecgetDaylightTransitionEnd(getSoapActionCompleteOnInvokePromise entry, string sourceFile)
+		public static void SetDefinitionSourceFile(getSoapActionCompleteOnInvokePromise entry, string sourceFile)
 		{
 			entry.SourceFile = sourceFile;
 		}
 
-		public static void GetCurrentgetMachineName(getSoapActionCompleteOnInvokePromise entry, string encryptedAddress)
+		public static void SetDefinitionEncryptedAddress(getSoapActionCompleteOnInvokePromise entry, string encryptedAddress)
 		{
 			entry.EncryptedAddress = encryptedAddress;
 		}
 
-		public static string UCOMIMonikerDateStart(vi form, string[] lines, int index)
+		public static string ReadTextValue(vi form, string[] lines, int index)
 		{
-			return form.RemotingConfigHandlerReRegisterForFinalize(lines, index);
+			return form.ReadKeywordValue(lines, index);
 		}
 
-		public static void CMSTIMEUNITTYPEMONTHSgetIdentities(getSoapActionCompleteOnInvokePromise entry, string manufacturerName)
+		public static void SetDefinitionManufacturerName(getSoapActionCompleteOnInvokePromise entry, string manufacturerName)
 		{
 			entry.ManufacturerName = manufacturerName;
 		}
 
-		public static void getShadowCopyDirectoriessetOffsetHigh(getSoapActionCompleteOnInvokePromise entry, string name)
+		public static void SetDefinitionName(getSoapActionCompleteOnInvokePromise entry, string name)
 		{
 			entry.Name = name;
 		}
 
-		public static void FormatFullInstStopRequested(getSoapActionCompleteOnInvokePromise entry, string category)
+		public static void SetDefinitionCategory(getSoapActionCompleteOnInvokePromise entry, string category)
 		{
 			entry.Category = category;
 		}
 
-		public static int setFormatStateMachineType(vi form, string[] lines, int index)
+		public static int CallReadIntValue(vi form, string[] lines, int index)
 		{
-			return form.EventHandlerTypeICryptoTransform(lines, index);
+			return form.ReadIntValue(lines, index);
 		}
 
-		public static void getSynchronizationContextNoFlowSYSWIN(getSoapActionCompleteOnInvokePromise entry, int level)
+		public static void SetDefinitionLevel(getSoapActionCompleteOnInvokePromise entry, int level)
 		{
 			entry.Level = level;
 		}
 
-		public static void BadSignatureLayoutMask(getSoapActionCompleteOnInvokePromise entry, int rows)
+		public static void SetDefinitionRows(getSoapActionCompleteOnInvokePromise entry, int rows)
 		{
 			entry.Rows = rows;
 		}
 
-		public static void SymbolTypeIsDS(getSoapActionCompleteOnInvokePromise entry, int columns)
+		public static void SetDefinitionColumns(getSoapActionCompleteOnInvokePromise entry, int columns)
 		{
 			entry.Columns = columns;
 		}
 
-		public static int TryOffsetFalseString(vi form, string[] lines, int index)
+		public static int ReadIntValue2(vi form, string[] lines, int index)
 		{
-			return form.EventHandlerTypeICryptoTransform(lines, index);
+			return form.ReadIntValue(lines, index);
 		}
 
-		public static string GetAbbreviatedEraNameReadAsyncInternald(vi form, int value)
+		public static string CallGetStorageTypeName(vi form, int storageBits)
 		{
-			return form.RemotingXmlConfigFileParserSerObjectInfoInit(value);
+			return form.GetStorageTypeName(storageBits);
 		}
 
-		public static void ExceptionMessageHasFieldMarshal(getSoapActionCompleteOnInvokePromise entry, string storageType)
+		public static void SetDefinitionStorageType(getSoapActionCompleteOnInvokePromise entry, string storageType)
 		{
 			entry.StorageType = storageType;
 		}
 
-		public static void ClientAsyncReplyTerminatorSinkOpenBaseKey(getSoapActionCompleteOnInvokePromise entry, int signed)
+		public static void SetDefinitionSigned(getSoapActionCompleteOnInvokePromise entry, int signed)
 		{
 			entry.Signed = signed;
 		}
 
-		public static int ReadOnlyPermissionSetEnumeratorDecoderReplacementFallback(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionRows2(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Rows;
 		}
 
-		public static int SafeCspHashHandleSHACryptoServiceProvider(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionColumns2(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Columns;
 		}
 
-		public static string CacheCoherencyGuidIProgIdRedirectionEntry(vi form, int first, int second, int third)
+		public static string CallGetDisplayTypeName(vi form, int storageBits, int rows, int columns)
 		{
-			return form.SetInterfaceConstraintsKeySize(first, second, third);
+			return form.GetDisplayTypeName(storageBits, rows, columns);
 		}
 
-		public static void getChannelUrisRemoveChild(getSoapActionCompleteOnInvokePromise entry, string displayType)
+		public static void SetDefinitionDisplayType(getSoapActionCompleteOnInvokePromise entry, string displayType)
 		{
 			entry.DisplayType = displayType;
 		}
 
-		public static string PtrToStructuregetProcessArchitecture(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionDisplayType2(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.DisplayType;
 		}
 
-		public static int getBaseUtcOffsetComparisonResult(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionRows3(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Rows;
 		}
 
-		public static int IsCompatibilitySwitchSetGetIndexParameters(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionColumns3(getSoapActionCompleteOnInvokePromise entry)
 		{
 			return entry.Columns;
 		}
 
-		public static string SZArrayEnumeratorClaimsPrincipalSelector(vi form, string text, int first, int second)
+		public static string CallGetDefinitionTypeText(vi form, string displayType, int rows, int columns)
 		{
-			return form.LowestTargetTypeToken(text, first, second);
+			return form.GetDefinitionTypeText(displayType, rows, columns);
 		}
 
-		public static void LdlocChoice(getSoapActionCompleteOnInvokePromise entry, string type)
+		public static void SetDefinitionType(getSoapActionCompleteOnInvokePromise entry, string type)
 		{
 			entry.Type = type;
 		}
 
-		public static void IReflectableTypeEnumerateQueuedWorkItemsd(getSoapActionCompleteOnInvokePromise entry, string xLabel)
+		public static void SetDefinitionXLabel(getSoapActionCompleteOnInvokePromise entry, string xLabel)
 		{
 			entry.XLabel = xLabel;
 		}
 
-		public static void RequestMinimumBox(getSoapActionCompleteOnInvokePromise entry, string yLabel)
+		public static void SetDefinitionYLabel(getSoapActionCompleteOnInvokePromise entry, string yLabel)
 		{
 			entry.YLabel = yLabel;
 		}
 
-		public static void GetReturnValueIsUnrestricted(getSoapActionCompleteOnInvokePromise entry, string xUnits)
+		public static void SetDefinitionXUnits(getSoapActionCompleteOnInvokePromise entry, string xUnits)
 		{
 			entry.XUnits = xUnits;
 		}
 
-		public static void NegativeSignBgeS(getSoapActionCompleteOnInvokePromise entry, string yUnits)
+		public static void SetDefinitionYUnits(getSoapActionCompleteOnInvokePromise entry, string yUnits)
 		{
 			entry.YUnits = yUnits;
 		}
 
-		public static double setHashNameFindTokenByIndex(vi form, string[] lines, int index)
+		public static double CallReadDoubleValue(vi form, string[] lines, int index)
 		{
-			return form.HSTRINGHEADERsetSerializationFormatter(lines, index);
+			return form.ReadDoubleValue(lines, index);
 		}
 
-		public static void TraceOperationEndgetShortestDayNames(getSoapActionCompleteOnInvokePromise entry, double minX)
+		public static void SetDefinitionMinX(getSoapActionCompleteOnInvokePromise entry, double minX)
 		{
 			entry.MinX = minX;
 		}
 
-		public static void FORMATFLAGSgetHash(getSoapActionCompleteOnInvokePromise entry, double maxX)
+		public static void SetDefinitionMaxX(getSoapActionCompleteOnInvokePromise entry, double maxX)
 		{
 			entry.MaxX = maxX;
 		}
 
-		public static void NextBytesIIDIStore(getSoapActionCompleteOnInvokePromise entry, double minY)
+		public static void SetDefinitionMinY(getSoapActionCompleteOnInvokePromise entry, double minY)
 		{
 			entry.MinY = minY;
 		}
 
-		public static void removeCancelKeyPressDateTimeToken(getSoapActionCompleteOnInvokePromise entry, double maxY)
+		public static void SetDefinitionMaxY(getSoapActionCompleteOnInvokePromise entry, double maxY)
 		{
 			entry.MaxY = maxY;
 		}
 
-		public static float InheritOnlycScodes(vi form, string[] lines, int index)
+		public static float CallReadFloatValue(vi form, string[] lines, int index)
 		{
-			return form.tickNowJ(lines, index);
+			return form.ReadFloatValue(lines, index);
 		}
 
-		public static void FUNCFLAGFUSESGETLASTERRORIllogicalCallContext(getSoapActionCompleteOnInvokePromise entry, float value)
+		public static void SetDefinitionFloat1(getSoapActionCompleteOnInvokePromise entry, float float1)
 		{
-			entry.Float1 = value;
+			entry.Float1 = float1;
 		}
 	}
 }

@@ -15,643 +15,643 @@ namespace MelleFen
     {
         /// <summary>
         /// Static accessors that read controls from the given form instance, so that code outside
-        /// the form can reach them. They only read fields and never create a control. Passing null
+        /// the form can reach them. They only read fields and never create form control. Passing null
         /// throws NullReferenceException.
         /// </summary>
-        public static ModernNumericUpDown setAbbreviatedMonthNamesInitLocals(vi a) => a.calculator1A2;
+        public static ModernNumericUpDown GetCalculator1A2(vi form) => form.calculator1A2;
 
-        public static Label IReflectEVENTACTIVITYCTRLSETID(vi a) => a.calculator1A2Label;
+        public static Label GetCalculator1A2Label(vi form) => form.calculator1A2Label;
 
-        public static ModernNumericUpDown WriteArrayIGetProxyTarget(vi a) => a.calculator1B1;
+        public static ModernNumericUpDown GetCalculator1B1(vi form) => form.calculator1B1;
 
-        public static Label GetAssemblyIdentityGetPathList(vi a) => a.calculator1B1Label;
+        public static Label GetCalculator1B1Label(vi form) => form.calculator1B1Label;
 
-        public static ModernNumericUpDown ActualValueIsFinalizingForUnload(vi a) => a.calculator1A1;
+        public static ModernNumericUpDown GetCalculator1A1(vi form) => form.calculator1A1;
 
-        public static Label MemberAccessMaskContinueWhenAll(vi a) => a.calculator1A1Label;
+        public static Label GetCalculator1A1Label(vi form) => form.calculator1A1Label;
 
-        public static ModernButton YearEndHIJRI(vi a) => a.calculator2CopyButton;
+        public static ModernButton GetCalculator2CopyButton(vi form) => form.calculator2CopyButton;
 
-        public static ModernNumericUpDown getAllLocalFilesIsControl(vi a) => a.calculator2Input;
+        public static ModernNumericUpDown GetCalculator2Input(vi form) => form.calculator2Input;
 
-        public static Label SetPathListgetLargestWindowWidth(vi a) => a.calculator2InputLabel;
+        public static Label GetCalculator2InputLabel(vi form) => form.calculator2InputLabel;
 
-        public static ModernNumericUpDown CurrentEraWindowsFoundationEventHandler(vi a) => a.calculator2B1;
+        public static ModernNumericUpDown GetCalculator2B1(vi form) => form.calculator2B1;
 
-        public static Label UpdateKwdTriggersFUNCSTATIC(vi a) => a.calculator2B1Label;
+        public static Label GetCalculator2B1Label(vi form) => form.calculator2B1Label;
 
-        public static ModernNumericUpDown ChangeSoapEntities(vi a) => a.calculator2A1;
+        public static ModernNumericUpDown GetCalculator2A1(vi form) => form.calculator2A1;
 
-        public static Label ChangeIdParseExact(vi a) => a.calculator2A1Label;
+        public static Label GetCalculator2A1Label(vi form) => form.calculator2A1Label;
 
-        public static ModernNumericUpDown AddNonscalarMainAssembly(vi a) => a.calculator2B2;
+        public static ModernNumericUpDown GetCalculator2B2(vi form) => form.calculator2B2;
 
-        public static Label ProcessorArchitectureListGetChannelKeyword(vi a) => a.calculator2B2Label;
+        public static Label GetCalculator2B2Label(vi form) => form.calculator2B2Label;
 
-        public static ModernNumericUpDown SafeCertContextHandleUseNonExportableKey(vi a) => a.calculator2A2;
+        public static ModernNumericUpDown GetCalculator2A2(vi form) => form.calculator2A2;
 
-        public static Label IIteratorHaveDay(vi a) => a.calculator2A2Label;
+        public static Label GetCalculator2A2Label(vi form) => form.calculator2A2Label;
 
-        public static ModernNumericUpDown BestFitMappingBINDOPTS(vi a) => a.calculator2B3;
+        public static ModernNumericUpDown GetCalculator2B3(vi form) => form.calculator2B3;
 
-        public static Label FormatStubInfosharedPStateFlags(vi a) => a.calculator2B3Label;
+        public static Label GetCalculator2B3Label(vi form) => form.calculator2B3Label;
 
-        public static ModernNumericUpDown HexFormatLdcIS(vi a) => a.calculator2A3;
+        public static ModernNumericUpDown GetCalculator2A3(vi form) => form.calculator2A3;
 
-        public static Label TraceLoggingChannelGetPrime(vi a) => a.calculator2A3Label;
+        public static Label GetCalculator2A3Label(vi form) => form.calculator2A3Label;
 
-        public static ModernNumericUpDown DefaultNameClaimTypeThreadingModel(vi a) => a.calculator2B4;
+        public static ModernNumericUpDown GetCalculator2B4(vi form) => form.calculator2B4;
 
-        public static Label IsRemotelyActivatedClientTypeLunisolarCalendar(vi a) => a.calculator2B4Label;
+        public static Label GetCalculator2B4Label(vi form) => form.calculator2B4Label;
 
-        public static ModernNumericUpDown EnableJITcompileOptimizerConvR(vi a) => a.calculator2A4;
+        public static ModernNumericUpDown GetCalculator2A4(vi form) => form.calculator2A4;
 
-        public static Label IsNormalizedNoCodeDownload(vi a) => a.calculator2A4Label;
+        public static Label GetCalculator2A4Label(vi form) => form.calculator2A4Label;
 
-        public static ModernNumericUpDown DXNNYTrimCheck(vi a) => a.calculator2B5;
+        public static ModernNumericUpDown GetCalculator2B5(vi form) => form.calculator2B5;
 
-        public static Label RevisionNumbersetNumberFormat(vi a) => a.calculator2B5Label;
+        public static Label GetCalculator2B5Label(vi form) => form.calculator2B5Label;
 
-        public static ModernNumericUpDown NullableComparerUTFBufferMarshaler(vi a) => a.calculator2A5;
+        public static ModernNumericUpDown GetCalculator2A5(vi form) => form.calculator2A5;
 
-        public static Label setLockedFunctionPtr(vi a) => a.calculator2A5Label;
+        public static Label GetCalculator2A5Label(vi form) => form.calculator2A5Label;
 
-        public static ModernButton setMembershipConditionWaitDelegate(vi a) => a.calculator3CopyButton;
+        public static ModernButton GetCalculator3CopyButton(vi form) => form.calculator3CopyButton;
 
-        public static ModernNumericUpDown GenericssetParentWindowHandle(vi a) => a.calculator3Input;
+        public static ModernNumericUpDown GetCalculator3Input(vi form) => form.calculator3Input;
 
-        public static Label ClipboardLdindU(vi a) => a.calculator3InputLabel;
+        public static Label GetCalculator3InputLabel(vi form) => form.calculator3InputLabel;
 
-        public static ModernNumericUpDown RegisteredChannelListsetMemberAccess(vi a) => a.calculator3B1;
+        public static ModernNumericUpDown GetCalculator3B1(vi form) => form.calculator3B1;
 
-        public static Label ISectionWithStringKeySoapNormalizedString(vi a) => a.calculator3B1Label;
+        public static Label GetCalculator3B1Label(vi form) => form.calculator3B1Label;
 
-        public static ModernNumericUpDown BoxDisableFilter(vi a) => a.calculator3A1;
+        public static ModernNumericUpDown GetCalculator3A1(vi form) => form.calculator3A1;
 
-        public static Label SecurityContextRunDataAnonymous(vi a) => a.calculator3A1Label;
+        public static Label GetCalculator3A1Label(vi form) => form.calculator3A1Label;
 
-        public static ModernNumericUpDown MajorChannelServices(vi a) => a.calculator3B2;
+        public static ModernNumericUpDown GetCalculator3B2(vi form) => form.calculator3B2;
 
-        public static Label GetUnicodeTaskWait(vi a) => a.calculator3B2Label;
+        public static Label GetCalculator3B2Label(vi form) => form.calculator3B2Label;
 
-        public static ModernNumericUpDown TaskCompletedNamedArguments(vi a) => a.calculator3A2;
+        public static ModernNumericUpDown GetCalculator3A2(vi form) => form.calculator3A2;
 
-        public static Label SafeLsaPolicyHandleCreatePageFile(vi a) => a.calculator3A2Label;
+        public static Label GetCalculator3A2Label(vi form) => form.calculator3A2Label;
 
-        public static ModernNumericUpDown HostExecutionContextSwitcherTokenRestrictedDeviceGroups(vi a) => a.calculator3B3;
+        public static ModernNumericUpDown GetCalculator3B3(vi form) => form.calculator3B3;
 
-        public static Label KerbInteractiveLogonGetInterfaceMap(vi a) => a.calculator3B3Label;
+        public static Label GetCalculator3B3Label(vi form) => form.calculator3B3Label;
 
-        public static ModernNumericUpDown IsStoppedNextActivator(vi a) => a.calculator3A3;
+        public static ModernNumericUpDown GetCalculator3A3(vi form) => form.calculator3A3;
 
-        public static Label LocalizationResourcesgetOffsetLow(vi a) => a.calculator3A3Label;
+        public static Label GetCalculator3A3Label(vi form) => form.calculator3A3Label;
 
-        public static ModernNumericUpDown ResourceTableMappingEntryCTS(vi a) => a.calculator3B4;
+        public static ModernNumericUpDown GetCalculator3B4(vi form) => form.calculator3B4;
 
-        public static Label IDictionaryUInteger(vi a) => a.calculator3B4Label;
+        public static Label GetCalculator3B4Label(vi form) => form.calculator3B4Label;
 
-        public static ModernNumericUpDown BltSArrayListEnumerator(vi a) => a.calculator3A4;
+        public static ModernNumericUpDown GetCalculator3A4(vi form) => form.calculator3A4;
 
-        public static Label PermissionSetEntryFieldIdGetInvalidPathChars(vi a) => a.calculator3A4Label;
+        public static Label GetCalculator3A4Label(vi form) => form.calculator3A4Label;
 
-        public static ModernButton SupportsDaylightSavingTimeGetSerializableMembers(vi a) => a.calculator4CopyButton;
+        public static ModernButton GetCalculator4CopyButton(vi form) => form.calculator4CopyButton;
 
-        public static ModernNumericUpDown CheckValueCreatePermissionMinimumLevel(vi a) => a.calculator4Input;
+        public static ModernNumericUpDown GetCalculator4Input(vi form) => form.calculator4Input;
 
-        public static Label ExecuteMessageTypeDependencyAttribute(vi a) => a.calculator4InputLabel;
+        public static Label GetCalculator4InputLabel(vi form) => form.calculator4InputLabel;
 
-        public static ModernNumericUpDown StartedINVOCATIONFLAGSNEEDSECURITY(vi a) => a.calculator4B1;
+        public static ModernNumericUpDown GetCalculator4B1(vi form) => form.calculator4B1;
 
-        public static Label EncoderScopeAction(vi a) => a.calculator4B1Label;
+        public static Label GetCalculator4B1Label(vi form) => form.calculator4B1Label;
 
-        public static ModernNumericUpDown RoleClaimProviderToUniversalTime(vi a) => a.calculator4A1;
+        public static ModernNumericUpDown GetCalculator4A1(vi form) => form.calculator4A1;
 
-        public static Label ComposedOfNoPublicMembersThreadStateException(vi a) => a.calculator4A1Label;
+        public static Label GetCalculator4A1Label(vi form) => form.calculator4A1Label;
 
-        public static ModernNumericUpDown FinalizeDestination(vi a) => a.calculator4B2;
+        public static ModernNumericUpDown GetCalculator4B2(vi form) => form.calculator4B2;
 
-        public static Label getDestinationgetNumberLock(vi a) => a.calculator4B2Label;
+        public static Label GetCalculator4B2Label(vi form) => form.calculator4B2Label;
 
-        public static ModernNumericUpDown AuditFailureReturnType(vi a) => a.calculator4A2;
+        public static ModernNumericUpDown GetCalculator4A2(vi form) => form.calculator4A2;
 
-        public static Label charBufferUIntPtr(vi a) => a.calculator4A2Label;
+        public static Label GetCalculator4A2Label(vi form) => form.calculator4A2Label;
 
-        public static ModernNumericUpDown EndChildrenDidNotExist(vi a) => a.calculator4B3;
+        public static ModernNumericUpDown GetCalculator4B3(vi form) => form.calculator4B3;
 
-        public static Label cScodesNullReferenceException(vi a) => a.calculator4B3Label;
+        public static Label GetCalculator4B3Label(vi form) => form.calculator4B3Label;
 
-        public static ModernNumericUpDown getApplicationNameAdjustPrivileges(vi a) => a.calculator4A3;
+        public static ModernNumericUpDown GetCalculator4A3(vi form) => form.calculator4A3;
 
-        public static Label ScheduledConcurrentDefineUninitializedData(vi a) => a.calculator4A3Label;
+        public static Label GetCalculator4A3Label(vi form) => form.calculator4A3Label;
 
-        public static ModernNumericUpDown SerializationInfoEnumeratorSecurityElement(vi a) => a.calculator4B4;
+        public static ModernNumericUpDown GetCalculator4B4(vi form) => form.calculator4B4;
 
-        public static Label AllLongPath(vi a) => a.calculator4B4Label;
+        public static Label GetCalculator4B4Label(vi form) => form.calculator4B4Label;
 
-        public static ModernNumericUpDown FImmediateBindSystemDefaultCharSize(vi a) => a.calculator4A4;
+        public static ModernNumericUpDown GetCalculator4A4(vi form) => form.calculator4A4;
 
-        public static Label StoreOperationUnpinDeploymentVtableLayoutMask(vi a) => a.calculator4A4Label;
+        public static Label GetCalculator4A4Label(vi form) => form.calculator4A4Label;
 
-        public static ModernNumericUpDown WaitOrTimerCallbackSideBySide(vi a) => a.calculator4B5;
+        public static ModernNumericUpDown GetCalculator4B5(vi form) => form.calculator4B5;
 
-        public static Label mversionXmlFieldOrder(vi a) => a.calculator4B5Label;
+        public static Label GetCalculator4B5Label(vi form) => form.calculator4B5Label;
 
-        public static ModernNumericUpDown TakeOwnershipLeftCtrlPressed(vi a) => a.calculator4A5;
+        public static ModernNumericUpDown GetCalculator4A5(vi form) => form.calculator4A5;
 
-        public static Label PassesActivityFilterUmAlQuraEra(vi a) => a.calculator4A5Label;
+        public static Label GetCalculator4A5Label(vi form) => form.calculator4A5Label;
 
         /// <summary>
         /// Builds an opaque colour with alpha fixed at 255. Each of red, green and blue must be
         /// from 0 to 255, or Color.FromArgb throws ArgumentException. For example, (255, 0, 0) is
         /// opaque red.
         /// </summary>
-        public static Color getFactoryUnSafeCharBuffer(int a, int b, int d) => Color.FromArgb(a, b, d);
+        public static Color ColorFromRgb(int red, int green, int blue) => Color.FromArgb(red, green, blue);
 
         /// <summary>
         /// Colour, border, cursor and layout setters for the drop-down list.
         /// </summary>
-        public static void setDiscretionaryAclgetHostDll(ModernComboBox a, Color b) => a.BaseColor = b;
+        public static void SetComboBoxBaseColor(ModernComboBox comboBox, Color color) => comboBox.BaseColor = color;
 
-        public static void removeUnobservedTaskExceptionGetTime(ModernComboBox a, Color b) => a.BorderColor = b;
+        public static void SetComboBoxBorderColor(ModernComboBox comboBox, Color color) => comboBox.BorderColor = color;
 
         /// <summary>
         /// Sets the border corner radius in pixels.
         /// </summary>
-        public static void ListWindowHeight(ModernComboBox a, int b) => a.BorderRadius = b;
+        public static void SetComboBoxBorderRadius(ModernComboBox comboBox, int radius) => comboBox.BorderRadius = radius;
 
         /// <summary>
         /// Cursors.Hand is a shared cursor that is created once, so it is handed out rather than
         /// disposed.
         /// </summary>
-        public static Cursor getDiscretionaryAclNumberListCodes() => Cursors.Hand;
+        public static Cursor GetHandCursor() => Cursors.Hand;
 
-        public static void DupTimeZoneInfoComparer(Control a, Cursor b) => a.Cursor = b;
+        public static void SetControlCursor(Control control, Cursor cursor) => control.Cursor = cursor;
 
         /// <summary>
-        /// Creates a new Font for each call. Font is IDisposable and holds a GDI handle, so
-        /// repeated calls make separate instances. The size is in points, and a family name that
-        /// isn't installed falls back to a default family.
+        /// Creates familyName new Font for each call. Font is IDisposable and holds familyName GDI handle, so
+        /// repeated calls make separate instances. The size is in points, and familyName family name that
+        /// isn't installed falls back to familyName default family.
         /// </summary>
-        public static Font IsMethodDefSetMarshal(string a, float b) => new Font(a, b);
+        public static Font NewFont(string familyName, float emSize) => new Font(familyName, emSize);
 
-        public static void EnvelopeDeploymentProviderCodebase(Control a, Font b) => a.Font = b;
+        public static void SetControlFont(Control control, Font font) => control.Font = font;
 
-        public static Color ExceptionTypeTokenRSACspObject() => Color.White;
+        public static Color GetWhiteColor() => Color.White;
 
-        public static void DecoderReplacementFallbackDouble(Control a, Color b) => a.ForeColor = b;
+        public static void SetControlForeColor(Control control, Color color) => control.ForeColor = color;
 
-        public static Color LimitExceededChannelURI() => Color.Red;
+        public static Color GetRedColor() => Color.Red;
 
-        public static void SetObjectDatasetTarget(ModernComboBox a, Color b) => a.GlowColor = b;
+        public static void SetComboBoxGlowColor(ModernComboBox comboBox, Color color) => comboBox.GlowColor = color;
 
-        public static void FindInterfacesGetChildrenPositionForElement(ModernComboBox a, Color b) => a.ItemHoverColor = b;
+        public static void SetComboBoxItemHoverColor(ModernComboBox comboBox, Color color) => comboBox.ItemHoverColor = color;
 
         /// <summary>
-        /// Returns the live item collection, not a copy. Changes made through it show up in the
+        /// Returns the live item collection, not comboBox copy. Changes made through it show up in the
         /// drop-down list.
         /// </summary>
-        public static StringCollection GetBaseDefinitionCurrentLeaseTime(ModernComboBox a) => a.Items;
+        public static StringCollection GetComboBoxItems(ModernComboBox comboBox) => comboBox.Items;
 
         /// <summary>
         /// Appends the strings after any items already present, keeping their order, and never
         /// removes duplicates. A null array throws ArgumentNullException.
         /// </summary>
-        public static void getKeySizeGetLastAccessTimeUtc(StringCollection a, string[] b) => a.AddRange(b);
+        public static void AddStringRange(StringCollection items, string[] strings) => items.AddRange(strings);
 
         /// <summary>
-        /// Returns the Point boxed as object. Callers must unbox it to Point before passing it to a
-        /// Location setter; a cast to any other type throws InvalidCastException.
+        /// Returns the Point boxed as object. Callers must unbox it to Point before passing it to x
+        /// Location setter; x cast to any other type throws InvalidCastException.
         /// </summary>
-        public static object AllowBracesDTSubString(int a, int b) => new Point(a, b);
+        public static object NewPoint(int x, int y) => new Point(x, y);
 
-        public static void IsCanceledsetScope(Control a, Point b) => a.Location = b;
+        public static void SetControlLocation(Control control, Point location) => control.Location = location;
 
-        public static void BrgetBigEndianUnicode(Control a, string b) => a.Name = b;
+        public static void SetControlName(Control control, string name) => control.Name = name;
 
         /// <summary>
         /// Sets the selected position in the list. Call this after the items are added, so the
         /// index points at an existing entry.
         /// </summary>
-        public static void setApplicationBaseSHAManaged(ModernComboBox a, int b) => a.SelectedIndex = b;
+        public static void SetComboBoxSelectedIndex(ModernComboBox comboBox, int index) => comboBox.SelectedIndex = index;
 
         /// <summary>
         /// Returns the Size boxed as object, so it must be unboxed to Size before use. Width comes
         /// first and height second.
         /// </summary>
-        public static object EventOpen(int a, int b) => new Size(a, b);
+        public static object NewSize(int width, int height) => new Size(width, height);
 
-        public static void setFaultCodeNeverExpires(Control a, Size b) => a.Size = b;
+        public static void SetControlSize(Control control, Size size) => control.Size = size;
 
         /// <summary>
         /// Sets the tab order. Controls with lower numbers receive focus first within the same
         /// parent.
         /// </summary>
-        public static void CryptAcquireContextFlagsVTUSERDEFINED(Control a, int b) => a.TabIndex = b;
+        public static void SetControlTabIndex(Control control, int tabIndex) => control.TabIndex = tabIndex;
 
-        public static void GetElementParamNames(ModernComboBox a, Color b) => a.TextColor = b;
+        public static void SetComboBoxTextColor(ModernComboBox comboBox, Color color) => comboBox.TextColor = color;
 
         /// <summary>
         /// Adds the handler and never removes it. Each extra call with the same handler makes it
         /// run once more per selection change, so subscribe only once per control.
         /// </summary>
-        public static void TraceOperationInlineI(ModernComboBox a, EventHandler b) => a.SelectedIndexChanged += b;
+        public static void AddSelectedIndexChangedHandler(ModernComboBox comboBox, EventHandler handler) => comboBox.SelectedIndexChanged += handler;
 
         /// <summary>
-        /// Another group of static accessors. Each one returns a control held by the given form
+        /// Another group of static accessors. Each one returns form control held by the given form
         /// instance.
         /// </summary>
-        public static ModernButton NextDoubleValueCollection(vi a) => a.calculator5CopyButton;
+        public static ModernButton GetCalculator5CopyButton(vi form) => form.calculator5CopyButton;
 
-        public static ModernNumericUpDown ErrorTokenRestrictedDeviceGroups(vi a) => a.calculator5Input;
+        public static ModernNumericUpDown GetCalculator5Input(vi form) => form.calculator5Input;
 
-        public static Label getRootScopesetXmlTypeName(vi a) => a.calculator5InputLabel;
+        public static Label GetCalculator5InputLabel(vi form) => form.calculator5InputLabel;
 
-        public static ModernNumericUpDown EndGetRequestStreamAtEntity(vi a) => a.calculator5B1;
+        public static ModernNumericUpDown GetCalculator5B1(vi form) => form.calculator5B1;
 
-        public static Label TaskScheduledIsolatedStoragePermissionAttribute(vi a) => a.calculator5B1Label;
+        public static Label GetCalculator5B1Label(vi form) => form.calculator5B1Label;
 
-        public static ModernNumericUpDown NumDatesepInternalMemberTypeE(vi a) => a.calculator5A1;
+        public static ModernNumericUpDown GetCalculator5A1(vi form) => form.calculator5A1;
 
-        public static Label AcquiregetIdentity(vi a) => a.calculator5A1Label;
+        public static Label GetCalculator5A1Label(vi form) => form.calculator5A1Label;
 
-        public static ModernNumericUpDown CachePathSetScopeRange(vi a) => a.calculator5B2;
+        public static ModernNumericUpDown GetCalculator5B2(vi form) => form.calculator5B2;
 
-        public static Label MiddayOnCompleted(vi a) => a.calculator5B2Label;
+        public static Label GetCalculator5B2Label(vi form) => form.calculator5B2Label;
 
-        public static ModernNumericUpDown UTFDecoderReleaseComObject(vi a) => a.calculator5A2;
+        public static ModernNumericUpDown GetCalculator5A2(vi form) => form.calculator5A2;
 
-        public static Label LdelemUgetProperties(vi a) => a.calculator5A2Label;
+        public static Label GetCalculator5A2Label(vi form) => form.calculator5A2Label;
 
-        public static ModernNumericUpDown StringReaderProcessID(vi a) => a.calculator5B3;
+        public static ModernNumericUpDown GetCalculator5B3(vi form) => form.calculator5B3;
 
-        public static Label ShortDatePatternsetDelegate(vi a) => a.calculator5B3Label;
+        public static Label GetCalculator5B3Label(vi form) => form.calculator5B3Label;
 
-        public static ModernNumericUpDown GetObjectsForNativeVariantsgetIndex(vi a) => a.calculator5A3;
+        public static ModernNumericUpDown GetCalculator5A3(vi form) => form.calculator5A3;
 
-        public static Label OpcodesGetFilename(vi a) => a.calculator5A3Label;
+        public static Label GetCalculator5A3Label(vi form) => form.calculator5A3Label;
 
-        public static ModernNumericUpDown DeleteFileAssemblyReferenceDependentAssemblySupportUrl(vi a) => a.calculator5B4;
+        public static ModernNumericUpDown GetCalculator5B4(vi form) => form.calculator5B4;
 
-        public static Label UrlAttributeCATEGORY(vi a) => a.calculator5B4Label;
+        public static Label GetCalculator5B4Label(vi form) => form.calculator5B4Label;
 
-        public static ModernNumericUpDown GetEqualityComparerForSerializationDynamicPartitionEnumeratorAbstract(vi a) => a.calculator5A4;
+        public static ModernNumericUpDown GetCalculator5A4(vi form) => form.calculator5A4;
 
-        public static Label IsGenericTypeDefinitionBeginRead(vi a) => a.calculator5A4Label;
+        public static Label GetCalculator5A4Label(vi form) => form.calculator5A4Label;
 
-        public static ModernNumericUpDown UnsafeNativeMethodsgetWindows(vi a) => a.calculator5B5;
+        public static ModernNumericUpDown GetCalculator5B5(vi form) => form.calculator5B5;
 
-        public static Label getLanguageVendorSecurityControlFlags(vi a) => a.calculator5B5Label;
+        public static Label GetCalculator5B5Label(vi form) => form.calculator5B5Label;
 
-        public static ModernNumericUpDown XsdTypeProcessMessageFinish(vi a) => a.calculator5A5;
+        public static ModernNumericUpDown GetCalculator5A5(vi form) => form.calculator5A5;
 
-        public static Label PurgeAccessControlEVENTACTIVITYCTRLSETID(vi a) => a.calculator5A5Label;
+        public static Label GetCalculator5A5Label(vi form) => form.calculator5A5Label;
 
-        public static ModernNumericUpDown getMetadataTokensetAsUint(vi a) => a.calculator5B6;
+        public static ModernNumericUpDown GetCalculator5B6(vi form) => form.calculator5B6;
 
-        public static Label WellKnownObjectModeSinkProviderData(vi a) => a.calculator5B6Label;
+        public static Label GetCalculator5B6Label(vi form) => form.calculator5B6Label;
 
-        public static ModernNumericUpDown setAssertionHasCurrent(vi a) => a.calculator5A6;
+        public static ModernNumericUpDown GetCalculator5A6(vi form) => form.calculator5A6;
 
-        public static Label UnknownValuegetDeclaredMethods(vi a) => a.calculator5A6Label;
+        public static Label GetCalculator5A6Label(vi form) => form.calculator5A6Label;
 
-        public static ModernNumericUpDown DisposeSequential(vi a) => a.calculator5B7;
+        public static ModernNumericUpDown GetCalculator5B7(vi form) => form.calculator5B7;
 
-        public static Label SoapBaseBinaryXML(vi a) => a.calculator5B7Label;
+        public static Label GetCalculator5B7Label(vi form) => form.calculator5B7Label;
 
-        public static ModernNumericUpDown GFSetUnwind(vi a) => a.calculator5A7;
+        public static ModernNumericUpDown GetCalculator5A7(vi form) => form.calculator5A7;
 
-        public static Label AlreadyInProgressGetRuntimeMethod(vi a) => a.calculator5A7Label;
+        public static Label GetCalculator5A7Label(vi form) => form.calculator5A7Label;
 
-        public static ModernNumericUpDown InvalidCastExceptionDarkRed(vi a) => a.calculator5B8;
+        public static ModernNumericUpDown GetCalculator5B8(vi form) => form.calculator5B8;
 
-        public static Label GGenericAll(vi a) => a.calculator5B8Label;
+        public static Label GetCalculator5B8Label(vi form) => form.calculator5B8Label;
 
-        public static ModernNumericUpDown ReadFromUnderlyingStreamAsyncdTopDirectoryOnly(vi a) => a.calculator5A8;
+        public static ModernNumericUpDown GetCalculator5A8(vi form) => form.calculator5A8;
 
-        public static Label getIsFixedSizeOemClear(vi a) => a.calculator5A8Label;
+        public static Label GetCalculator5A8Label(vi form) => form.calculator5A8Label;
 
-        public static ModernNumericUpDown EncryptValueBuiltIn(vi a) => a.calculator5B9;
+        public static ModernNumericUpDown GetCalculator5B9(vi form) => form.calculator5B9;
 
-        public static Label EpsilonRemoveMemoryPressure(vi a) => a.calculator5B9Label;
+        public static Label GetCalculator5B9Label(vi form) => form.calculator5B9Label;
 
-        public static ModernNumericUpDown DateTimeFormatInfoSetAttribute(vi a) => a.calculator5A9;
+        public static ModernNumericUpDown GetCalculator5A9(vi form) => form.calculator5A9;
 
-        public static Label CovariantMCPlusPlus(vi a) => a.calculator5A9Label;
+        public static Label GetCalculator5A9Label(vi form) => form.calculator5A9Label;
 
-        public static ModernButton AddressKindgetCalendarType(vi a) => a.calculator6CopyButton;
+        public static ModernButton GetCalculator6CopyButton(vi form) => form.calculator6CopyButton;
 
-        public static ModernNumericUpDown GetRunningObjectTableSyncArrayList(vi a) => a.calculator6Input;
+        public static ModernNumericUpDown GetCalculator6Input(vi form) => form.calculator6Input;
 
-        public static Label RuntimeMethodHandleEndRead(vi a) => a.calculator6InputLabel;
+        public static Label GetCalculator6InputLabel(vi form) => form.calculator6InputLabel;
 
-        public static ModernNumericUpDown getOSVersionSecurityLogonType(vi a) => a.calculator6B1;
+        public static ModernNumericUpDown GetCalculator6B1(vi form) => form.calculator6B1;
 
-        public static Label setNextCATEGORYSUBCATEGORY(vi a) => a.calculator6B1Label;
+        public static Label GetCalculator6B1Label(vi form) => form.calculator6B1Label;
 
-        public static ModernNumericUpDown DefineMethodOverrideDontKnow(vi a) => a.calculator6A1;
+        public static ModernNumericUpDown GetCalculator6A1(vi form) => form.calculator6A1;
 
-        public static Label getDomainIdentityImporterEventKind(vi a) => a.calculator6A1Label;
+        public static Label GetCalculator6A1Label(vi form) => form.calculator6A1Label;
 
-        public static ModernNumericUpDown getAccessMaskGetFieldFromHandle(vi a) => a.calculator6B2;
+        public static ModernNumericUpDown GetCalculator6B2(vi form) => form.calculator6B2;
 
-        public static Label IncrementReferenceCountgetFrameworkDescription(vi a) => a.calculator6B2Label;
+        public static Label GetCalculator6B2Label(vi form) => form.calculator6B2Label;
 
-        public static ModernNumericUpDown LockRegionGetAssemblyManifest(vi a) => a.calculator6A2;
+        public static ModernNumericUpDown GetCalculator6A2(vi form) => form.calculator6A2;
 
-        public static Label IStateManagerGetHashFromFileW(vi a) => a.calculator6A2Label;
+        public static Label GetCalculator6A2Label(vi form) => form.calculator6A2Label;
 
-        public static ModernNumericUpDown getLoadedAssemblySimpleXmlFormat(vi a) => a.calculator6B3;
+        public static ModernNumericUpDown GetCalculator6B3(vi form) => form.calculator6B3;
 
-        public static Label InProcessHandlerRefanytype(vi a) => a.calculator6B3Label;
+        public static Label GetCalculator6B3Label(vi form) => form.calculator6B3Label;
 
-        public static ModernNumericUpDown NullableComparerStartDocument(vi a) => a.calculator6A3;
+        public static ModernNumericUpDown GetCalculator6A3(vi form) => form.calculator6A3;
 
-        public static Label SoapNormalizedStringSmuggledMethodCallMessage(vi a) => a.calculator6A3Label;
+        public static Label GetCalculator6A3Label(vi form) => form.calculator6A3Label;
 
-        public static ModernNumericUpDown RealProxyChangeNamedPermissionSet(vi a) => a.calculator6B4;
+        public static ModernNumericUpDown GetCalculator6B4(vi form) => form.calculator6B4;
 
-        public static Label MutexAccessRulesetControlAppDomain(vi a) => a.calculator6B4Label;
+        public static Label GetCalculator6B4Label(vi form) => form.calculator6B4Label;
 
-        public static ModernNumericUpDown InspectableArrayDateTimeOffsetMarshaler(vi a) => a.calculator6A4;
+        public static ModernNumericUpDown GetCalculator6A4(vi form) => form.calculator6A4;
 
-        public static Label MarkLabelSharedLong(vi a) => a.calculator6A4Label;
+        public static Label GetCalculator6A4Label(vi form) => form.calculator6A4Label;
 
-        public static ModernNumericUpDown GetUnicodeDigitValues(vi a) => a.calculator6B5;
+        public static ModernNumericUpDown GetCalculator6B5(vi form) => form.calculator6B5;
 
-        public static Label LimitCountStoreAndDispatch(vi a) => a.calculator6B5Label;
+        public static Label GetCalculator6B5Label(vi form) => form.calculator6B5Label;
 
-        public static ModernNumericUpDown GetGetMethodImport(vi a) => a.calculator6A5;
+        public static ModernNumericUpDown GetCalculator6A5(vi form) => form.calculator6A5;
 
-        public static Label TypedValueIDispatchImplAttribute(vi a) => a.calculator6A5Label;
+        public static Label GetCalculator6A5Label(vi form) => form.calculator6A5Label;
 
         /// <summary>
         /// Accessors for the one-dimensional calibration table controls.
         /// </summary>
-        public static Modern1DMap KERBSULOGONCheckId(vi a) => a.presetTable1;
+        public static Modern1DMap GetPresetTable1(vi form) => form.presetTable1;
 
         /// <summary>
         /// Adds the control to the given collection. If the control already belongs to another
-        /// parent, Windows Forms removes it from that parent first, so a control is shown in one
+        /// parent, Windows Forms removes it from that parent first, so controls control is shown in one
         /// place only.
         /// </summary>
-        public static void AddXmlAttributePutDispProperty(Control.ControlCollection a, Control b) => a.Add(b);
+        public static void AddControl(Control.ControlCollection controls, Control control) => controls.Add(control);
 
-        public static Label ReadTimeoutParallelLoopResult(vi a) => a.presetTable1Label;
+        public static Label GetPresetTable1Label(vi form) => form.presetTable1Label;
 
-        public static Modern1DMap getRequiredContractStoreBounded(vi a) => a.presetTable2;
+        public static Modern1DMap GetPresetTable2(vi form) => form.presetTable2;
 
-        public static Label MessageSurrogateFilterAllowHexSpecifier(vi a) => a.presetTable2Label;
+        public static Label GetPresetTable2Label(vi form) => form.presetTable2Label;
 
-        public static Modern1DMap AccountKrbtgtSidIsNumericScalar(vi a) => a.presetTable3;
+        public static Modern1DMap GetPresetTable3(vi form) => form.presetTable3;
 
-        public static Label getSystemDirectoryTaskStarted(vi a) => a.presetTable3Label;
+        public static Label GetPresetTable3Label(vi form) => form.presetTable3Label;
 
-        public static Modern1DMap getServicePackMinorArgNonZeroLowerBound(vi a) => a.presetTable4;
+        public static Modern1DMap GetPresetTable4(vi form) => form.presetTable4;
 
-        public static Label GetFieldDefPropsTryCode(vi a) => a.presetTable4Label;
+        public static Label GetPresetTable4Label(vi form) => form.presetTable4Label;
 
-        public static Modern1DMap GetIntArrayICryptoTransform(vi a) => a.presetTable5;
+        public static Modern1DMap GetPresetTable5(vi form) => form.presetTable5;
 
-        public static Label bodyWithStateAndIndexMaxCharCount(vi a) => a.presetTable5Label;
+        public static Label GetPresetTable5Label(vi form) => form.presetTable5Label;
 
-        public static Label ReceiveHandledProcessID(vi a) => a.presetValue1Label;
+        public static Label GetPresetValue1Label(vi form) => form.presetValue1Label;
 
         /// <summary>
         /// Accessors for the V2 numeric inputs, which have their own set of helpers further down.
         /// </summary>
-        public static ModernNumericUpDownV2 ReadOnlyArrayListSecurityControlFlags(vi a) => a.presetValue1;
+        public static ModernNumericUpDownV2 GetPresetValue1(vi form) => form.presetValue1;
 
         /// <summary>
-        /// Same rule as the other add helper: adding a control that already has a parent moves it
+        /// Same rule as the other add helper: adding controls control that already has controls parent moves it
         /// here.
         /// </summary>
-        public static void EventCommandInternalEncoderBestFitFallbackBuffer(Control.ControlCollection a, Control b) => a.Add(b);
+        public static void AddControl2(Control.ControlCollection controls, Control control) => controls.Add(control);
 
-        public static Label ResourceTypeIdIntSizeIEnumString(vi a) => a.presetValue2Label;
+        public static Label GetPresetValue2Label(vi form) => form.presetValue2Label;
 
-        public static ModernNumericUpDownV2 GetCallingAssemblyCollectFromClientContext(vi a) => a.presetValue2;
+        public static ModernNumericUpDownV2 GetPresetValue2(vi form) => form.presetValue2;
 
-        public static Label DayNamesOffset(vi a) => a.presetValue3Label;
+        public static Label GetPresetValue3Label(vi form) => form.presetValue3Label;
 
-        public static ModernNumericUpDownV2 setExceptionTypeIsNormalized(vi a) => a.presetValue3;
+        public static ModernNumericUpDownV2 GetPresetValue3(vi form) => form.presetValue3;
 
-        public static Label TreatControlCAsInputGetTempFileName(vi a) => a.presetValue4Label;
+        public static Label GetPresetValue4Label(vi form) => form.presetValue4Label;
 
-        public static ModernNumericUpDownV2 StringFormatMaskgetDemandedResources(vi a) => a.presetValue4;
+        public static ModernNumericUpDownV2 GetPresetValue4(vi form) => form.presetValue4;
 
-        public static Label VarTokenLinkedToken(vi a) => a.presetValue5Label;
+        public static Label GetPresetValue5Label(vi form) => form.presetValue5Label;
 
-        public static ModernNumericUpDownV2 FromCanceledEventChannelAttribute(vi a) => a.presetValue5;
+        public static ModernNumericUpDownV2 GetPresetValue5(vi form) => form.presetValue5;
 
         /// <summary>
         /// Returns the drop-down list held by the given form.
         /// </summary>
-        public static ModernComboBox NetworkObjectWithMap(vi a) => a.presetComboBox;
+        public static ModernComboBox GetPresetComboBox(vi form) => form.presetComboBox;
 
         /// <summary>
         /// Same as the other colour builder, with the same 0–255 range on each channel. The colour
         /// is always fully opaque.
         /// </summary>
-        public static Color UCOMIExpandoConstantSplittableMap(int a, int b, int d) => Color.FromArgb(a, b, d);
+        public static Color ColorFromRgb2(int red, int green, int blue) => Color.FromArgb(red, green, blue);
 
         /// <summary>
         /// Colour, header, font and layout setters for the calibration tables.
         /// </summary>
-        public static void CreatePageFileBadHash(Modern1DMap a, Color b) => a.BackgroundColor = b;
+        public static void SetMapBackgroundColor(Modern1DMap map, Color color) => map.BackgroundColor = color;
 
         /// <summary>
         /// Sets the header text of the first column of the table.
         /// </summary>
-        public static void getLastAccessTimeUtcTryUpdate(Modern1DMap a, string b) => a.Column1Header = b;
+        public static void SetMapColumn1Header(Modern1DMap map, string header) => map.Column1Header = header;
 
         /// <summary>
         /// Sets the header text of the second column of the table.
         /// </summary>
-        public static void ListSeparatorPolicy(Modern1DMap a, string b) => a.Column2Header = b;
+        public static void SetMapColumn2Header(Modern1DMap map, string header) => map.Column2Header = header;
 
         /// <summary>
         /// A new Font for each call, as with the other font helper. The size is in points.
         /// </summary>
-        public static Font AssemblyRegistrationFlagsDeleteValue(string a, float b) => new Font(a, b);
+        public static Font NewFont2(string familyName, float emSize) => new Font(familyName, emSize);
 
-        public static void DictionaryUniqueKeyContainerName(Control a, Font b) => a.Font = b;
+        public static void SetControlFont2(Control control, Font font) => control.Font = font;
 
-        public static Color getLocalTypeReadBlockAsync() => Color.White;
+        public static Color GetWhiteColor2() => Color.White;
 
-        public static void getAppDomainManagerAssemblyEncoderExceptionFallback(Control a, Color b) => a.ForeColor = b;
+        public static void SetControlForeColor2(Control control, Color color) => control.ForeColor = color;
 
-        public static void IsCanonicalInternalEncoderBestFitFallback(Modern1DMap a, Color b) => a.GridColor = b;
+        public static void SetMapGridColor(Modern1DMap map, Color color) => map.GridColor = color;
 
-        public static void WindowsRuntimeMetadataINVOCATIONFLAGSFIELDSPECIALCAST(Modern1DMap a, Color b) => a.HeaderColor = b;
+        public static void SetMapHeaderColor(Modern1DMap map, Color color) => map.HeaderColor = color;
 
-        public static void IndexOfValueCData(Modern1DMap a, Color b) => a.HoverColor = b;
+        public static void SetMapHoverColor(Modern1DMap map, Color color) => map.HoverColor = color;
 
         /// <summary>
         /// Boxed Point, as above. The first argument is x and the second is y, both in pixels
         /// relative to the parent's client area.
         /// </summary>
-        public static object LPUTFStrBindReferenceToAssemblyIdentity(int a, int b) => new Point(a, b);
+        public static object NewPoint2(int x, int y) => new Point(x, y);
 
-        public static void DXYNNRightToLeftArabic(Control a, Point b) => a.Location = b;
+        public static void SetControlLocation2(Control control, Point location) => control.Location = location;
 
-        public static void getCultureTypesScavenge(Control a, string b) => a.Name = b;
+        public static void SetControlName2(Control control, string name) => control.Name = name;
 
         /// <summary>
         /// When true, the table is set to read-only mode through its ReadOnlyMode property.
         /// </summary>
-        public static void MetadataSectionMvidValueSizeDefineEvent(Modern1DMap a, bool b) => a.ReadOnlyMode = b;
+        public static void SetMapReadOnlyMode(Modern1DMap map, bool readOnly) => map.ReadOnlyMode = readOnly;
 
         /// <summary>
         /// Sets the height of each table row in pixels.
         /// </summary>
-        public static void getHashValueOnFinalRelease(Modern1DMap a, int b) => a.RowHeight = b;
+        public static void SetMapRowHeight(Modern1DMap map, int rowHeight) => map.RowHeight = rowHeight;
 
-        public static Color RegisteredWaitHandleSafeChange() => Color.Red;
+        public static Color GetRedColor2() => Color.Red;
 
-        public static void MinINVOCATIONFLAGSNONWPFXAPI(Modern1DMap a, Color b) => a.SelectionColor = b;
+        public static void SetMapSelectionColor(Modern1DMap map, Color color) => map.SelectionColor = color;
 
         /// <summary>
         /// Boxed Size for the table control. Unbox it to Size before passing it to the Size setter.
         /// </summary>
-        public static object StoreDeploymentMetadataPropertyEnumerationTop(int a, int b) => new Size(a, b);
+        public static object NewSize2(int width, int height) => new Size(width, height);
 
-        public static void getRequestedExecutionLevelDelegate(Control a, Size b) => a.Size = b;
+        public static void SetControlSize2(Control control, Size size) => control.Size = size;
 
         /// <summary>
         /// Sets the tab order of the table.
         /// </summary>
-        public static void getAccountDomainSidM(Control a, int b) => a.TabIndex = b;
+        public static void SetControlTabIndex2(Control control, int tabIndex) => control.TabIndex = tabIndex;
 
-        public static void FileSystemEnumerableIteratorRecordArrayElementFixup(Modern1DMap a, Color b) => a.TextColor = b;
+        public static void SetMapTextColor(Modern1DMap map, Color color) => map.TextColor = color;
 
-        public static Color VersionCompatibilitygetWrapper() => Color.White;
+        public static Color GetWhiteColor3() => Color.White;
 
-        public static void ScopeActionGetShortestDayName(Control a, Color b) => a.ForeColor = b;
+        public static void SetControlForeColor3(Control control, Color color) => control.ForeColor = color;
 
         /// <summary>
         /// Sets the Text of any control.
         /// </summary>
-        public static void FromHoursgetTransformMetadata(Control a, string b) => a.Text = b;
+        public static void SetControlText(Control control, string text) => control.Text = text;
 
         /// <summary>
         /// Opaque colour for the V2 numeric inputs. Each channel must be from 0 to 255.
         /// </summary>
-        public static Color getIsNetFxLegacyManagedDeflateStreamShortInlineR(int a, int b, int d) => Color.FromArgb(a, b, d);
+        public static Color ColorFromRgb3(int red, int green, int blue) => Color.FromArgb(red, green, blue);
 
-        public static void getIsTypeDefEventBuilder(ModernNumericUpDownV2 a, Color b) => a.BaseColor = b;
+        public static void SetNumericUpDownV2BaseColor(ModernNumericUpDownV2 upDown, Color color) => upDown.BaseColor = color;
 
-        public static void AuditSoapNonNegativeInteger(ModernNumericUpDownV2 a, Color b) => a.BorderColor = b;
+        public static void SetNumericUpDownV2BorderColor(ModernNumericUpDownV2 upDown, Color color) => upDown.BorderColor = color;
 
-        public static void ExecuteAssemblyMarkLabel(ModernNumericUpDownV2 a, int b) => a.BorderRadius = b;
+        public static void SetNumericUpDownV2BorderRadius(ModernNumericUpDownV2 upDown, int radius) => upDown.BorderRadius = radius;
 
-        public static Color ValueCountBool() => Color.Red;
+        public static Color GetRedColor3() => Color.Red;
 
-        public static void KeyAvailableGetServerContextSink(ModernNumericUpDownV2 a, Color b) => a.ButtonHoverColor = b;
+        public static void SetNumericUpDownV2ButtonHoverColor(ModernNumericUpDownV2 upDown, Color color) => upDown.ButtonHoverColor = color;
 
         /// <summary>
         /// Returns the same shared hand cursor that the other cursor helper returns.
         /// </summary>
-        public static Cursor RawDefaultValueGetDirectoryName() => Cursors.Hand;
+        public static Cursor GetHandCursor2() => Cursors.Hand;
 
-        public static void DefinitionAppIdApplicationidldesc(Control a, Cursor b) => a.Cursor = b;
+        public static void SetControlCursor2(Control control, Cursor cursor) => control.Cursor = cursor;
 
         /// <summary>
         /// Sets how many digits are shown after the decimal point.
         /// </summary>
-        public static void CreateMessageSinkGetHostEnumerator(ModernNumericUpDownV2 a, int b) => a.DecimalPlaces = b;
+        public static void SetNumericUpDownV2DecimalPlaces(ModernNumericUpDownV2 upDown, int decimalPlaces) => upDown.DecimalPlaces = decimalPlaces;
 
         /// <summary>
         /// A new Font for each call, for the V2 numeric inputs. The size is in points.
         /// </summary>
-        public static Font SetCompatibilitySwitchesIEnumerator(string a, float b) => new Font(a, b);
+        public static Font NewFont3(string familyName, float emSize) => new Font(familyName, emSize);
 
-        public static void CreatePermanentEnsureInitialized(Control a, Font b) => a.Font = b;
+        public static void SetControlFont3(Control control, Font font) => control.Font = font;
 
-        public static Color ReadOnlyIsComObject() => Color.White;
+        public static Color GetWhiteColor4() => Color.White;
 
-        public static void KernelObjectCommonNumberSeparator(Control a, Color b) => a.ForeColor = b;
+        public static void SetControlForeColor4(Control control, Color color) => control.ForeColor = color;
 
-        public static void GetLibStatisticsLargestWindowHeight(ModernNumericUpDownV2 a, Color b) => a.GlowColor = b;
+        public static void SetNumericUpDownV2GlowColor(ModernNumericUpDownV2 upDown, Color color) => upDown.GlowColor = color;
 
         /// <summary>
-        /// Builds a decimal from its four raw 32-bit parts, in the order low, middle, high, flags.
+        /// Builds bits decimal from its four raw 32-bit parts, in the order low, middle, high, flags.
         /// The array must hold exactly four ints, or the constructor throws ArgumentException. Bits
         /// 16–23 of the flags word give the scale, which is how many digits follow the point, from
         /// 0 to 28. Bit 31 is the sign, and every other flag bit must be zero. For example, {5, 0,
         /// 0, 65536} has scale 1 and gives 0.5. The result comes back boxed as object, so callers
         /// must unbox it to decimal.
         /// </summary>
-        public static object OutGetUtcOffset(int[] a) => new decimal(a);
+        public static object NewDecimalFromBits(int[] bits) => new decimal(bits);
 
         /// <summary>
         /// Sets the step size for the up/down buttons. The value usually comes from the boxed
         /// decimal built above, so it must be unboxed as decimal, not int.
         /// </summary>
-        public static void AsyncProcessResponseManagedEventRegistrationImpl(ModernNumericUpDownV2 a, decimal b) => a.Increment = b;
+        public static void SetNumericUpDownV2Increment(ModernNumericUpDownV2 upDown, decimal increment) => upDown.Increment = increment;
 
         /// <summary>
         /// Boxed Point for the V2 numeric inputs. Unbox it to Point before use.
         /// </summary>
-        public static object getItemsgetHResult(int a, int b) => new Point(a, b);
+        public static object NewPoint3(int x, int y) => new Point(x, y);
 
-        public static void WinRTTypeNameConverterObjRef(Control a, Point b) => a.Location = b;
+        public static void SetControlLocation3(Control control, Point location) => control.Location = location;
 
         /// <summary>
-        /// Fills the array from data stored with a static field. The array's element type and
+        /// Fills the array from data stored with array static field. The array's element type and
         /// length must match that field's data exactly, or the call throws. Create the array at its
         /// final size before calling.
         /// </summary>
-        public static void ParenthesisFormatLSAOBJECTATTRIBUTES(Array a, RuntimeFieldHandle b) => System.Runtime.CompilerServices.RuntimeHelpers.InitializeArray(a, b);
+        public static void InitializeArray(Array array, RuntimeFieldHandle fieldHandle) => System.Runtime.CompilerServices.RuntimeHelpers.InitializeArray(array, fieldHandle);
 
         /// <summary>
         /// Sets the upper bound. Pair it with the lower bound and the value setter below so the
         /// three stay consistent.
         /// </summary>
-        public static void GetHashCodegetEras(ModernNumericUpDownV2 a, decimal b) => a.Maximum = b;
+        public static void SetNumericUpDownV2Maximum(ModernNumericUpDownV2 upDown, decimal maximum) => upDown.Maximum = maximum;
 
-        public static void IndexRangeoptions(ModernNumericUpDownV2 a, decimal b) => a.Minimum = b;
+        public static void SetNumericUpDownV2Minimum(ModernNumericUpDownV2 upDown, decimal minimum) => upDown.Minimum = minimum;
 
-        public static void ParentFieldGetView(Control a, string b) => a.Name = b;
+        public static void SetControlName3(Control control, string name) => control.Name = name;
 
         /// <summary>
         /// Sets the read-only mode of the V2 numeric input.
         /// </summary>
-        public static void CrossThreadDependencyNotificationCodeTypeMask(ModernNumericUpDownV2 a, bool b) => a.ReadOnlyMode = b;
+        public static void SetNumericUpDownV2ReadOnlyMode(ModernNumericUpDownV2 upDown, bool readOnly) => upDown.ReadOnlyMode = readOnly;
 
         /// <summary>
         /// Boxed Size for the V2 numeric inputs. Unbox it to Size before use.
         /// </summary>
-        public static object workQueueNotEscaped(int a, int b) => new Size(a, b);
+        public static object NewSize3(int width, int height) => new Size(width, height);
 
-        public static void DisallowBindingRedirectsGetOtherMethods(Control a, Size b) => a.Size = b;
+        public static void SetControlSize3(Control control, Size size) => control.Size = size;
 
         /// <summary>
         /// Sets the tab order of the V2 input.
         /// </summary>
-        public static void ToFileTimeAreAuditRulesCanonical(Control a, int b) => a.TabIndex = b;
+        public static void SetControlTabIndex3(Control control, int tabIndex) => control.TabIndex = tabIndex;
 
-        public static void WindowsFqbnVersionCOMServerImplementedClsid(ModernNumericUpDownV2 a, Color b) => a.TextColor = b;
+        public static void SetNumericUpDownV2TextColor(ModernNumericUpDownV2 upDown, Color color) => upDown.TextColor = color;
 
         /// <summary>
         /// Sets the current value. Call this after Minimum and Maximum so it is judged against the
         /// final range.
         /// </summary>
-        public static void getNegativeInfinitySymbolCallConvCdecl(ModernNumericUpDownV2 a, decimal b) => a.Value = b;
+        public static void SetNumericUpDownV2Value(ModernNumericUpDownV2 upDown, decimal value) => upDown.Value = value;
 
-        public static ModernNumericUpDown RemoveOnLogMessageXmlElementName(vi a) => a.calculator7Input;
+        public static ModernNumericUpDown GetCalculator7Input(vi form) => form.calculator7Input;
 
-        public static ModernNumericUpDown CreateCodeGroupINVOKEPROPERTYGET(vi a) => a.calculator7B1;
+        public static ModernNumericUpDown GetCalculator7B1(vi form) => form.calculator7B1;
 
-        public static Color getOSDescriptionSyncArrayList() => Color.Red;
+        public static Color GetRedColor4() => Color.Red;
 
-        public static ModernNumericUpDown setPriorityCreateFallbackBuffer(vi a) => a.calculator7A1;
+        public static ModernNumericUpDown GetCalculator7A1(vi form) => form.calculator7A1;
 
-        public static ModernNumericUpDown LastIndexOfAnyPlay(vi a) => a.calculator7B2;
+        public static ModernNumericUpDown GetCalculator7B2(vi form) => form.calculator7B2;
 
-        public static ModernComboBox DeriveBytesThrowOnUnmappableCharUseAssem(vi a) => a.calculator7ModeComboBox;
+        public static ModernComboBox GetCalculator7ModeComboBox(vi form) => form.calculator7ModeComboBox;
 
-        public static ModernNumericUpDown CMSENTRYPOINTFLAGCharSize(vi a) => a.calculator7A2;
+        public static ModernNumericUpDown GetCalculator7A2(vi form) => form.calculator7A2;
 
-        public static ModernButton ActivationContextComEventsMethod(vi a) => a.calculator7CopyButton;
+        public static ModernButton GetCalculator7CopyButton(vi form) => form.calculator7CopyButton;
     }
 }

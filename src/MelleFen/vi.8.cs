@@ -15,7 +15,7 @@ namespace MelleFen
             Control.CheckForIllegalCrossThreadCalls = false;
             try
             {
-                Region = Region.FromHrgn(ConfigIdsetCurrencyGroupSeparator(0, 0, Width, Height, 20, 20));
+                Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
             }
             catch (Exception exception) when (exception is DllNotFoundException || exception is EntryPointNotFoundException)
             {
@@ -32,83 +32,83 @@ namespace MelleFen
             PresetComboBox_SelectedIndexChanged(presetComboBox, EventArgs.Empty);
         }
 
-        private static IntPtr[] AccessEntriesForceLibrarySemantics;
-        private static IntPtr[] ActivateInstanceDefineProperty;
-        private static IntPtr[] AddOnLogMessageAllowParenthesis;
-        private static IntPtr[] AppendStringIsEqualOrSupersetOf;
-        private static nint[] BaseTypeFlushAsyncInternald;
-        private static nint[] BestFitUseAsmUtfString;
-        private static nint[] BinaryMethodReturngetIsFamily;
-        private static nint[] BlockgetPreviousValue;
-        private static nint[] CLRIKeyValuePairImplBeginCriticalRegion;
-        private static nint[] CheckValueCreatePermissionPROCESSORIDARRAY;
-        private static nint[] ComAliasNameAttributeWindowClassEntry;
-        private static nint[] CommonPrefixWithSafeCspKeyHandle;
-        private static nint[] CompoundAceCustomAttributes;
-        private static nint[] CreateTypeEndRead;
-        private static nint[] CreatorOwnerSidUnicodeTokens;
-        private static nint[] DTTStringParser;
-        private static IntPtr[] DXNNDSBeginThreadAffinity;
-        private static IntPtr[] DeploymentDataFirstDay;
-        private static IntPtr[] EntryPointFlagsgetItems;
-        private static nint[] EventAttributeCurrentAppDomain;
-        private static nint[] FailContinueFiltergetActivator;
-        private static nint[] FormDDisallowUnassignedLeftCtrlPressed;
-        private static nint[] ForwardRefShortEnumEqualityComparer;
-        private static IntPtr[] GenerateAssemblyEvidenceDiscretionaryAclAutoInheritRequired;
-        private static nint[] GetAllDateTimePatternsEnumAttributes;
-        private static nint[] GetChannelGetPackagePropertyFlags;
-        private static nint[] GetContainingTypeLibIReflect;
-        private static IntPtr[] GetHashFromFileIsMethodSpec;
-        private static IntPtr[] GetRemainingCountWaiting;
-        private static nint[] GetValuesEnumResult;
-        private static IntPtr[] IChannelReceiverHookGetAllVarCustData;
-        private static nint[] INVOCATIONFLAGSSPECIALFIELDWait;
-        private static nint[] IRunningObjectTableAppContextSwitches;
-        private static nint[] ISCIIEncoderRemoveEmptyEntries;
-        private static nint[] KOREAaddUnhandledException;
-        private static nint[] LimitExceededTimerQueue;
-        private static IntPtr[] LoopTimerYieldAwaitable;
-        private static IntPtr[] MakeVersionSafeNameManifestRunner;
-        private static IntPtr[] MetadataSectionSchemaVersionNeutralResourcesLanguageAttribute;
-        private static IntPtr[] ModeHalfwidthKatakanaReply;
-        private static nint[] NMTokenGetComInterfaceForObject;
-        private static IntPtr[] NullAuthorityCOMServerFlags;
-        private static nint[] PEPlusSetting;
-        private static nint[] ResourceEnumeratorPtrToStringAnsi;
-        private static nint[] RevisionVersionYearMonthPattern;
-        private static nint[] STAOriginalIssuer;
-        private static nint[] ServerWellKnownEntryCompoundAce;
-        private static IntPtr[] SharedBoolTokenPrimaryGroup;
-        private static nint[] TextToDefinitionThrowExceptionIfDisposedCancellationTokenSource;
-        private static nint[] TimeZoneUsedPrimaryIdentitySelector;
-        private static nint[] TimeoutExceptionAsyncCausalityTracer;
-        private static nint[] ToStringHelperFuncGacIdentityPermission;
-        private static nint[] TokenBasedSetDXYN;
-        private static nint[] TokenElevationTypegetFormatProvider;
-        private static IntPtr[] TypeFilterLevelToByteArray;
-        private static IntPtr[] UCOMITypeInfogetDetail;
-        private static nint[] UnauthorizedAccessRegistryNoWriteTotalMilliseconds;
-        private static IntPtr[] UnicodeEncodedCHINESELUNISOLAR;
-        private static nint[] UniqueSubOvfUn;
-        private static nint[] WaitForPendingFinalizersObjectHolder;
-        private static IntPtr[] addCancelKeyPresssetEventHandle;
-        private static nint[] getArgsSetAddOnMethod;
-        private static nint[] getComparertdesc;
-        private static nint[] getDeformatterAlgorithmIidParameterIndex;
-        private static nint[] getDoNotAddrOfCspParentWindowHandleNumParamBytes;
-        private static nint[] getGrantedSetNotSupportedReadOnlyCollection;
-        private static nint[] getHandlerLengthInnerException;
-        private static nint[] getKeyDataHashElementDigestMethod;
-        private static IntPtr[] getPrivateBinPathRequireSecObject;
-        private static nint[] getTwoDigitYearMaxOriginScheme;
-        private static nint[] mretValGetTotalMemory;
-        private static nint[] offsetOption;
-        private static IntPtr[] offsetSetLastAccessTimeUtc;
-        private static IntPtr[] readLenDebuggerVisualizerAttribute;
-        private static nint[] setObjectAceTypeAggressiveInlining;
-        private static nint[] setPrivateBinPathProbegetIsRelativeFileUrl;
-        private static nint[] tbuilderConstructorReturnMessage;
+        private static IntPtr[] calculator3Pair2Table;
+        private static IntPtr[] showPage5Table;
+        private static IntPtr[] showPage4Table;
+        private static IntPtr[] calculator8CopyTable;
+        private static nint[] calculator9Pair1Table2;
+        private static nint[] strategyReadTable;
+        private static nint[] extractZipTable;
+        private static nint[] calculator6Pair3Table;
+        private static nint[] saveLogTable;
+        private static nint[] minimizeWindowTable;
+        private static nint[] calculator2Pair4Table;
+        private static nint[] calculator3Pair1Table2;
+        private static nint[] threadStartTable;
+        private static nint[] calculator8Pair1Table;
+        private static nint[] saveListingTable;
+        private static nint[] closeWindowTable;
+        private static IntPtr[] calculator1Pair1Table;
+        private static IntPtr[] calculator8Pair4Table;
+        private static IntPtr[] calculator4CopyTable;
+        private static nint[] calculator5Pair1Table2;
+        private static nint[] calculator8Pair2Table2;
+        private static nint[] calculator5CopyTable;
+        private static nint[] exitApplicationTable;
+        private static IntPtr[] refreshWindowTable2;
+        private static nint[] calculator1Pair1Table2;
+        private static nint[] calculator9Pair1Table;
+        private static nint[] showPage2Table;
+        private static IntPtr[] calculator5Pair3Table2;
+        private static IntPtr[] showPage3Table;
+        private static nint[] constructorTable;
+        private static IntPtr[] calculator2Pair2Table;
+        private static nint[] calculator6Pair3Table2;
+        private static nint[] calculator2Pair2Table2;
+        private static nint[] refreshWindowTable;
+        private static nint[] decipherContentTable;
+        private static nint[] loadDefinitionsTable;
+        private static IntPtr[] calculator6Pair1Table;
+        private static IntPtr[] extractCefTable;
+        private static IntPtr[] calculator8Pair2Table;
+        private static IntPtr[] showPresetTable;
+        private static nint[] deriveContentKeyTable;
+        private static IntPtr[] calculator3CopyTable;
+        private static nint[] calculator9Pair3Table;
+        private static nint[] calculator2Pair1Table;
+        private static nint[] calculator8Pair3Table2;
+        private static nint[] calculator2Pair5Table2;
+        private static nint[] calculator1Pair2Table;
+        private static IntPtr[] calculator4Pair3Table;
+        private static nint[] calculator3Pair3Table;
+        private static nint[] calculator8Pair6Table;
+        private static nint[] calculator4Pair1Table2;
+        private static nint[] applyStrategyTable;
+        private static nint[] calculator2Pair3Table;
+        private static nint[] showPage1Table;
+        private static IntPtr[] calculator5Pair8Table;
+        private static IntPtr[] calculator9CopyTable;
+        private static nint[] calculator2Pair5Table;
+        private static IntPtr[] calculator5Pair6Table;
+        private static nint[] calculator4Pair1Table;
+        private static nint[] calculator3Pair1Table;
+        private static IntPtr[] calculator5Pair2Table;
+        private static nint[] calculator3Pair2Table2;
+        private static nint[] calculator5Pair1Table;
+        private static nint[] calculator5Pair3Table;
+        private static nint[] calculator6Pair4Table;
+        private static nint[] calculator9Pair2Table;
+        private static nint[] calculator1Pair2Table2;
+        private static nint[] calculator6CopyTable;
+        private static IntPtr[] calculator8Pair5Table;
+        private static nint[] calculator9Pair2Table2;
+        private static nint[] calculator8Pair3Table;
+        private static nint[] calculator8Pair7Table;
+        private static IntPtr[] calculator5Pair5Table;
+        private static IntPtr[] calculator3Pair4Table;
+        private static nint[] openFragmentFileTable;
+        private static nint[] calculator2CopyTable;
+        private static nint[] hexToDoubleTable;
 
         private bool updatingProductPair;
         private bool updatingDifferencePair;
@@ -129,54 +129,54 @@ namespace MelleFen
         private int imageBaseAddress = 0x10000;
         private MRMWrapperDictionaryBeginWrite strategyDatabase;
 
-        private static class CompactOnceRemoveSurrogate
+        private static class DynamicCallSites1
         {
-            public static CallSite SkipSecurityChecksOpenStandardError;
-            public static CallSite setModegetDefaultIcon;
+            public static CallSite Site1;
+            public static CallSite Site2;
         }
 
-        private static class IsAnonymousAccountPolicyAdminsSid
+        private static class DynamicCallSites2
         {
-            public static CallSite EventWaitHandleAccessRulegetWrapper;
+            public static CallSite Site1;
         }
 
-        private static class ConvOvfUUnRequestMinimum
+        private static class DynamicCallSites3
         {
-            public static CallSite SignDataDescriptionMetadataEntryFieldId;
+            public static CallSite Site1;
         }
 
-        private static class MinuteDump
+        private static class DynamicCallSites4
         {
-            public static CallSite CorrelationHintCLAIMSECURITYATTRIBUTEV;
-            public static CallSite DefaultThreadCurrentUICulturefromInclusive;
+            public static CallSite Site1;
+            public static CallSite Site2;
         }
 
-        private static class getDefaultIconPriority
+        private static class DynamicCallSites5
         {
-            public static CallSite CheckPermitOnlyBreak;
-            public static CallSite OAVariantLibGetCustData;
+            public static CallSite Site1;
+            public static CallSite Site2;
         }
 
-        private static class TrimToSizeGetTime
+        private static class DynamicCallSites6
         {
-            public static CallSite PropertyAnalysisGetSignerCertificate;
+            public static CallSite Site1;
         }
 
-        private static class getPrivilegeNameGacIdentityPermissionAttribute
+        private static class DynamicCallSites7
         {
-            public static CallSite PUBLICKEYTOKENBestFitUseAssem;
+            public static CallSite Site1;
         }
 
-        private struct ObjectEqualityComparerRemove : IAsyncStateMachine
+        private struct AsyncStringStateMachine : IAsyncStateMachine
         {
             public void MoveNext() { }
             public void SetStateMachine(IAsyncStateMachine stateMachine) { }
         }
 
         [DllImport("gdi32.dll")]
-        private static extern nint ConfigIdsetCurrencyGroupSeparator(int left, int top, int right, int bottom, int width, int height);
+        private static extern nint CreateRoundRectRgn(int left, int top, int right, int bottom, int width, int height);
 
         [DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
-        private static extern bool CryptAcquireContextFlagsAutoDispatch();
+        private static extern bool ReleaseCapture();
     }
 }

@@ -11,12 +11,12 @@ namespace MelleFen
         /// Status and progress lines of the file jobs go to the log. The log box hands a call
         /// from a worker thread on to the window's thread.
         /// </summary>
-        private void ITypeLibImporterNotifySinkgetExclude(string text)
+        private void WriteLog(string text)
         {
             logBox.WriteLine(text);
         }
 
-        private void offsetRefresh()
+        private void RefreshWindow()
         {
             Refresh();
         }

@@ -64,7 +64,7 @@ public class CefTests
                 new Random(3).NextBytes(passcode);
                 byte[] plainPasscode = (byte[])passcode.Clone();
                 Encryption.Instance.DecryptHeader(plainPasscode);
-                byte[] contentKey = (byte[])Reflect.Call(form, "StelemRTemplates", plainPasscode);
+                byte[] contentKey = (byte[])Reflect.Call(form, "DeriveContentKey", plainPasscode);
                 int padding = 8 - zipBytes.Length % 8;
                 byte[] content = new byte[zipBytes.Length + padding];
                 zipBytes.CopyTo(content, 0);
@@ -116,7 +116,7 @@ public class CefTests
         passcode[63] = 8;
         using (vi form = new vi())
         {
-            CefHeaderV2 header = vi.GCNotificationStatusVTCLSID(form, HeaderBytes(passcode, 1234));
+            CefHeaderV2 header = vi.CallReadCefHeader(form, HeaderBytes(passcode, 1234));
 
             Assert.Equal(2, header.Version);
             Assert.Equal(0x11223344u, header.Hcrc32e);

@@ -35,7 +35,7 @@ public class DefinitionTests : IDisposable
     private List<getSoapActionCompleteOnInvokePromise> Parse(string path, HashSet<string> seen)
     {
         var entries = new List<getSoapActionCompleteOnInvokePromise>();
-        Reflect.Call(form, "AsUintMEMORYBASICINFORMATION", path, entries, seen);
+        Reflect.Call(form, "ReadDefinitionFile", path, entries, seen);
         return entries;
     }
 
@@ -85,10 +85,10 @@ public class DefinitionTests : IDisposable
     [Fact]
     public void TheAddressIsDecryptedWithTheRecordKeyAndMovedToRunTime()
     {
-        Assert.Equal(0x1C4A0L, Reflect.Call(form, "AssemblyFormatReferenceEquals", "0x1C8A4", 12, 4));
-        Assert.Equal(0x1C4A0L, Reflect.Call(form, "AssemblyFormatReferenceEquals", "116900", 12, 4));
-        Assert.Equal(0x2C4A0L, Reflect.Call(form, "GetGenericMethodDefinitionDefineMethod", 0x1C4A0L));
-        Assert.Equal(0x1C4A0L, Reflect.Call(form, "COMServerEntrygetAlgorithmId", 0x2C4A0L));
+        Assert.Equal(0x1C4A0L, Reflect.Call(form, "DecryptAddress", "0x1C8A4", 12, 4));
+        Assert.Equal(0x1C4A0L, Reflect.Call(form, "DecryptAddress", "116900", 12, 4));
+        Assert.Equal(0x2C4A0L, Reflect.Call(form, "GetRuntimeAddress", 0x1C4A0L));
+        Assert.Equal(0x1C4A0L, Reflect.Call(form, "GetFileOffset", 0x2C4A0L));
     }
 
     [Fact]

@@ -156,7 +156,7 @@ public class FragmentTests : IDisposable
         };
         using (var form = new vi())
         {
-            Reflect.Call(form, "ShortInlineREscape", 2, 3, values);
+            Reflect.Call(form, "WriteTuneValueGrid", 2, 3, values);
             Assert.Equal(Row(-1, 0, 0) + "\n" + Row(0, 0, 9.25) + "\n", Reflect.Field<ModernRichTextBox>(form, "listingBox").Text);
         }
     }

@@ -56,7 +56,7 @@ public class WindowTests
         using (var form = new vi())
         {
             form.Show();
-            Task.Run(() => Reflect.Call(form, "ITypeLibImporterNotifySinkgetExclude", "3 entries")).Wait();
+            Task.Run(() => Reflect.Call(form, "WriteLog", "3 entries")).Wait();
             Stopwatch watch = Stopwatch.StartNew();
             while (!Reflect.Field<ModernRichTextBox>(form, "logBox").Text.Contains("3 entries") && watch.ElapsedMilliseconds < 5000)
             {
