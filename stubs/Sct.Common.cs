@@ -2,7 +2,7 @@
 // vi.6.cs and vi.14.cs fill, export and resolve, written from those callers (properties only).
 namespace Sct.Common
 {
-    public class getSoapActionCompleteOnInvokePromise
+    public class Definition
     {
         public string Name { get; set; }
         public string Category { get; set; }

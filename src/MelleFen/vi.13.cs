@@ -5,10 +5,10 @@ using System.Data.SQLite;
 using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using MelleFen.IsEqualDomainSidUri;
-using MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom;
+using MelleFen.Compression;
+using MelleFen.SCT_SQLite_Studio.Data;
 using XceedStreamingCompressionLib;
-using RemoveSurrogateMacOSX = MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX;
+using StrategyRecord = MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord;
 
 namespace MelleFen
 {
@@ -25,11 +25,11 @@ namespace MelleFen
         /// the database file does not exist. Applied strategies go to the output folder
         /// strategyOutputFolder, by default "Strategies" beside the program.
         /// </summary>
-        private MRMWrapperDictionaryBeginWrite OpenStrategyDatabase()
+        private StrategyDatabase OpenStrategyDatabase()
         {
             if (strategyDatabase == null)
             {
-                MRMWrapperDictionaryBeginWrite database = new MRMWrapperDictionaryBeginWrite(strategyDatabasePath);
+                StrategyDatabase database = new StrategyDatabase(strategyDatabasePath);
                 if (!database.Open())
                 {
                     logBox.WriteLine("Strategy database not found: " + strategyDatabasePath);
@@ -46,14 +46,14 @@ namespace MelleFen
 
         private SQLiteConnection StrategyConnection()
         {
-            return MRMWrapperDictionaryBeginWrite.GetConnection(strategyDatabase);
+            return StrategyDatabase.GetConnection(strategyDatabase);
         }
 
         /// <summary>
         /// Reads the whole record of the named strategy. Null when there is none, or when reading
         /// fails (the error goes to the log).
         /// </summary>
-        private RemoveSurrogateMacOSX ReadStrategy(string name)
+        private StrategyRecord ReadStrategy(string name)
         {
             string sql = ConcatStrings3("SELECT Strategy, Category, Description, Version, StrategyImage", " FROM Strategies", " WHERE Strategy = @Strategy");
             try
@@ -61,7 +61,7 @@ namespace MelleFen
                 SQLiteCommand command = NewSqlCommand(sql, GetStrategyConnection(this));
                 AddParameterWithValue(GetCommandParameters(command), "@Strategy", name);
                 SQLiteDataReader reader = ExecuteCommandReader(command);
-                RemoveSurrogateMacOSX strategy = null;
+                StrategyRecord strategy = null;
                 if (ReadNextRow(reader))
                 {
                     int column = GetColumnOrdinal(reader, "StrategyImage");
@@ -88,10 +88,10 @@ namespace MelleFen
         /// <summary>
         /// Decompresses the strategy's data when it is compressed (zlib); plain data stays as it is.
         /// </summary>
-        private void DecompressStrategy(RemoveSurrogateMacOSX strategy)
+        private void DecompressStrategy(StrategyRecord strategy)
         {
             byte[] data = strategy.StrategyImage;
-            RSAOAEPKeyExchangeFormatterVTUNKNOWN format = NewZlibDetector();
+            ZlibDetector format = NewZlibDetector();
             if (IsSupportedMethod(format, StripZlibHeader(format, ref data)))
             {
                 object source = data;
@@ -104,7 +104,7 @@ namespace MelleFen
         /// <summary>
         /// Writes the strategy's data into the output folder as "name.bin".
         /// </summary>
-        private void WriteStrategy(RemoveSurrogateMacOSX strategy)
+        private void WriteStrategy(StrategyRecord strategy)
         {
             string folder = GetStrategyOutputFolder(this);
             Directory.CreateDirectory(folder);
@@ -126,7 +126,7 @@ namespace MelleFen
                 logBox.WriteLine("Strategy not found: " + name);
                 return;
             }
-            RemoveSurrogateMacOSX strategy = CallReadStrategy(this, name);
+            StrategyRecord strategy = CallReadStrategy(this, name);
             if (strategy == null)
             {
                 return;
@@ -145,7 +145,7 @@ namespace MelleFen
             {
                 return;
             }
-            List<RemoveSurrogateMacOSX> strategies = GetStrategyDatabase(this).GetStrategies();
+            List<StrategyRecord> strategies = GetStrategyDatabase(this).GetStrategies();
             ParallelOptions options = NewParallelOptions();
             SetMaxDegreeOfParallelism(options, Environment.ProcessorCount);
             ForEachStrategyInParallel(strategies, options, strategy =>
@@ -153,7 +153,7 @@ namespace MelleFen
                 CallDecompressStrategy(this, strategy);
                 CallWriteStrategy(this, strategy);
             });
-            foreach (RemoveSurrogateMacOSX strategy in strategies)
+            foreach (StrategyRecord strategy in strategies)
             {
                 logBox.WriteLine("Strategy applied: " + strategy.Strategy);
             }
@@ -172,7 +172,7 @@ namespace MelleFen
             ModernComboBox names = GetStrategyComboBox(this);
             names.SelectedIndex = -1;
             names.Items.Clear();
-            foreach (RemoveSurrogateMacOSX strategy in GetStrategyDatabase2(this).GetStrategies())
+            foreach (StrategyRecord strategy in GetStrategyDatabase2(this).GetStrategies())
             {
                 logBox.WriteLine(strategy.Strategy);
                 names.Items.Add(strategy.Strategy);

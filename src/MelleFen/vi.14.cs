@@ -16,10 +16,10 @@ namespace MelleFen
         /// lines after it fill its fields. A definition whose address was already loaded is skipped,
         /// a line that does not parse is reported and the rest still loads.
         /// </summary>
-        private void ReadDefinitionFile(string path, List<getSoapActionCompleteOnInvokePromise> entries, HashSet<string> seen)
+        private void ReadDefinitionFile(string path, List<Definition> entries, HashSet<string> seen)
         {
             string[] lines = CallReadDefinitionLines(this, path);
-            getSoapActionCompleteOnInvokePromise entry = null;
+            Definition entry = null;
             int storage = 0;
             bool skip = false;
             for (int i = 0; i < lines.Length; i++)
@@ -103,7 +103,7 @@ namespace MelleFen
         /// <summary>
         /// Ends a definition: its display type and type follow from its storage size and shape.
         /// </summary>
-        private void FinishDefinition(getSoapActionCompleteOnInvokePromise entry, int storage)
+        private void FinishDefinition(Definition entry, int storage)
         {
             if (entry == null)
             {
@@ -114,11 +114,11 @@ namespace MelleFen
             logBox.WriteLine(string.Format("  {0} ({1}): {2}, {3}", entry.Name, entry.Category, entry.Type, entry.StorageType));
         }
 
-        private void ExportDefinitionList(string path, List<getSoapActionCompleteOnInvokePromise> entries)
+        private void ExportDefinitionList(string path, List<Definition> entries)
         {
             StringBuilder builder = NewStringBuilder();
             AppendBuilderLine(builder, "Name;Category;DisplayType;StorageType;EncryptedAddress;RuntimeAddress;FileOffset;Rows;Columns;Signed;MinX;MaxX;MinY;MaxY;Units;XNormalizer;YNormalizer;XLabel;YLabel");
-            foreach (getSoapActionCompleteOnInvokePromise entry in entries)
+            foreach (Definition entry in entries)
             {
                 string line = FormatString("{0};{1};{2};{3};{4};{5};{6};{7};{8};{9};{10};{11};{12};{13}", new object[]
                 {
@@ -309,7 +309,7 @@ namespace MelleFen
         private void LoadDefinitions(string folder, string exportPath)
         {
             ModernRichTextBox log = GetLogBox3(this);
-            List<getSoapActionCompleteOnInvokePromise> entries = NewDefinitionList2();
+            List<Definition> entries = NewDefinitionList2();
             HashSet<string> seen = NewStringSet();
             if (!DirectoryExists(folder))
             {
@@ -330,8 +330,8 @@ namespace MelleFen
             }
             WriteLogLine3(log, FormatString3("{0} definitions loaded", GetDefinitionCount3(entries)));
 
-            List<getSoapActionCompleteOnInvokePromise> resolved = NewDefinitionList();
-            foreach (getSoapActionCompleteOnInvokePromise entry in entries)
+            List<Definition> resolved = NewDefinitionList();
+            foreach (Definition entry in entries)
             {
                 try
                 {

@@ -6,9 +6,9 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Sct.IO;
-using MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom;
-using MelleFen.SCT_SQLite_Studio.RSA;
-using MelleFen.IsEqualDomainSidUri;
+using MelleFen.SCT_SQLite_Studio.Data;
+using MelleFen.SCT_SQLite_Studio.Models;
+using MelleFen.Compression;
 using Encoding = System.Text.Encoding;
 namespace MelleFen 
 {
@@ -203,9 +203,9 @@ namespace MelleFen
 			return new ParallelOptions();
 		}
 
-		public static RSAOAEPKeyExchangeFormatterVTUNKNOWN NewZlibDetector()
+		public static ZlibDetector NewZlibDetector()
 		{
-			return new RSAOAEPKeyExchangeFormatterVTUNKNOWN();
+			return new ZlibDetector();
 		}
 
 		public static ModernNumericUpDown GetCalculator4B3_2(vi form)
@@ -498,12 +498,12 @@ namespace MelleFen
 			table[row, column] = value;
 		}
 
-		public static MRMWrapperDictionaryBeginWrite GetStrategyDatabase2(vi form)
+		public static StrategyDatabase GetStrategyDatabase2(vi form)
 		{
 			return form.strategyDatabase;
 		}
 
-		public static int GetStrategyCount(List<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> list)
+		public static int GetStrategyCount(List<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord> list)
 		{
 			return list.Count;
 		}

@@ -5,8 +5,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using Ionic.Zip;
 using Sct.IO;
-using MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom;
-using RemoveSurrogateMacOSX = MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX;
+using MelleFen.SCT_SQLite_Studio.Data;
+using StrategyRecord = MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord;
 
 namespace MelleFen
 {
@@ -389,40 +389,40 @@ namespace MelleFen
             // name to the rich text box. Slots 1 and 2 produce the strategy that slots 3, 4 and 8
             // consume.
             vi.applyStrategyTable = new nint[11];
-            vi.applyStrategyTable[0] = (nint)(delegate*<vi, MRMWrapperDictionaryBeginWrite>)(&GetStrategyDatabase3);
-            vi.applyStrategyTable[1] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, string, RemoveSurrogateMacOSX>)(&GetStrategyFromDatabase);
-            vi.applyStrategyTable[2] = (nint)(delegate*<vi, string, RemoveSurrogateMacOSX>)(&CallReadStrategy);
-            vi.applyStrategyTable[3] = (nint)(delegate*<vi, RemoveSurrogateMacOSX, void>)(&CallDecompressStrategy);
-            vi.applyStrategyTable[4] = (nint)(delegate*<vi, RemoveSurrogateMacOSX, void>)(&CallWriteStrategy);
+            vi.applyStrategyTable[0] = (nint)(delegate*<vi, StrategyDatabase>)(&GetStrategyDatabase3);
+            vi.applyStrategyTable[1] = (nint)(delegate*<StrategyDatabase, string, StrategyRecord>)(&GetStrategyFromDatabase);
+            vi.applyStrategyTable[2] = (nint)(delegate*<vi, string, StrategyRecord>)(&CallReadStrategy);
+            vi.applyStrategyTable[3] = (nint)(delegate*<vi, StrategyRecord, void>)(&CallDecompressStrategy);
+            vi.applyStrategyTable[4] = (nint)(delegate*<vi, StrategyRecord, void>)(&CallWriteStrategy);
             vi.applyStrategyTable[5] = (nint)(delegate*<vi, string>)(&GetStrategyOutputFolder);
             vi.applyStrategyTable[6] = (nint)(delegate*<string, string, string>)(&CombinePath3);
             vi.applyStrategyTable[7] = (nint)(delegate*<vi, ModernRichTextBox>)(&GetLogBox5);
-            vi.applyStrategyTable[8] = (nint)(delegate*<RemoveSurrogateMacOSX, string>)(&GetStrategyName);
+            vi.applyStrategyTable[8] = (nint)(delegate*<StrategyRecord, string>)(&GetStrategyName);
             vi.applyStrategyTable[9] = (nint)(delegate*<string, string, string>)(&ConcatStrings8);
             vi.applyStrategyTable[10] = (nint)(delegate*<ModernRichTextBox, string, void>)(&WriteLogLine7);
         }
 
-        public static MRMWrapperDictionaryBeginWrite GetStrategyDatabase3(vi form)
+        public static StrategyDatabase GetStrategyDatabase3(vi form)
         {
             return form.strategyDatabase;
         }
 
-        public static RemoveSurrogateMacOSX GetStrategyFromDatabase(MRMWrapperDictionaryBeginWrite database, string name)
+        public static StrategyRecord GetStrategyFromDatabase(StrategyDatabase database, string name)
         {
-            return database.getCancellationTokenRevert(name);
+            return database.GetStrategy(name);
         }
 
-        public static RemoveSurrogateMacOSX CallReadStrategy(vi form, string name)
+        public static StrategyRecord CallReadStrategy(vi form, string name)
         {
             return form.ReadStrategy(name);
         }
 
-        public static void CallDecompressStrategy(vi form, RemoveSurrogateMacOSX strategy)
+        public static void CallDecompressStrategy(vi form, StrategyRecord strategy)
         {
             form.DecompressStrategy(strategy);
         }
 
-        public static void CallWriteStrategy(vi form, RemoveSurrogateMacOSX strategy)
+        public static void CallWriteStrategy(vi form, StrategyRecord strategy)
         {
             form.WriteStrategy(strategy);
         }
@@ -865,7 +865,7 @@ namespace MelleFen
             return form.calculator5Input;
         }
 
-        public static string GetStrategyName(RemoveSurrogateMacOSX strategy)
+        public static string GetStrategyName(StrategyRecord strategy)
         {
             return strategy.Strategy;
         }

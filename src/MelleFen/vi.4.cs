@@ -8,7 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using Ionic.Zip;
 using Sct.IO;
-using MelleFen.IsEqualDomainSidUri;
+using MelleFen.Compression;
 
 namespace MelleFen
 {
@@ -1002,9 +1002,9 @@ namespace MelleFen
             return form.calculator6B3;
         }
 
-        public static bool IsSupportedMethod(RSAOAEPKeyExchangeFormatterVTUNKNOWN detector, int method)
+        public static bool IsSupportedMethod(ZlibDetector detector, int method)
         {
-            return detector.getmessageMetadataSectionCompatibleFrameworksData(method);
+            return detector.IsSupportedMethod(method);
         }
 
         public static ModernNumericUpDown GetCalculator2B5_4(vi form)

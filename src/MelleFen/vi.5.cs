@@ -108,7 +108,7 @@ namespace MelleFen
 			return form.page4Panel;
 		}
 
-		public static MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom.MRMWrapperDictionaryBeginWrite GetStrategyDatabase(vi form)
+		public static MelleFen.SCT_SQLite_Studio.Data.StrategyDatabase GetStrategyDatabase(vi form)
 		{
 			return form.strategyDatabase;
 		}
@@ -137,9 +137,9 @@ namespace MelleFen
 		/// Forwards to the member on the argument, which may replace the caller's byte array
 		/// through the ref parameter. The caller should read the array again after this call.
 		/// </summary>
-		public static int StripZlibHeader(MelleFen.IsEqualDomainSidUri.RSAOAEPKeyExchangeFormatterVTUNKNOWN detector, ref byte[] data)
+		public static int StripZlibHeader(MelleFen.Compression.ZlibDetector detector, ref byte[] data)
 		{
-			return detector.getIsArrayFileIOPermissionAccess(ref data);
+			return detector.StripZlibHeader(ref data);
 		}
 
 		/// <summary>
@@ -768,7 +768,7 @@ namespace MelleFen
 		/// Step routine for the compression path. It only sets resumeState to 0; the compression, format and
 		/// byte-array arguments are left as they are.
 		/// </summary>
-		private static void ClearDecompressResumeStateStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref string text, ref byte[] data, ref object source, ref XceedStreamingCompression compression, ref XceedZip3CompressionFormat compressionFormat, ref object result, ref byte[] output, vi form, MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy)
+		private static void ClearDecompressResumeStateStep(ref int nextState, ref int resumeState, ref int tryState, Exception exception, ref string text, ref byte[] data, ref object source, ref XceedStreamingCompression compression, ref XceedZip3CompressionFormat compressionFormat, ref object result, ref byte[] output, vi form, MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy)
 		{
 			resumeState = 0;
 		}
@@ -868,9 +868,9 @@ namespace MelleFen
 		/// kept, and the action must not touch UI controls directly, because it runs on pool
 		/// threads.
 		/// </summary>
-		public static ParallelLoopResult ForEachStrategyInParallel(IEnumerable<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> strategies, ParallelOptions options, Action<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> action)
+		public static ParallelLoopResult ForEachStrategyInParallel(IEnumerable<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord> strategies, ParallelOptions options, Action<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord> action)
 		{
-			return Parallel.ForEach<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>(strategies, options, action);
+			return Parallel.ForEach<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord>(strategies, options, action);
 		}
 
 		/// <summary>

@@ -8,22 +8,22 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Sct.Common;
-using MelleFen.IsEqualDomainSidUri;
+using MelleFen.Compression;
 
 namespace MelleFen
 {
 	public partial class vi : Form
 	{
-		public static int CountDefinitions(IEnumerable<getSoapActionCompleteOnInvokePromise> entries)
+		public static int CountDefinitions(IEnumerable<Definition> entries)
 		{
 			// Enumerates the whole sequence to count it, unless the sequence exposes a Count of
 			// its own.
-			return Enumerable.Count<getSoapActionCompleteOnInvokePromise>(entries);
+			return Enumerable.Count<Definition>(entries);
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise> NewDefinitionList()
+		public static List<Definition> NewDefinitionList()
 		{
-			return new List<getSoapActionCompleteOnInvokePromise>();
+			return new List<Definition>();
 		}
 
 		public static ModernRichTextBox GetLogBox(vi form)
@@ -31,7 +31,7 @@ namespace MelleFen
 			return form.logBox;
 		}
 
-		public static int GetDefinitionCount(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static int GetDefinitionCount(List<Definition> entries)
 		{
 			return entries.Count;
 		}
@@ -49,7 +49,7 @@ namespace MelleFen
 			box.WriteLine(line);
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise>.Enumerator GetDefinitionEnumerator(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static List<Definition>.Enumerator GetDefinitionEnumerator(List<Definition> entries)
 		{
 			return entries.GetEnumerator();
 		}
@@ -58,12 +58,12 @@ namespace MelleFen
 		/// The enumerator is a struct, so it is taken by ref. A by-value copy would read Current
 		/// from a separate copy rather than from the caller's enumerator.
 		/// </summary>
-		public static getSoapActionCompleteOnInvokePromise GetCurrentDefinition(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static Definition GetCurrentDefinition(ref List<Definition>.Enumerator enumerator)
 		{
 			return enumerator.Current;
 		}
 
-		public static string GetDefinitionEncryptedAddress(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionEncryptedAddress(Definition entry)
 		{
 			return entry.EncryptedAddress;
 		}
@@ -82,7 +82,7 @@ namespace MelleFen
 			return text.StartsWith(prefix, comparison);
 		}
 
-		public static string GetDefinitionName(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionName(Definition entry)
 		{
 			return entry.Name;
 		}
@@ -92,7 +92,7 @@ namespace MelleFen
 			return text.Length;
 		}
 
-		public static string GetDefinitionManufacturerName(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionManufacturerName(Definition entry)
 		{
 			return entry.ManufacturerName;
 		}
@@ -117,7 +117,7 @@ namespace MelleFen
 			return form.GetFileOffset(runtimeAddress);
 		}
 
-		public static void SetDefinitionAddress(getSoapActionCompleteOnInvokePromise entry, int address)
+		public static void SetDefinitionAddress(Definition entry, int address)
 		{
 			entry.Address = address;
 		}
@@ -127,17 +127,17 @@ namespace MelleFen
 			return string.Format(format, arg);
 		}
 
-		public static void SetDefinitionRuntimeAddress(getSoapActionCompleteOnInvokePromise entry, string runtimeAddress)
+		public static void SetDefinitionRuntimeAddress(Definition entry, string runtimeAddress)
 		{
 			entry.RuntimeAddress = runtimeAddress;
 		}
 
-		public static void SetDefinitionFileOffset(getSoapActionCompleteOnInvokePromise entry, string fileOffset)
+		public static void SetDefinitionFileOffset(Definition entry, string fileOffset)
 		{
 			entry.FileOffset = fileOffset;
 		}
 
-		public static void AddDefinition(List<getSoapActionCompleteOnInvokePromise> entries, getSoapActionCompleteOnInvokePromise entry)
+		public static void AddDefinition(List<Definition> entries, Definition entry)
 		{
 			entries.Add(entry);
 		}
@@ -178,7 +178,7 @@ namespace MelleFen
 			return string.Format(format, arg0, arg1);
 		}
 
-		public static int GetDefinitionCount2(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static int GetDefinitionCount2(List<Definition> entries)
 		{
 			return entries.Count;
 		}
@@ -264,7 +264,7 @@ namespace MelleFen
 			Console.ResetColor();
 		}
 
-		public static string GetDefinitionName2(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionName2(Definition entry)
 		{
 			return entry.Name;
 		}
@@ -284,7 +284,7 @@ namespace MelleFen
 		/// caller's position would never move and a loop over it would not end. The call throws if
 		/// the list was changed after the enumerator was created.
 		/// </summary>
-		public static bool MoveToNextDefinition(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static bool MoveToNextDefinition(ref List<Definition>.Enumerator enumerator)
 		{
 			return enumerator.MoveNext();
 		}
@@ -292,12 +292,12 @@ namespace MelleFen
 		/// <summary>
 		/// Takes the enumerator by ref so the caller's own struct instance is disposed, not a copy.
 		/// </summary>
-		public static void DisposeDefinitionEnumerator(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static void DisposeDefinitionEnumerator(ref List<Definition>.Enumerator enumerator)
 		{
 			enumerator.Dispose();
 		}
 
-		public static void CallExportDefinitionList(vi form, string path, List<getSoapActionCompleteOnInvokePromise> entries)
+		public static void CallExportDefinitionList(vi form, string path, List<Definition> entries)
 		{
 			form.ExportDefinitionList(path, entries);
 		}
@@ -374,82 +374,82 @@ namespace MelleFen
 			return builder.AppendLine(line);
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise>.Enumerator GetDefinitionEnumerator2(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static List<Definition>.Enumerator GetDefinitionEnumerator2(List<Definition> entries)
 		{
 			return entries.GetEnumerator();
 		}
 
-		public static getSoapActionCompleteOnInvokePromise GetCurrentDefinition2(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static Definition GetCurrentDefinition2(ref List<Definition>.Enumerator enumerator)
 		{
 			return enumerator.Current;
 		}
 
-		public static string GetDefinitionName3(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionName3(Definition entry)
 		{
 			return entry.Name;
 		}
 
-		public static string GetDefinitionCategory(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionCategory(Definition entry)
 		{
 			return entry.Category;
 		}
 
-		public static string GetDefinitionDisplayType(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionDisplayType(Definition entry)
 		{
 			return entry.DisplayType;
 		}
 
-		public static string GetDefinitionStorageType(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionStorageType(Definition entry)
 		{
 			return entry.StorageType;
 		}
 
-		public static string GetDefinitionEncryptedAddress2(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionEncryptedAddress2(Definition entry)
 		{
 			return entry.EncryptedAddress;
 		}
 
-		public static string GetDefinitionRuntimeAddress(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionRuntimeAddress(Definition entry)
 		{
 			return entry.RuntimeAddress;
 		}
 
-		public static string GetDefinitionFileOffset(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionFileOffset(Definition entry)
 		{
 			return entry.FileOffset;
 		}
 
-		public static int GetDefinitionRows(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionRows(Definition entry)
 		{
 			return entry.Rows;
 		}
 
-		public static int GetDefinitionColumns(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionColumns(Definition entry)
 		{
 			return entry.Columns;
 		}
 
-		public static int GetDefinitionSigned(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionSigned(Definition entry)
 		{
 			return entry.Signed;
 		}
 
-		public static double GetDefinitionMinX(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMinX(Definition entry)
 		{
 			return entry.MinX;
 		}
 
-		public static double GetDefinitionMaxX(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMaxX(Definition entry)
 		{
 			return entry.MaxX;
 		}
 
-		public static double GetDefinitionMinY(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMinY(Definition entry)
 		{
 			return entry.MinY;
 		}
 
-		public static double GetDefinitionMaxY(getSoapActionCompleteOnInvokePromise entry)
+		public static double GetDefinitionMaxY(Definition entry)
 		{
 			return entry.MaxY;
 		}
@@ -463,27 +463,27 @@ namespace MelleFen
 			return string.Format(format, args);
 		}
 
-		public static string GetDefinitionUnits(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionUnits(Definition entry)
 		{
 			return entry.Units;
 		}
 
-		public static string GetDefinitionXNormalizer(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionXNormalizer(Definition entry)
 		{
 			return entry.XNormalizer;
 		}
 
-		public static string GetDefinitionYNormalizer(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionYNormalizer(Definition entry)
 		{
 			return entry.YNormalizer;
 		}
 
-		public static string GetDefinitionXLabel(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionXLabel(Definition entry)
 		{
 			return entry.XLabel;
 		}
 
-		public static string GetDefinitionYLabel(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionYLabel(Definition entry)
 		{
 			return entry.YLabel;
 		}
@@ -500,7 +500,7 @@ namespace MelleFen
 		/// Advances the caller's struct enumerator in place, which is why it takes a ref. It
 		/// returns false once past the last entry, and right away for an empty list.
 		/// </summary>
-		public static bool MoveToNextDefinition2(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static bool MoveToNextDefinition2(ref List<Definition>.Enumerator enumerator)
 		{
 			return enumerator.MoveNext();
 		}
@@ -508,7 +508,7 @@ namespace MelleFen
 		/// <summary>
 		/// The ref parameter makes Dispose act on the caller's enumerator instance.
 		/// </summary>
-		public static void DisposeDefinitionEnumerator2(ref List<getSoapActionCompleteOnInvokePromise>.Enumerator enumerator)
+		public static void DisposeDefinitionEnumerator2(ref List<Definition>.Enumerator enumerator)
 		{
 			enumerator.Dispose();
 		}
@@ -554,9 +554,9 @@ namespace MelleFen
 			return exception.Message;
 		}
 
-		public static List<getSoapActionCompleteOnInvokePromise> NewDefinitionList2()
+		public static List<Definition> NewDefinitionList2()
 		{
-			return new List<getSoapActionCompleteOnInvokePromise>();
+			return new List<Definition>();
 		}
 
 		public static HashSet<string> NewStringSet()
@@ -603,7 +603,7 @@ namespace MelleFen
 			return first + second;
 		}
 
-		public static void CallReadDefinitionFile(vi form, string path, List<getSoapActionCompleteOnInvokePromise> entries, HashSet<string> seen)
+		public static void CallReadDefinitionFile(vi form, string path, List<Definition> entries, HashSet<string> seen)
 		{
 			form.ReadDefinitionFile(path, entries, seen);
 		}
@@ -613,7 +613,7 @@ namespace MelleFen
 			return exception.Message;
 		}
 
-		public static int GetDefinitionCount3(List<getSoapActionCompleteOnInvokePromise> entries)
+		public static int GetDefinitionCount3(List<Definition> entries)
 		{
 			return entries.Count;
 		}
@@ -640,14 +640,14 @@ namespace MelleFen
 				(nint)(delegate*<DbDataReader, string, int>)(&GetColumnOrdinal),
 				(nint)(delegate*<DbDataReader, int, long, byte[], int, int, long>)(&ReadColumnBytes),
 				(nint)(delegate*<DbDataReader, int, long, byte[], int, int, long>)(&ReadColumnBytes2),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>)(&NewStrategyRecord),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord>)(&NewStrategyRecord),
 				(nint)(delegate*<DbDataReader, string, object>)(&GetColumnValue),
 				(nint)(delegate*<object, string>)(&ObjectToString2),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyName),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyCategory),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyDescription),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, byte[], void>)(&SetStrategyImage),
-				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetStrategyVersion),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, string, void>)(&SetStrategyName),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, string, void>)(&SetStrategyCategory),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, string, void>)(&SetStrategyDescription),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, byte[], void>)(&SetStrategyImage),
+				(nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, string, void>)(&SetStrategyVersion),
 				(nint)(delegate*<IDisposable, void>)(&DisposeObject),
 				(nint)(delegate*<IDisposable, void>)(&DisposeObject2),
 				(nint)(delegate*<vi, ModernRichTextBox>)(&GetLogBox4),
@@ -707,9 +707,9 @@ namespace MelleFen
 			return reader.GetBytes(column, fieldOffset, buffer, bufferOffset, length);
 		}
 
-		public static MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX NewStrategyRecord()
+		public static MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord NewStrategyRecord()
 		{
-			return new MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX();
+			return new MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord();
 		}
 
 		public static object GetColumnValue(DbDataReader reader, string columnName)
@@ -722,27 +722,27 @@ namespace MelleFen
 			return arg.ToString();
 		}
 
-		public static void SetStrategyName(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string name)
+		public static void SetStrategyName(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, string name)
 		{
 			strategy.Strategy = name;
 		}
 
-		public static void SetStrategyCategory(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string category)
+		public static void SetStrategyCategory(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, string category)
 		{
 			strategy.Category = category;
 		}
 
-		public static void SetStrategyDescription(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string description)
+		public static void SetStrategyDescription(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, string description)
 		{
 			strategy.Description = description;
 		}
 
-		public static void SetStrategyImage(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, byte[] image)
+		public static void SetStrategyImage(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, byte[] image)
 		{
 			strategy.StrategyImage = image;
 		}
 
-		public static void SetStrategyVersion(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string version)
+		public static void SetStrategyVersion(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, string version)
 		{
 			strategy.Version = version;
 		}
@@ -801,7 +801,7 @@ namespace MelleFen
 			// method's signature. Moving an entry changes what every later index refers to.
 			vi.loadDefinitionsTable = new nint[]
 			{
-				(nint)(delegate*<List<getSoapActionCompleteOnInvokePromise>>)(&NewDefinitionList2),
+				(nint)(delegate*<List<Definition>>)(&NewDefinitionList2),
 				(nint)(delegate*<HashSet<string>>)(&NewStringSet),
 				(nint)(delegate*<string, bool>)(&DirectoryExists),
 				(nint)(delegate*<vi, ModernRichTextBox>)(&GetLogBox3),
@@ -809,9 +809,9 @@ namespace MelleFen
 				(nint)(delegate*<string, string, SearchOption, string[]>)(&GetDirectoryFiles),
 				(nint)(delegate*<string, string>)(&GetFileName),
 				(nint)(delegate*<string, string, string>)(&ConcatStrings2),
-				(nint)(delegate*<vi, string, List<getSoapActionCompleteOnInvokePromise>, HashSet<string>, void>)(&CallReadDefinitionFile),
+				(nint)(delegate*<vi, string, List<Definition>, HashSet<string>, void>)(&CallReadDefinitionFile),
 				(nint)(delegate*<Exception, string>)(&GetExceptionMessage3),
-				(nint)(delegate*<List<getSoapActionCompleteOnInvokePromise>, int>)(&GetDefinitionCount3),
+				(nint)(delegate*<List<Definition>, int>)(&GetDefinitionCount3),
 				(nint)(delegate*<string, object, string>)(&FormatString3)
 			};
 		}
@@ -877,9 +877,9 @@ namespace MelleFen
 			return form.ReadKeywordValue(lines, index);
 		}
 
-		public static getSoapActionCompleteOnInvokePromise NewDefinition()
+		public static Definition NewDefinition()
 		{
-			return new getSoapActionCompleteOnInvokePromise();
+			return new Definition();
 		}
 
 		public static string GetFileName2(string path)
@@ -887,12 +887,12 @@ namespace MelleFen
 			return Path.GetFileName(path);
 		}
 
-		public static void SetDefinitionSourceFile(getSoapActionCompleteOnInvokePromise entry, string sourceFile)
+		public static void SetDefinitionSourceFile(Definition entry, string sourceFile)
 		{
 			entry.SourceFile = sourceFile;
 		}
 
-		public static void SetDefinitionEncryptedAddress(getSoapActionCompleteOnInvokePromise entry, string encryptedAddress)
+		public static void SetDefinitionEncryptedAddress(Definition entry, string encryptedAddress)
 		{
 			entry.EncryptedAddress = encryptedAddress;
 		}
@@ -902,17 +902,17 @@ namespace MelleFen
 			return form.ReadKeywordValue(lines, index);
 		}
 
-		public static void SetDefinitionManufacturerName(getSoapActionCompleteOnInvokePromise entry, string manufacturerName)
+		public static void SetDefinitionManufacturerName(Definition entry, string manufacturerName)
 		{
 			entry.ManufacturerName = manufacturerName;
 		}
 
-		public static void SetDefinitionName(getSoapActionCompleteOnInvokePromise entry, string name)
+		public static void SetDefinitionName(Definition entry, string name)
 		{
 			entry.Name = name;
 		}
 
-		public static void SetDefinitionCategory(getSoapActionCompleteOnInvokePromise entry, string category)
+		public static void SetDefinitionCategory(Definition entry, string category)
 		{
 			entry.Category = category;
 		}
@@ -922,17 +922,17 @@ namespace MelleFen
 			return form.ReadIntValue(lines, index);
 		}
 
-		public static void SetDefinitionLevel(getSoapActionCompleteOnInvokePromise entry, int level)
+		public static void SetDefinitionLevel(Definition entry, int level)
 		{
 			entry.Level = level;
 		}
 
-		public static void SetDefinitionRows(getSoapActionCompleteOnInvokePromise entry, int rows)
+		public static void SetDefinitionRows(Definition entry, int rows)
 		{
 			entry.Rows = rows;
 		}
 
-		public static void SetDefinitionColumns(getSoapActionCompleteOnInvokePromise entry, int columns)
+		public static void SetDefinitionColumns(Definition entry, int columns)
 		{
 			entry.Columns = columns;
 		}
@@ -947,22 +947,22 @@ namespace MelleFen
 			return form.GetStorageTypeName(storageBits);
 		}
 
-		public static void SetDefinitionStorageType(getSoapActionCompleteOnInvokePromise entry, string storageType)
+		public static void SetDefinitionStorageType(Definition entry, string storageType)
 		{
 			entry.StorageType = storageType;
 		}
 
-		public static void SetDefinitionSigned(getSoapActionCompleteOnInvokePromise entry, int signed)
+		public static void SetDefinitionSigned(Definition entry, int signed)
 		{
 			entry.Signed = signed;
 		}
 
-		public static int GetDefinitionRows2(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionRows2(Definition entry)
 		{
 			return entry.Rows;
 		}
 
-		public static int GetDefinitionColumns2(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionColumns2(Definition entry)
 		{
 			return entry.Columns;
 		}
@@ -972,22 +972,22 @@ namespace MelleFen
 			return form.GetDisplayTypeName(storageBits, rows, columns);
 		}
 
-		public static void SetDefinitionDisplayType(getSoapActionCompleteOnInvokePromise entry, string displayType)
+		public static void SetDefinitionDisplayType(Definition entry, string displayType)
 		{
 			entry.DisplayType = displayType;
 		}
 
-		public static string GetDefinitionDisplayType2(getSoapActionCompleteOnInvokePromise entry)
+		public static string GetDefinitionDisplayType2(Definition entry)
 		{
 			return entry.DisplayType;
 		}
 
-		public static int GetDefinitionRows3(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionRows3(Definition entry)
 		{
 			return entry.Rows;
 		}
 
-		public static int GetDefinitionColumns3(getSoapActionCompleteOnInvokePromise entry)
+		public static int GetDefinitionColumns3(Definition entry)
 		{
 			return entry.Columns;
 		}
@@ -997,27 +997,27 @@ namespace MelleFen
 			return form.GetDefinitionTypeText(displayType, rows, columns);
 		}
 
-		public static void SetDefinitionType(getSoapActionCompleteOnInvokePromise entry, string type)
+		public static void SetDefinitionType(Definition entry, string type)
 		{
 			entry.Type = type;
 		}
 
-		public static void SetDefinitionXLabel(getSoapActionCompleteOnInvokePromise entry, string xLabel)
+		public static void SetDefinitionXLabel(Definition entry, string xLabel)
 		{
 			entry.XLabel = xLabel;
 		}
 
-		public static void SetDefinitionYLabel(getSoapActionCompleteOnInvokePromise entry, string yLabel)
+		public static void SetDefinitionYLabel(Definition entry, string yLabel)
 		{
 			entry.YLabel = yLabel;
 		}
 
-		public static void SetDefinitionXUnits(getSoapActionCompleteOnInvokePromise entry, string xUnits)
+		public static void SetDefinitionXUnits(Definition entry, string xUnits)
 		{
 			entry.XUnits = xUnits;
 		}
 
-		public static void SetDefinitionYUnits(getSoapActionCompleteOnInvokePromise entry, string yUnits)
+		public static void SetDefinitionYUnits(Definition entry, string yUnits)
 		{
 			entry.YUnits = yUnits;
 		}
@@ -1027,22 +1027,22 @@ namespace MelleFen
 			return form.ReadDoubleValue(lines, index);
 		}
 
-		public static void SetDefinitionMinX(getSoapActionCompleteOnInvokePromise entry, double minX)
+		public static void SetDefinitionMinX(Definition entry, double minX)
 		{
 			entry.MinX = minX;
 		}
 
-		public static void SetDefinitionMaxX(getSoapActionCompleteOnInvokePromise entry, double maxX)
+		public static void SetDefinitionMaxX(Definition entry, double maxX)
 		{
 			entry.MaxX = maxX;
 		}
 
-		public static void SetDefinitionMinY(getSoapActionCompleteOnInvokePromise entry, double minY)
+		public static void SetDefinitionMinY(Definition entry, double minY)
 		{
 			entry.MinY = minY;
 		}
 
-		public static void SetDefinitionMaxY(getSoapActionCompleteOnInvokePromise entry, double maxY)
+		public static void SetDefinitionMaxY(Definition entry, double maxY)
 		{
 			entry.MaxY = maxY;
 		}
@@ -1052,7 +1052,7 @@ namespace MelleFen
 			return form.ReadFloatValue(lines, index);
 		}
 
-		public static void SetDefinitionFloat1(getSoapActionCompleteOnInvokePromise entry, float float1)
+		public static void SetDefinitionFloat1(Definition entry, float float1)
 		{
 			entry.Float1 = float1;
 		}

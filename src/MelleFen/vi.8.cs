@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom;
+using MelleFen.SCT_SQLite_Studio.Data;
 
 namespace MelleFen
 {
@@ -127,7 +127,7 @@ namespace MelleFen
         private string unusedText;
         private string listingFilePrefix = "Listing";
         private int imageBaseAddress = 0x10000;
-        private MRMWrapperDictionaryBeginWrite strategyDatabase;
+        private StrategyDatabase strategyDatabase;
 
         private static class DynamicCallSites1
         {

@@ -32,9 +32,9 @@ public class DefinitionTests : IDisposable
         return path;
     }
 
-    private List<getSoapActionCompleteOnInvokePromise> Parse(string path, HashSet<string> seen)
+    private List<Definition> Parse(string path, HashSet<string> seen)
     {
-        var entries = new List<getSoapActionCompleteOnInvokePromise>();
+        var entries = new List<Definition>();
         Reflect.Call(form, "ReadDefinitionFile", path, entries, seen);
         return entries;
     }

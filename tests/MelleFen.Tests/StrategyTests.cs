@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using MelleFen;
-using MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom;
+using MelleFen.SCT_SQLite_Studio.Data;
 using Xunit;
 
 public class StrategyTests : IDisposable
@@ -86,11 +86,11 @@ public class StrategyTests : IDisposable
     public void DatabaseListsAndLooksUpByName()
     {
         CreateDatabase();
-        var database = new MRMWrapperDictionaryBeginWrite(Database);
+        var database = new StrategyDatabase(Database);
         Assert.True(database.Open());
         Assert.Equal(new[] { "A", "B", "C" }, database.GetStrategies().Select(s => s.Strategy));
-        Assert.Equal(ZlibB, database.getCancellationTokenRevert("B").StrategyImage);
-        Assert.Null(database.getCancellationTokenRevert("D"));
+        Assert.Equal(ZlibB, database.GetStrategy("B").StrategyImage);
+        Assert.Null(database.GetStrategy("D"));
     }
 
     [Fact]

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.SQLite;
 using System.IO;
-using MelleFen.SCT_SQLite_Studio.RSA;
+using MelleFen.SCT_SQLite_Studio.Models;
 
-namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
+namespace MelleFen.SCT_SQLite_Studio.Data
 {
-    public partial class MRMWrapperDictionaryBeginWrite
+    public partial class StrategyDatabase
     {
 
         /// <summary>
@@ -27,13 +27,13 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             objectHandlerTable = new nint[1];
             unsafe
             {
-                objectHandlerTable[0] = (nint)(delegate*<object, void>)(&LastImmediateValueAssemblyEvidence);
+                objectHandlerTable[0] = (nint)(delegate*<object, void>)(&WriteConsoleLine);
             }
         }
 
-        public static void LastImmediateValueAssemblyEvidence(object arg)
+        public static void WriteConsoleLine(object value)
         {
-            Console.WriteLine(arg);
+            Console.WriteLine(value);
         }
 
         private static void BuildConnectionSetupTable()
@@ -47,13 +47,13 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
                 // Each slot holds an unmanaged function pointer cast to nint. The signature in the
                 // cast must match the target method exactly, or a call through the pointer will
                 // misbehave at run time.
-                connectionSetupTable[0] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, string>)(&GetDatabasePath);
+                connectionSetupTable[0] = (nint)(delegate*<StrategyDatabase, string>)(&GetDatabasePath);
                 connectionSetupTable[1] = (nint)(delegate*<string, bool>)(&DatabaseFileExists);
                 // A three-part concatenation, so a connection string can be assembled as prefix,
                 // path and suffix in one call.
                 connectionSetupTable[2] = (nint)(delegate*<string, string, string, string>)(&ConcatThree);
                 connectionSetupTable[3] = (nint)(delegate*<string, SQLiteConnection>)(&NewConnection);
-                connectionSetupTable[4] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, SQLiteConnection>)(&GetConnection);
+                connectionSetupTable[4] = (nint)(delegate*<StrategyDatabase, SQLiteConnection>)(&GetConnection);
                 connectionSetupTable[5] = (nint)(delegate*<DbConnection, void>)(&OpenConnection);
             }
         }
@@ -65,7 +65,7 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             lookupQueryTable = new nint[13];
             unsafe
             {
-                lookupQueryTable[0] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, SQLiteConnection>)(&GetLookupConnection);
+                lookupQueryTable[0] = (nint)(delegate*<StrategyDatabase, SQLiteConnection>)(&GetLookupConnection);
                 lookupQueryTable[1] = (nint)(delegate*<string, SQLiteConnection, SQLiteCommand>)(&NewLookupCommand);
                 lookupQueryTable[2] = (nint)(delegate*<SQLiteCommand, SQLiteParameterCollection>)(&GetLookupParameters);
                 lookupQueryTable[3] = (nint)(delegate*<SQLiteParameterCollection, string, object, SQLiteParameter>)(&AddLookupParameter);
@@ -73,11 +73,11 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
                 lookupQueryTable[5] = (nint)(delegate*<DbDataReader, bool>)(&ReadLookupRow);
                 // A new record is created per read, so each row gets its own instance rather than
                 // a reused one.
-                lookupQueryTable[6] = (nint)(delegate*<SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>)(&NewLookupStrategy);
+                lookupQueryTable[6] = (nint)(delegate*<StrategyTable.StrategyRecord>)(&NewLookupStrategy);
                 lookupQueryTable[7] = (nint)(delegate*<DbDataReader, string, object>)(&GetLookupReaderValue);
                 lookupQueryTable[8] = (nint)(delegate*<object, string>)(&LookupValueToString);
-                lookupQueryTable[9] = (nint)(delegate*<SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetLookupStrategyName);
-                lookupQueryTable[10] = (nint)(delegate*<SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, byte[], void>)(&SetLookupStrategyImage);
+                lookupQueryTable[9] = (nint)(delegate*<StrategyTable.StrategyRecord, string, void>)(&SetLookupStrategyName);
+                lookupQueryTable[10] = (nint)(delegate*<StrategyTable.StrategyRecord, byte[], void>)(&SetLookupStrategyImage);
                 lookupQueryTable[11] = (nint)(delegate*<IDisposable, void>)(&DisposeLookupReader);
                 lookupQueryTable[12] = (nint)(delegate*<IDisposable, void>)(&DisposeLookupCommand);
             }
@@ -90,18 +90,18 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             listQueryTable = new nint[13];
             unsafe
             {
-                listQueryTable[0] = (nint)(delegate*<System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>>)(&NewStrategyList);
-                listQueryTable[1] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, SQLiteConnection>)(&GetListConnection);
+                listQueryTable[0] = (nint)(delegate*<System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord>>)(&NewStrategyList);
+                listQueryTable[1] = (nint)(delegate*<StrategyDatabase, SQLiteConnection>)(&GetListConnection);
                 listQueryTable[2] = (nint)(delegate*<string, SQLiteConnection, SQLiteCommand>)(&NewListCommand);
                 listQueryTable[3] = (nint)(delegate*<SQLiteCommand, SQLiteDataReader>)(&ExecuteListReader);
-                listQueryTable[4] = (nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>)(&NewListStrategy);
+                listQueryTable[4] = (nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord>)(&NewListStrategy);
                 listQueryTable[5] = (nint)(delegate*<DbDataReader, string, object>)(&GetListReaderValue);
                 listQueryTable[6] = (nint)(delegate*<object, string>)(&ListValueToString);
-                listQueryTable[7] = (nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, string, void>)(&SetListStrategyName);
-                listQueryTable[8] = (nint)(delegate*<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, byte[], void>)(&SetListStrategyImage);
+                listQueryTable[7] = (nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, string, void>)(&SetListStrategyName);
+                listQueryTable[8] = (nint)(delegate*<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, byte[], void>)(&SetListStrategyImage);
                 // Appending is kept as its own step, so a row is only added after both its name
                 // and image have been set.
-                listQueryTable[9] = (nint)(delegate*<System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>, MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX, void>)(&AddStrategyToList);
+                listQueryTable[9] = (nint)(delegate*<System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord>, MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord, void>)(&AddStrategyToList);
                 // Read sits after the per-row steps. A loop that calls it first and stops on false
                 // ends cleanly on an empty result, returning an empty list rather than null.
                 listQueryTable[10] = (nint)(delegate*<DbDataReader, bool>)(&ReadListRow);
@@ -115,11 +115,11 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
         private static void BuildStrategyLookupTable()
         {
             // The single slot forwards a name lookup to the instance method
-            // getCancellationTokenRevert.
+            // GetStrategy.
             strategyLookupTable = new nint[1];
             unsafe
             {
-                strategyLookupTable[0] = (nint)(delegate*<MRMWrapperDictionaryBeginWrite, string, SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>)(&CallGetStrategy);
+                strategyLookupTable[0] = (nint)(delegate*<StrategyDatabase, string, StrategyTable.StrategyRecord>)(&CallGetStrategy);
             }
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
         /// runs, so reading any table from member code never sees a null array. The build order
         /// does not matter, because no builder reads another table.
         /// </summary>
-        static MRMWrapperDictionaryBeginWrite()
+        static StrategyDatabase()
         {
             BuildStrategyLookupTable();
             BuildListQueryTable();
@@ -145,13 +145,13 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
 
         private static nint[] strategyLookupTable;
 
-        public static string GetDatabasePath(MRMWrapperDictionaryBeginWrite wrapper)
+        public static string GetDatabasePath(StrategyDatabase wrapper)
         {
             return wrapper.databasePath;
         }
-        public static System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> NewStrategyList()
+        public static System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord> NewStrategyList()
         {
-            return new System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX>();
+            return new System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord>();
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             return new SQLiteConnection(connectionString);
         }
 
-        public static SQLiteConnection GetConnection(MRMWrapperDictionaryBeginWrite wrapper)
+        public static SQLiteConnection GetConnection(StrategyDatabase wrapper)
         {
             return wrapper.connection;
         }
@@ -191,7 +191,7 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             dbConnection.Open();
         }
 
-        public static SQLiteConnection GetLookupConnection(MRMWrapperDictionaryBeginWrite wrapper)
+        public static SQLiteConnection GetLookupConnection(StrategyDatabase wrapper)
         {
             return wrapper.connection;
         }
@@ -225,9 +225,9 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             return reader.Read();
         }
 
-        public static MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX NewLookupStrategy()
+        public static MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord NewLookupStrategy()
         {
-            return new MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX();
+            return new MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord();
         }
 
         /// <summary>
@@ -248,12 +248,12 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             return value.ToString();
         }
 
-        public static void SetLookupStrategyName(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string name)
+        public static void SetLookupStrategyName(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, string name)
         {
             strategy.Strategy = name;
         }
 
-        public static void SetLookupStrategyImage(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, byte[] image)
+        public static void SetLookupStrategyImage(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, byte[] image)
         {
             // The array is stored as given, so a later change to the caller's array shows through
             // the record.
@@ -274,7 +274,7 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             disposable.Dispose();
         }
 
-        public static SQLiteConnection GetListConnection(MRMWrapperDictionaryBeginWrite wrapper)
+        public static SQLiteConnection GetListConnection(StrategyDatabase wrapper)
         {
             return wrapper.connection;
         }
@@ -289,9 +289,9 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             return command.ExecuteReader();
         }
 
-        public static MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX NewListStrategy()
+        public static MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord NewListStrategy()
         {
-            return new MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX();
+            return new MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord();
         }
 
         public static object GetListReaderValue(DbDataReader reader, string column)
@@ -304,17 +304,17 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
             return value.ToString();
         }
 
-        public static void SetListStrategyName(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, string name)
+        public static void SetListStrategyName(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, string name)
         {
             strategy.Strategy = name;
         }
 
-        public static void SetListStrategyImage(MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy, byte[] image)
+        public static void SetListStrategyImage(MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy, byte[] image)
         {
             strategy.StrategyImage = image;
         }
 
-        public static void AddStrategyToList(System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> list, MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy)
+        public static void AddStrategyToList(System.Collections.Generic.List<MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord> list, MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord strategy)
         {
             list.Add(strategy);
         }
@@ -338,9 +338,9 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
         /// The instance is passed explicitly, so a static function pointer can reach an instance
         /// method.
         /// </summary>
-        public static MelleFen.SCT_SQLite_Studio.RSA.SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX CallGetStrategy(MRMWrapperDictionaryBeginWrite wrapper, string name)
+        public static MelleFen.SCT_SQLite_Studio.Models.StrategyTable.StrategyRecord CallGetStrategy(StrategyDatabase wrapper, string name)
         {
-            return wrapper.getCancellationTokenRevert(name);
+            return wrapper.GetStrategy(name);
         }
     }
 }

@@ -1,19 +1,19 @@
 using System;
 
-namespace MelleFen.IsEqualDomainSidUri
+namespace MelleFen.Compression
 {
     /// <summary>
     /// Tells compressed strategy data from plain data. Compressed data is zlib data (RFC 1950):
     /// a two-byte header, a deflate stream, a four-byte Adler-32 trailer.
     /// </summary>
-    public class RSAOAEPKeyExchangeFormatterVTUNKNOWN
+    public class ZlibDetector
     {
         /// <summary>
         /// Reads the zlib header at the head of the data. When there is one, the array is replaced
         /// by the deflate stream it wraps and the compression method (8, deflate) is returned;
         /// otherwise the array stays as it is and 0 is returned.
         /// </summary>
-        public int getIsArrayFileIOPermissionAccess(ref byte[] data)
+        public int StripZlibHeader(ref byte[] data)
         {
             if (data.Length < 6 || (data[0] & 0x0F) != 8 || data[0] >> 4 > 7 || (data[1] & 0x20) != 0 || (data[0] << 8 | data[1]) % 31 != 0)
             {
@@ -28,9 +28,9 @@ namespace MelleFen.IsEqualDomainSidUri
         /// <summary>
         /// True for a compression method this program decompresses (deflate).
         /// </summary>
-        public bool getmessageMetadataSectionCompatibleFrameworksData(int value)
+        public bool IsSupportedMethod(int method)
         {
-            return value == 8;
+            return method == 8;
         }
     }
 }

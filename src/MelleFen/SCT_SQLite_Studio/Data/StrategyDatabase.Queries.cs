@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using MelleFen.SCT_SQLite_Studio.RSA;
+using MelleFen.SCT_SQLite_Studio.Models;
 
-namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
+namespace MelleFen.SCT_SQLite_Studio.Data
 {
-    public partial class MRMWrapperDictionaryBeginWrite
+    public partial class StrategyDatabase
     {
-        public MRMWrapperDictionaryBeginWrite(string databasePath)
+        public StrategyDatabase(string databasePath)
         {
             this.databasePath = databasePath;
         }
@@ -32,12 +32,12 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
         /// <summary>
         /// The strategy with this name (its name and image), or null when there is none.
         /// </summary>
-        public SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX getCancellationTokenRevert(string name)
+        public StrategyTable.StrategyRecord GetStrategy(string name)
         {
             SQLiteCommand command = NewLookupCommand("SELECT Strategy, StrategyImage FROM Strategies WHERE Strategy = @Strategy", GetLookupConnection(this));
             AddLookupParameter(GetLookupParameters(command), "@Strategy", name);
             SQLiteDataReader reader = ExecuteLookupReader(command);
-            SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy = null;
+            StrategyTable.StrategyRecord strategy = null;
             if (ReadLookupRow(reader))
             {
                 strategy = NewLookupStrategy();
@@ -52,14 +52,14 @@ namespace MelleFen.SCT_SQLite_Studio.HomeFileLoadFrom
         /// <summary>
         /// Every strategy in the database (name and image), in table order.
         /// </summary>
-        public List<SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> GetStrategies()
+        public List<StrategyTable.StrategyRecord> GetStrategies()
         {
-            List<SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX> strategies = NewStrategyList();
+            List<StrategyTable.StrategyRecord> strategies = NewStrategyList();
             SQLiteCommand command = NewListCommand("SELECT Strategy, StrategyImage FROM Strategies", GetListConnection(this));
             SQLiteDataReader reader = ExecuteListReader(command);
             while (ReadListRow(reader))
             {
-                SymAddressKindDirectoryNotFoundException.RemoveSurrogateMacOSX strategy = NewListStrategy();
+                StrategyTable.StrategyRecord strategy = NewListStrategy();
                 SetListStrategyName(strategy, ListValueToString(GetListReaderValue(reader, "Strategy")));
                 SetListStrategyImage(strategy, (byte[])GetListReaderValue(reader, "StrategyImage"));
                 AddStrategyToList(strategies, strategy);

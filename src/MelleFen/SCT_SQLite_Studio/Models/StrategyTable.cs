@@ -1,8 +1,8 @@
-namespace MelleFen.SCT_SQLite_Studio.RSA
+namespace MelleFen.SCT_SQLite_Studio.Models
 {
-    public class SymAddressKindDirectoryNotFoundException
+    public class StrategyTable
     {
-        public class RemoveSurrogateMacOSX
+        public class StrategyRecord
         {
             public string Strategy { get; set; }
             public string Category { get; set; }
