@@ -1,5 +1,5 @@
 // Stand-in for the outside Sct.Common library, which cannot be had: the definition record that
-// vi.6.cs and vi.14.cs fill, export and resolve, written from those callers (properties only).
+// vi.DefinitionHelpers.cs and vi.Definitions.cs fill, export and resolve, written from those callers (properties only).
 namespace Sct.Common
 {
     public class Definition
