@@ -162,11 +162,11 @@ namespace MelleFen
         /// </summary>
         private void LinkCalculators()
         {
-            // Section 1 (no master).
+            // Calculator 1 (no master).
             LinkPair(UpdateProductPair, 16.387064m, calculator1A1, calculator1B1);
             LinkPair(UpdateProductPair, 61.023744m, calculator1A2, calculator1B2);
 
-            // Section 2.
+            // Calculator 2.
             LinkPair(UpdateProductPair, 10.5m, calculator2A1, calculator2B1);
             LinkPair(UpdateProductPair, 0.0689476m, calculator2A2, calculator2B2);
             LinkPair(UpdateProductPair, 6.894757m, calculator2A3, calculator2B3);
@@ -175,7 +175,7 @@ namespace MelleFen
             LinkMaster(calculator2Input, calculator2CopyButton,
                 calculator2B5, calculator2B4, calculator2B3, calculator2B2, calculator2B1);
 
-            // Section 3.
+            // Calculator 3.
             LinkPair(UpdatePercentPair, 80.0m, calculator3A1, calculator3B1);
             LinkPair(UpdatePercentPair, 95.0m, calculator3A2, calculator3B2);
             LinkPair(UpdatePercentPair, 110.0m, calculator3A3, calculator3B3);
@@ -183,7 +183,7 @@ namespace MelleFen
             LinkMaster(calculator3Input, calculator3CopyButton,
                 calculator3B4, calculator3B3, calculator3B2, calculator3B1);
 
-            // Section 4.
+            // Calculator 4.
             LinkPair(UpdateDifferencePair, 100.0m, calculator4A1, calculator4B1);
             LinkPair(UpdateDifferencePair, 360.0m, calculator4A2, calculator4B2);
             LinkPair(UpdateDifferencePair, 180.0m, calculator4A3, calculator4B3);
@@ -192,7 +192,7 @@ namespace MelleFen
             LinkMaster(calculator4Input, calculator4CopyButton,
                 calculator4B5, calculator4B4, calculator4B3, calculator4B2, calculator4B1);
 
-            // Section 5.
+            // Calculator 5.
             LinkPair(UpdateQuotientPair, 235.214583m, calculator5A1, calculator5B1);
             LinkPair(UpdateQuotientPair, 1000.0m, calculator5A2, calculator5B2);
             LinkPair(UpdateQuotientPair, 60000.0m, calculator5A3, calculator5B3);
@@ -206,7 +206,7 @@ namespace MelleFen
                 calculator5B9, calculator5B8, calculator5B7, calculator5B6, calculator5B5,
                 calculator5B4, calculator5B3, calculator5B2, calculator5B1);
 
-            // Section 6.
+            // Calculator 6.
             LinkPair(UpdateSumPair, 14.6959m, calculator6A1, calculator6B1);
             LinkPair(UpdateSumPair, 101.325m, calculator6A2, calculator6B2);
             LinkPair(UpdateSumPair, 273.15m, calculator6A3, calculator6B3);
@@ -215,7 +215,7 @@ namespace MelleFen
             LinkMaster(calculator6Input, calculator6CopyButton,
                 calculator6B5, calculator6B4, calculator6B3, calculator6B2, calculator6B1);
 
-            // Section 7.
+            // Calculator 8.
             LinkPair(UpdateProductPair, 1.609344m, calculator8A1, calculator8B1);
             LinkPair(UpdateProductPair, 0.45359237m, calculator8A2, calculator8B2);
             LinkPair(UpdateProductPair, 2.54m, calculator8A3, calculator8B3);
@@ -227,7 +227,7 @@ namespace MelleFen
                 calculator8B6, calculator8B1, calculator8B2, calculator8B3, calculator8B4,
                 calculator8B5, calculator8B7);
 
-            // Section 8.
+            // Calculator 9.
             LinkPair(UpdateProductPair, 4.448222m, calculator9A1, calculator9B1);
             LinkPair(UpdateProductPair, 0.264172m, calculator9A2, calculator9B2);
             LinkPair(UpdateProductPair, 2.204623m, calculator9A3, calculator9B3);
