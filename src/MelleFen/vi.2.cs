@@ -882,8 +882,7 @@ namespace MelleFen
 		}
 
 		/// <summary>
-		/// Forwards to the same form method as CallUpdateSumPair5, with the arguments reordered
-		/// into k, fieldA, fieldB, aChanged.
+		/// Forwards to the same form method as CallUpdateSumPair5, with the same arguments.
 		/// </summary>
 		public static void CallUpdateSumPair4(vi form, decimal k, object fieldA, object fieldB, bool aChanged)
 		{
